@@ -12,6 +12,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         ITcpSocketClient client;
         TcpSocketListener listener;
         internal int SocketTimeout { get; set; } = 150;
+        public event ConnectionStatusChanged ConnectionStatusChanged;
 
         #region Public methods
         public async Task<string> ProcessTransactionAsync(string request)
@@ -38,7 +39,8 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 var buf = new char[bufSize];
                 // Use stream
                 System.IO.StreamReader sr = new System.IO.StreamReader(client.ReadStream, System.Text.Encoding.GetEncoding("ISO8859-1"));
-                await sr.ReadAsync(buf, 0, buf.Length);
+                if (await sr.ReadAsync(buf, 0, buf.Length) == 0)
+                    throw new System.IO.IOException("PED closed the TCP connection");
                 string dataString = new string(buf).TrimEnd('\0');
                 PluginLogger.Log(LoggingLevel.Verbose, "Received: " + dataString);
                 
@@ -47,7 +49,8 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             catch (Exception ex)
             {
                 PluginLogger.Log(LoggingLevel.Error, string.Format("Error when receiving respons; DAL exception {0}", ex.Message));
-                throw new EAException(EAException.EAErrorCode.COMMUNICATION_ERROR, ex.Message, ex);
+                CloseClient();
+                throw new EAException(EAException.EAErrorCode.CommunicationError, ex.Message, ex);
             }
         }
 
@@ -64,6 +67,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             catch (Exception ex)
             {
                 PluginLogger.Log(LoggingLevel.Error, string.Format("Error when request is sent; DAL exception {0}", ex.Message));
+                CloseClient();
                 throw new EAException(EAException.EAErrorCode.TCP_ERROR, ex.Message, ex);
             }
         }
@@ -77,20 +81,21 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 listener.ConnectionReceived += (sender, args) =>
                 {
                     client = args.SocketClient;
-                    PluginLogger.Log(LoggingLevel.Info, "PED connected on TCP.");
+                    PluginLogger.Log(LoggingLevel.Information, "PED connected on TCP.");
+                    ConnectionStatusChanged?.Invoke(ConnectionStatus.Connected);
                 };
 
                 try
                 {
                     await listener.StartListeningAsync(listenPort);
-                    PluginLogger.Log(LoggingLevel.Info, "Tcp Listener is started on port (" + listenPort + ")");
+                    PluginLogger.Log(LoggingLevel.Information, "Tcp Listener is started on port (" + listenPort + ")");
                 }
                 catch (Sockets.Plugin.Abstractions.SocketException ex)
                 {
                     PluginLogger.Log(LoggingLevel.Error, ex.Message);
                     if (ex.Message.ToLower().Contains("already in use"))
                     {
-                        PluginLogger.Log(LoggingLevel.Info, "Tcp Listener has already started on port (" + listenPort + ")");
+                        PluginLogger.Log(LoggingLevel.Information, "Tcp Listener has already started on port (" + listenPort + ")");
                     }
                     else
                     {
@@ -107,7 +112,15 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 await listener.StopListeningAsync();
                 listener.Dispose();
                 listener = null;
+                CloseClient();
             }
+        }
+
+        void CloseClient()
+        {
+            client?.Dispose();
+            client = null;
+            ConnectionStatusChanged?.Invoke(ConnectionStatus.Disconnected);
         }
         #endregion Private methods
     }

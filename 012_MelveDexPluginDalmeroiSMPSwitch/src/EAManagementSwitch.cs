@@ -37,13 +37,18 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         {
             this.dal = dal;
             this.settingsService = settingsService;
+            Dal.ConnectionStatusChanged += status =>
+            {
+                connectionStatus = status;
+                OnConnectionStatusChanged(status);
+            };
         }
 
         public async Task<ConnectionStatus> GetConnectionStatusAsync()
         {
             PluginLogger.Log(LoggingLevel.Debug, "GetConnectionStatusAsync()");
             return await Task.Run(() => {
-                PluginLogger.Log(LoggingLevel.Info, "Connection status: " + connectionStatus.ToString());
+                PluginLogger.Log(LoggingLevel.Information, "Connection status: " + connectionStatus.ToString());
                 return connectionStatus;
             });
         }
@@ -74,7 +79,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             PluginLogger.Log(LoggingLevel.Debug, "InitAsync()");
             try
             {
-                await dal.StartTcpServerAsync();
+                await Dal.StartTcpServerAsync();
             }
             catch (Exception ex)
             {
@@ -86,7 +91,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         public virtual async Task TerminateAsync()
         {
             PluginLogger.Log(LoggingLevel.Debug, "TerminateAsync()");
-            await dal.StopTcpServerAsync();
+            await Dal.StopTcpServerAsync();
         }
 
         #region
@@ -95,7 +100,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             PluginLogger.Log(LoggingLevel.Debug, "GetPropertiesAsync()");
             try
             {
-                var response = await dal.ProcessTransactionAsync(ConstructRawBatchStatusRequest());
+                var response = await Dal.ProcessTransactionAsync(ConstructRawBatchStatusRequest());
                 return GetPropertyList(response);
             }
             catch (EngineException ex)
@@ -114,7 +119,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             {
                 var errorMessage = "Exception in GetProperties (" + ex.Message + ")";
                 PluginLogger.Log(LoggingLevel.Error, errorMessage);
-                throw new EFTException(EFTException.EFTErrorCode.Unknown, ex.Message, ex);
+                throw new EFTException(EFTException.EFTErrorCode.UnknownException, ex.Message, ex);
             }
         }
 
@@ -179,7 +184,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             var errorMessage = "Unexpected code received";
             PluginLogger.Log(LoggingLevel.Error, string.Format("Error: expecting {0}/{1} but received {2}/{3}: Message={4}",
                 "0810", MessageCode.PrintTransactionSummary, msgType, msgCode, errorMessage));
-            throw new EFTException(EFTException.EFTErrorCode.EFT_PED_INCORRECT_RESPONSE, errorMessage);
+            throw new EFTException(EFTException.EFTErrorCode.InvalidTerminalResponse, errorMessage);
         }
 
         Dictionary<EAMProperties, string> GetReceiptInformation(string receipt)
@@ -190,7 +195,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             {
                 foreach (string line in lines)
                 {
-                    var lineDetails = line.Split(':');
+                    var lineDetails = line.Split(':').Select(part => part.Trim()).ToArray();
                     if (lineDetails.Length > 1)
                     {
                         if (line.Contains("Verslun"))

@@ -4,6 +4,7 @@ using MelveDex.Domain.EFT;
 using MelveDex.Domain.ExternalAccessoryManagement;
 using MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroRequest;
 using MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse;
+using MessageType = MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroRequest.MessageType;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -107,13 +108,13 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                     }
                 }
 
-                PluginLogger.Log(LoggingLevel.Info, "Payment response: " + response?.ToString());
+                PluginLogger.Log(LoggingLevel.Information, "Payment response: " + response?.ToString());
 
                 if (response.CustomerReceipt != null)
-                    PluginLogger.Log(LoggingLevel.Info, $"{response.CustomerReceipt}\r\n" + string.Join("\r\n", response.CustomerReceipt.Lines));
+                    PluginLogger.Log(LoggingLevel.Information, $"{response.CustomerReceipt}\r\n" + string.Join("\r\n", response.CustomerReceipt.Lines));
 
                 if (response.MerchantReceipt != null)
-                    PluginLogger.Log(LoggingLevel.Info, $"{response.MerchantReceipt}\r\n" + string.Join("\r\n", response.MerchantReceipt.Lines));
+                    PluginLogger.Log(LoggingLevel.Information, $"{response.MerchantReceipt}\r\n" + string.Join("\r\n", response.MerchantReceipt.Lines));
 
                 return response;
             }
@@ -129,7 +130,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             catch (ArgumentException exception)
             {
                 PluginLogger.Log(LoggingLevel.Critical, "ArgumentException in purchase (" + exception.Message + ")");
-                throw new EFTException(EFTException.EFTErrorCode.APP_REQUIREMENT, exception.Message, exception);
+                throw new EFTException(EFTException.EFTErrorCode.InvalidRequest, exception.Message, exception);
             }
             catch (Exception exception)
             {
@@ -154,7 +155,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                     TransactionCurrency = refundRequest.AmountBreakdown.CurrencyCode
                 }.ToString();
 
-                var response = await this.eaManagement.dal.ProcessTransactionAsync(refundRequestStr);
+                var response = await this.eaManagement.Dal.ProcessTransactionAsync(refundRequestStr);
 
                 var refundResponse = ProcessRefundResponse(response, refundRequest);
 
@@ -168,13 +169,13 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                     }
                 }
 
-                PluginLogger.Log(LoggingLevel.Info, "Refund response: " + response);
+                PluginLogger.Log(LoggingLevel.Information, "Refund response: " + response);
 
                 if (refundResponse.CustomerReceipt != null)
-                    PluginLogger.Log(LoggingLevel.Info, $"{refundResponse.CustomerReceipt}\r\n" + string.Join("\r\n", refundResponse.CustomerReceipt.Lines));
+                    PluginLogger.Log(LoggingLevel.Information, $"{refundResponse.CustomerReceipt}\r\n" + string.Join("\r\n", refundResponse.CustomerReceipt.Lines));
 
                 if (refundResponse.MerchantReceipt != null)
-                    PluginLogger.Log(LoggingLevel.Info, $"{refundResponse.MerchantReceipt}\r\n" + string.Join("\r\n", refundResponse.MerchantReceipt.Lines));
+                    PluginLogger.Log(LoggingLevel.Information, $"{refundResponse.MerchantReceipt}\r\n" + string.Join("\r\n", refundResponse.MerchantReceipt.Lines));
 
                 return refundResponse;
             }
@@ -186,7 +187,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             catch (ArgumentException exception)
             {
                 PluginLogger.Log(LoggingLevel.Critical, "ArgumentException in refund (" + exception.Message + ")");
-                throw new EFTException(EFTException.EFTErrorCode.APP_REQUIREMENT, exception.Message, exception);
+                throw new EFTException(EFTException.EFTErrorCode.InvalidRequest, exception.Message, exception);
             }
             catch (Exception exception)
             {
@@ -214,16 +215,16 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 }.ToString();
 
                 // No confirmation step follows a reversal.
-                var rawResponse = await this.eaManagement.dal.ProcessTransactionAsync(reversalStr);
+                var rawResponse = await this.eaManagement.Dal.ProcessTransactionAsync(reversalStr);
                 var voidResponse = ProcessVoidResponse(rawResponse, voidRequest);
 
-                PluginLogger.Log(LoggingLevel.Info, "Payment response: " + rawResponse);
+                PluginLogger.Log(LoggingLevel.Information, "Payment response: " + rawResponse);
 
                 if (voidResponse.CustomerReceipt != null)
-                    PluginLogger.Log(LoggingLevel.Info, $"{voidResponse.CustomerReceipt}\r\n" + string.Join("\r\n", voidResponse.CustomerReceipt.Lines));
+                    PluginLogger.Log(LoggingLevel.Information, $"{voidResponse.CustomerReceipt}\r\n" + string.Join("\r\n", voidResponse.CustomerReceipt.Lines));
 
                 if (voidResponse.MerchantReceipt != null)
-                    PluginLogger.Log(LoggingLevel.Info, $"{voidResponse.MerchantReceipt}\r\n" + string.Join("\r\n", voidResponse.MerchantReceipt.Lines));
+                    PluginLogger.Log(LoggingLevel.Information, $"{voidResponse.MerchantReceipt}\r\n" + string.Join("\r\n", voidResponse.MerchantReceipt.Lines));
 
                 return voidResponse;
             }
@@ -235,7 +236,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             catch (ArgumentException exception)
             {
                 PluginLogger.Log(LoggingLevel.Critical, "ArgumentException in refund (" + exception.Message + ")");
-                throw new EFTException(EFTException.EFTErrorCode.APP_REQUIREMENT, exception.Message, exception);
+                throw new EFTException(EFTException.EFTErrorCode.InvalidRequest, exception.Message, exception);
             }
             catch (Exception exception)
             {
@@ -254,7 +255,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             }.ToString();
             try
             {
-                var response = await this.eaManagement.dal.ProcessTransactionAsync(reversalStr);
+                var response = await this.eaManagement.Dal.ProcessTransactionAsync(reversalStr);
 
                 return ProcessLastTransResponse(response);
             }
@@ -282,7 +283,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             {
                 // Sends the same request as GetLastTransactionAsync but returns the reply
                 // unparsed, without the MsgType check.
-                return await this.eaManagement.dal.ProcessTransactionAsync(reversalStr);
+                return await this.eaManagement.Dal.ProcessTransactionAsync(reversalStr);
             }
             catch (EngineException exception)
             {
@@ -308,7 +309,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             try
             {
                 string request = zReportReq.ToString();
-                string response = await this.eaManagement.dal.ProcessTransactionAsync(request);
+                string response = await this.eaManagement.Dal.ProcessTransactionAsync(request);
 
                 // Parsing runs on a pool thread. Its exceptions rethrow at this await, so the
                 // catches below still handle them.
@@ -333,7 +334,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         {
             // The method is not async, so this throws at call time instead of returning a faulted
             // task.
-            throw new EFTException(EFTException.EFTErrorCode.NOT_SUPPORTED, "Dalmero can't do X-report, only Z-report is supported.");
+            throw new EFTException(EFTException.EFTErrorCode.NotSupported, "Dalmero can't do X-report, only Z-report is supported.");
         }
 
         #endregion
@@ -389,8 +390,8 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
 
         /// <summary>
         /// Zero returns at once; VerifyRequestData has already rejected a zero total before calling
-        /// here. Any other amount must be positive, below 21474836 and carry no decimal scale, so
-        /// the largest accepted value is 21474835.
+        /// here. Any other amount must be positive, below 21474836 and whole in hundredths, so the
+        /// largest accepted value is 21474835.99.
         /// </summary>
         private void VerifyAmount(decimal amount, string paramName)
         {
@@ -409,18 +410,12 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 throw new ArgumentOutOfRangeException(paramName, amount, "Amount has to be less than " + 21474836);
             }
 
-            // The scale of a decimal sits in bits 16 to 23 of its flags word, which is byte 2 of
-            // that word on a little-endian host. Any scale above zero is rejected, so the test is
-            // on how the value is written, not on whether it is whole: 1500m passes, while
-            // 1500.00m and 12.5m both fail.
-            int[] decimalBits = decimal.GetBits(amount);
-            byte[] decimalBytes = BitConverter.GetBytes(decimalBits[3]);
-
-            //Value for index 2 need to be 0 since Dalmero does not support decimals, if not, this is not a valid amount according to the specification
-            if (decimalBytes[2] > 0)
+            // TransAmount goes on the wire in hundredths, so the amount must be whole in hundredths
+            // however it is written: 12.5m and 1500.00m pass, while 12.505m fails.
+            if (amount * 100 != decimal.Truncate(amount * 100))
             {
-                PluginLogger.Log(LoggingLevel.Critical, "Dalmero does not support decimals");
-                throw new ArgumentOutOfRangeException(paramName, amount, "Dalmero does not support decimals.");
+                PluginLogger.Log(LoggingLevel.Critical, "Dalmero does not support more than two decimals");
+                throw new ArgumentOutOfRangeException(paramName, amount, "Dalmero does not support more than two decimals.");
             }
         }
 
@@ -510,8 +505,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 if (receipts != null && receipts.Count > 0)
                 {
                     // Transaction fields are read back out of the first receipt, which GetReceipts
-                    // always labels merchant, through ReceiptParser. AuthorizationStatus is not
-                    // set on this path.
+                    // always labels merchant, through ReceiptParser.
                     transactionResponse = ParseReceiptForResponse(receipts[0]);
                     foreach (var receipt in receipts)
                     {
@@ -757,7 +751,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
 
             // A success ResultCode only means the terminal answered with the expected message.
             // Approval is carried in AuthorizationStatus.
-            transactionResponse.ResultCode = ResultCode.RESULT_EFT_SUCCESS;
+            transactionResponse.ResultCode = ResultCode.Success;
             transactionResponse.AmountBreakdown = CreateAmountBreakdown(response);
             transactionResponse.EftMessage = GetDictionaryValue(response, "ResponseText");
             transactionResponse.VerificationMethod = EFTVerificationMethod.CUSTOMER_IDENTIFIER;
@@ -801,7 +795,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 transactionResponse.AuthorizationStatus = AuthorizationStatus.Declined;
             }
 
-            transactionResponse.ResultCode = ResultCode.RESULT_EFT_SUCCESS;
+            transactionResponse.ResultCode = ResultCode.Success;
             transactionResponse.AmountBreakdown = CreateAmountBreakdown(response);
             transactionResponse.EftMessage = GetDictionaryValue(response, "ResponseText");
             transactionResponse.VerificationMethod = EFTVerificationMethod.CUSTOMER_IDENTIFIER;
@@ -834,10 +828,11 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             TransactionResponse transactionResponse = new TransactionResponse();
 
             transactionResponse.Ids.EFTTransactionId = GetDictionaryValue(response, "MsgID");
+            transactionResponse.AuthorizationStatus = GetDictionaryValue(response, "Approved") == "1" ? AuthorizationStatus.Authorized : AuthorizationStatus.Declined;
 
             transactionResponse.AmountBreakdown = CreateAmountBreakdown(response);
 
-            transactionResponse.ResultCode = ResultCode.RESULT_EFT_SUCCESS;
+            transactionResponse.ResultCode = ResultCode.Success;
             transactionResponse.TransactionType = TransactionType.Void;
             transactionResponse.EftMessage = GetDictionaryValue(response, "ResponseText");
             transactionResponse.TenderType = CardType.GetCardTenderType(GetDictionaryValue(response, "AuthAgt"));
@@ -872,7 +867,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             var errorMsg = GetDictionaryValue(response, "ResponseCode");
 
             //Handle some specific error messages
-            if (errorMsg.Equals("Wrong currency code"))
+            if ("Wrong currency code".Equals(errorMsg))
             {
                 PluginLogger.Log(LoggingLevel.Critical, "Currency code mismatch");
                 throw new ArgumentOutOfRangeException("Currency code", request.AmountBreakdown.CurrencyCode, "Currency code mismatch");
@@ -1023,7 +1018,9 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                     EFTTransactionId = GetDictionaryValue(receiptData, "MsgID")
                 },
                 AmountBreakdown = CreateAmountBreakdown(receiptData),
-                ResultCode = ResultCode.RESULT_EFT_SUCCESS,
+                ResultCode = ResultCode.Success,
+                // The receipt of a declined transaction carries the terminal's remark (ResponseText)
+                AuthorizationStatus = GetDictionaryValue(receiptData, "ResponseText") == null ? AuthorizationStatus.Authorized : AuthorizationStatus.Declined,
                 TransactionType = GetTransactionType(GetDictionaryValue(receiptData, "MsgType")),
                 CardDetails =
                 {

@@ -1,4 +1,5 @@
 using Sockets.Plugin;
+using MelveDex.Domain.ExternalAccessoryManagement;
 using System.Threading.Tasks;
 
 namespace MelveDex.Plugin.Dalmero.iSMP.Switch
@@ -11,5 +12,6 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         Task<string> ProcessTransactionAsync(string request);
         Task StartTcpServerAsync();
         Task StopTcpServerAsync();
+        event ConnectionStatusChanged ConnectionStatusChanged;
     }
 }

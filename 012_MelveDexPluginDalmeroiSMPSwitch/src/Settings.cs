@@ -13,12 +13,12 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         internal static ISettingsService CreateSettings(ISettingsService settingsService)
         {
             settingsService.AddSetting(new Setting(SettingType.PluginDescription, "Plugin Description", "Dalmero terminal connects through Bluetooth (Android/iOS) on current device. Pair terminal before initiating communication.", DataType.String, value => false, true, false, true));
-            settingsService.AddSetting(new Setting(SettingType.ReleaseDate, "Release date", DateTime.MinValue, DataType.Date, SettingsService.ValidateDate, true, false, true));
+            settingsService.AddSetting(new Setting(SettingType.PluginReleaseDate, "Release date", DateTime.MinValue, DataType.Date, SettingsService.ValidateDate, true, false, true));
 
             // Merchant id defaults to 5103 and is validated by ValidateMerchantId.
-            settingsService.AddSetting(new Setting(SettingType.InvoiceId, "Id of the Merchant", 5103, DataType.Int, ValidateMerchantId, true, false, false));
+            settingsService.AddSetting(new Setting(SettingType.MerchantId, "Id of the Merchant", 5103, DataType.Integer, ValidateMerchantId, true, false, false));
             // Receipt line width defaults to 40 characters and must be at least 11.
-            settingsService.AddSetting(new Setting(SettingType.LineWidth, "Number of characters in the receipt line", 40, DataType.Int, ValidateReceiptLineWidth, false, false, false));
+            settingsService.AddSetting(new Setting(SettingType.LineWidth, "Number of characters in the receipt line", 40, DataType.Integer, ValidateReceiptLineWidth, false, false, false));
             settingsService.AddSetting(new Setting(SettingType.MerchantName, "User name displayed on receipt", "Mynt", DataType.String, ValidateUserFieldOnReceipt, false, false, false));
 
             return settingsService;

@@ -66,7 +66,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
         public static TenderType GetCardTenderType(int cardTypeId)
         {
            if (cardTypeId >= 240 && cardTypeId <= 260)
-                return TenderType.Debit;
+                return TenderType.DebitCard;
            else if (cardTypeId > 260 && cardTypeId <= 550)
                 return TenderType.Credit;
 

@@ -101,7 +101,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
                 if (!decimal.TryParse(amount, out decAmount))
                     decAmount = 0;
 
-                valuePairs.Add("TransAmount", ((int)decAmount * 100).ToString());
+                valuePairs.Add("TransAmount", ((int)(decAmount * 100)).ToString());
             }
             else if (line.ToLower().IndexOf("endurgreiðsla") >= 0)
                 valuePairs.Add("MsgType", "0210");
