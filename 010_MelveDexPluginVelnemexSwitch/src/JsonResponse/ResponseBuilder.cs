@@ -181,7 +181,7 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
                 response.data.TryGetValue("model", out value);
                 responseData.Add(EAMProperties.Model, value);
                 response.data.TryGetValue("serial", out value);
-                responseData.Add(EAMProperties.SerialNumber, value);
+                responseData.Add(EAMProperties.DeviceSerialNumber, value);
                 response.data.TryGetValue("software_version_name", out value);
                 responseData.Add(EAMProperties.Version, value);
                 response.data.TryGetValue("terminal_id", out value);
@@ -437,6 +437,9 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
                 decimal.TryParse(stringValue, out decimalValue);
 
                 amount.CashbackAmount = decimalValue / 100;
+                // amount_authorized carries the purchase without the cashback (RequestBuilder
+                // subtracts it), so the total is both together.
+                amount.TotalAmount += amount.CashbackAmount;
             }
             if (jsonResponse.data.TryGetValue("amount_surcharge", out stringValue))
             {
@@ -519,17 +522,17 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
                 case "signature":
                     return EFTVerificationMethod.Signature;
                 case "pin_online":
-                    return EFTVerificationMethod.PINOnline;
+                    return EFTVerificationMethod.OnlinePin;
                 case "pin_offline":
-                    return EFTVerificationMethod.PINOffline;
+                    return EFTVerificationMethod.OfflinePin;
                 case "pin_offline_and_signature":
-                    return EFTVerificationMethod.PINOfflineandSignature;
+                    return EFTVerificationMethod.SignatureAndOfflinePin;
                 case "pin_online_and_signature":
-                    return EFTVerificationMethod.PINOnlineandSignature;
+                    return EFTVerificationMethod.SignatureAndOnlinePin;
                 case "no_cvm":
-                    return EFTVerificationMethod.NoCVM;
+                    return EFTVerificationMethod.CvmAbsent;
                 default:
-                    return EFTVerificationMethod.Unavailable;
+                    return EFTVerificationMethod.Unknown;
             }
         }
 
@@ -575,7 +578,7 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
                 case "2":
                     return TenderType.Savings;
                 case "3":
-                    return TenderType.Debit;
+                    return TenderType.DebitCard;
                 case "8":
                     return TenderType.GiftCard;
                 default:
@@ -588,7 +591,7 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
             switch (transactionType)
             {
                 case "purchase":
-                    return Domain.EFT.TransactionType.Sales;
+                    return Domain.EFT.TransactionType.Purchase;
                 case "reversal":
                     return Domain.EFT.TransactionType.Void;
                 case "refund":
@@ -597,7 +600,7 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
                 case "deposit":
                     return Domain.EFT.TransactionType.Refund;
                 default:
-                    return Domain.EFT.TransactionType.None;
+                    return Domain.EFT.TransactionType.Unknown;
             }
         }
 
@@ -606,9 +609,9 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
             switch (transactionType)
             {
                 case "balance":
-                    return GiftCardTransactionType.Balance;
+                    return GiftCardTransactionType.BalanceInquiry;
                 case "deposit":
-                    return GiftCardTransactionType.Deposit;
+                    return GiftCardTransactionType.AddValue;
                 case "activate":
                     return GiftCardTransactionType.Activate;
                 case "void_activate":
