@@ -37,7 +37,6 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
                 if (client != null)
                 {
                     client.Config = config;
-                    client.LogCallback += OnLogReceived;
                 }
             }
             catch (Exception e)
@@ -67,7 +66,8 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
                     // Settings are read and the client is rebuilt on every call. A setting cleared
                     // since initialisation makes this throw, and ProcessException handles it
                     // below.
-                    client.Config = UpdateConfig();
+                    var config = UpdateConfig();
+                    client.Config = config;
                     var paymentApi = new PosPaymentCloudApi(client);
                     var response = await paymentApi.TerminalApiCloudSynchronousAsync(requestData);
 
@@ -114,7 +114,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
             if (string.IsNullOrEmpty(xApiKey))
             {
                 Log(LoggingLevel.Error, $"API key missing from Settings");
-                throw new EAException(EAException.EAErrorCode.Communications, $"API key is missing");
+                throw new EAException(EAException.EAErrorCode.CommunicationError, $"API key is missing");
             }
 
             return true;
@@ -237,7 +237,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
                     else
                     {
                         Log(LoggingLevel.Error, "Unknown Adyen object received while processing modification request");
-                        throw new EFTException(EFTException.EFTErrorCode.NotValid, "Could not parse the request");
+                        throw new EFTException(EFTException.EFTErrorCode.InvalidRequest, "Could not parse the request");
                     }
 
                     Log(LoggingLevel.Verbose, modificationResult.ToString());
@@ -251,6 +251,27 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
         }
 
         /// <summary>
+        /// Charges a stored card (a classic authorisation) through the payment API under the
+        /// modification endpoint, with the client from the most recent UpdateConfig.
+        /// </summary>
+        public override async Task<Adyen.Model.PaymentResult> ProcessAuthorisationAsync(Adyen.Model.PaymentRequest request)
+        {
+            if (client == null)
+                throw new EAException(EAException.EAErrorCode.NotInitialized, "Initialization is needed");
+
+            try
+            {
+                var paymentResult = await new Payment(client).AuthoriseAsync(request);
+                Log(LoggingLevel.Verbose, paymentResult.ToString());
+                return paymentResult;
+            }
+            catch (Exception e)
+            {
+                throw ProcessException(e);
+            }
+        }
+
+        /// <summary>
         /// Reads and checks the connection settings, then replaces the client. The checks run in
         /// order: API key, modification endpoint, merchant, terminal endpoint, and the first
         /// missing one throws. The returned Config is not attached to the new client, so callers
@@ -261,7 +282,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
             var modificationEndpoint = settingsService.GetValueString(SettingType.ModificationEndpoint);
             var terminalApiEndpoint = settingsService.GetValueString(SettingType.TerminalApiEndpoint);
             var xApiKey = settingsService.GetValueString(SettingType.RawTransactionsXApiKey);
-            var merchantAccount = settingsService.GetValueString(SettingType.AdyenCloudMerchant);
+            var merchantAccount = settingsService.GetValueString(SettingType.MerchantId);
             var liveEndpointPrefix = settingsService.GetValueString(SettingType.AdyenCloudLiveEndpointPrefix);
 
             var config = new Config();
@@ -269,25 +290,25 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
             if (string.IsNullOrEmpty(xApiKey))
             {
                 Log(LoggingLevel.Error, $"API key is missing, cannot establish connection");
-                throw new EAException(EAException.EAErrorCode.Communications, $"API key is missing, cannot establish connection");
+                throw new EAException(EAException.EAErrorCode.CommunicationError, $"API key is missing, cannot establish connection");
             }
 
             if (string.IsNullOrEmpty(modificationEndpoint))
             {
                 Log(LoggingLevel.Error, $"Modification endpoint value is missing, cannot establish connection");
-                throw new EAException(EAException.EAErrorCode.Communications, $"Modification endpoint value is missing, cannot establish connection");
+                throw new EAException(EAException.EAErrorCode.CommunicationError, $"Modification endpoint value is missing, cannot establish connection");
             }
 
             if (string.IsNullOrEmpty(merchantAccount))
             {
                 Log(LoggingLevel.Error, $"Merchant ID is missing, cannot establish connection");
-                throw new EAException(EAException.EAErrorCode.Communications, $"Merchant ID is missing, cannot establish connection");
+                throw new EAException(EAException.EAErrorCode.CommunicationError, $"Merchant ID is missing, cannot establish connection");
             }
 
             if (string.IsNullOrEmpty(terminalApiEndpoint))
             {
                 Log(LoggingLevel.Error, $"Terminal API endpoint value is missing, cannot establish connection");
-                throw new EAException(EAException.EAErrorCode.Communications, $"Terminal API endpoint value is missing, cannot establish connection");
+                throw new EAException(EAException.EAErrorCode.CommunicationError, $"Terminal API endpoint value is missing, cannot establish connection");
             }
 
             config.Endpoint = modificationEndpoint;
@@ -301,7 +322,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
                 if (string.IsNullOrEmpty(liveEndpointPrefix))
                 {
                     Log(LoggingLevel.Error, $"Live endpoint url prefix value is required for LIVE environment");
-                    throw new EAException(EAException.EAErrorCode.Communications, $"Live endpoint url prefix value is required for LIVE environment");
+                    throw new EAException(EAException.EAErrorCode.CommunicationError, $"Live endpoint url prefix value is required for LIVE environment");
                 }
                 client = new Client(xApiKey, Environment.Live, liveEndpointPrefix);
             }
@@ -309,6 +330,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
             {
                 client = new Client(xApiKey, Environment.Test);
             }
+            client.LogCallback += OnLogReceived;
 
             return config;
         }

@@ -26,7 +26,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
 
         public override IEFT GetEFT()
         {
-            Log(LoggingLevel.Info, "GetEFT()");
+            Log(LoggingLevel.Information, "GetEFT()");
             return new EFT(this);
         }
 

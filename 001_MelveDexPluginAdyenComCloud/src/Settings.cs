@@ -42,9 +42,15 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
 	            , DataType.String, validationFunction: (value) => true));
 
             settingsService.AddSetting(new Setting(SettingType.TerminalApiEndpoint, $"Terminal API endpoint"
-				, "https://terminal-api-test.adyen.com/sync"
+				, "https://terminal-api-test.adyen.com"
 				, DataType.String, SettingsService.ValidatePath
 				, false));
+
+			settingsService.AddSetting(new Setting(SettingType.MerchantId, $"Merchant account"
+				, ""
+				, DataType.String
+				, validationFunction: ValidateMerchant
+				, isMandatory: true));
 
 			// The default is empty, so UpdateConfig refuses to connect until a key is entered.
 			settingsService.AddSetting(new Setting(SettingType.RawTransactionsXApiKey, $"API Key for cloud connection"
@@ -65,7 +71,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
 		static bool ValidateAPIKey(object value)
 		{
 			if (value.ToString().Length == 0)
-				throw new EAException(EAException.EAErrorCode.Communications, "API Key must be set.");
+				throw new EAException(EAException.EAErrorCode.CommunicationError, "API Key must be set.");
 
 			return true;
 		}
@@ -73,7 +79,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
 		static bool ValidateMerchant(object value)
 		{
 			if (value.ToString().Length == 0)
-				throw new EAException(EAException.EAErrorCode.Communications, "Value ID must be set.");
+				throw new EAException(EAException.EAErrorCode.CommunicationError, "Value ID must be set.");
 
 			return true;
 		}

@@ -26,7 +26,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch
         /// </summary>
         Task<ModificationResult> ProcessModificationRequestAsync(object requestData);
 
-        Task<PaymentResult> ProcessAuthorisationAsync(PaymentRequest request);
+        Task<Adyen.Model.PaymentResult> ProcessAuthorisationAsync(Adyen.Model.PaymentRequest request);
 
         Task<string> ProcessTransactionRawAsync(Adyen.Model.Nexo.Message.SaleToPOIRequest requestData);
 

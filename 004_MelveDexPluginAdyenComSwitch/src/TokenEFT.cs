@@ -1,5 +1,6 @@
 using MelveDex.Domain.EFT;
 using System;
+using MelveDex.Domain;
 using System.Threading.Tasks;
 using MelveDex.Domain.ExternalAccessoryManagement;
 
@@ -67,7 +68,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch
                 // is what gets returned.
                 transactionResponse = DataValidation.ValidateResponseData(transactionResponse, baseRequest);
 
-                PluginLogger.Log(LoggingLevel.Info, transactionResponse.ToString());
+                PluginLogger.Log(LoggingLevel.Information, transactionResponse.ToString());
 
                 return transactionResponse;
             }

@@ -41,7 +41,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
         public void CloseConnection()
         {
-            // After this, DiagnosticsAsync throws InitializationNeeded until InitializeConnection
+            // After this, DiagnosticsAsync throws NotInitialized until InitializeConnection
             // runs again.
             client = null;
         }
@@ -51,7 +51,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         /// </summary>
         public virtual void OnLogReceived(string message)
         {
-            PluginLogger.Log(LoggingLevel.Info, message);
+            PluginLogger.Log(LoggingLevel.Information, message);
         }
 
         public void Log(LoggingLevel logLevel, string message)
@@ -65,14 +65,14 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         /// Method that will send a diagnostic request
         /// </summary>
         /// <returns>returns the success flag of the diagnostic, e.g. indication of the terminal being 'OK' or not</returns>
-        public async Task<bool> DiagnosticsAsync(string terminalId)
+        public virtual async Task<bool> DiagnosticsAsync(string terminalId)
         {
             // This check must run before the request is built, because the header reads
             // client.Config.MerchantAccount.
             if (client == null)
             {
                 Log(LoggingLevel.Error, "Client is not initialized");
-                throw new EAException(EAException.EAErrorCode.InitializationNeeded, "Initialization is needed");
+                throw new EAException(EAException.EAErrorCode.NotInitialized, "Initialization is needed");
             }
             return await Task.Run(async () =>
             {
@@ -140,9 +140,9 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 catch (Exception ex)
                 {
                     Log(LoggingLevel.Error, "Exception thrown when sending Diagnostics request, message=" + ex);
-                    // Any other failure is reported as InitializationNeeded, with the original
+                    // Any other failure is reported as NotInitialized, with the original
                     // kept as the inner exception.
-                    throw new EAException(EAException.EAErrorCode.InitializationNeeded, "Error while sending Diagnostics request", ex);
+                    throw new EAException(EAException.EAErrorCode.NotInitialized, "Error while sending Diagnostics request", ex);
                 }
 
                 return success;

@@ -13,6 +13,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using PaymentRequest = Adyen.Model.Nexo.PaymentRequest;
+using Amount = Adyen.Model.Amount;
+using TransactionIdentification = Adyen.Model.Nexo.TransactionIdentification;
 
 namespace MelveDex.Plugin.AdyenCom.Switch.COM
 {
@@ -38,7 +40,8 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         /// the payment it should stop.
         /// </summary>
         private string LastServiceId { get; set; }
-        private bool SwipeGiftCard => settingsService.GetValueBool(SettingType.SwipeGiftCard);
+        private MessageHeader LastHeader { get; set; }
+        private bool SwipeGiftCard => settingsService.GetValueBool(SettingType.GiftCard_Swipe_Enabled);
         private string SaleId => settingsService.GetValueString(SettingType.SaleId);
         private string TerminalId => settingsService.GetValueString(SettingType.TerminalId);
 
@@ -174,7 +177,6 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
         /// <summary>
         /// The pre-authorisation asks for a customer token only when shopperReference is non-empty.
-        /// A null shopperReference throws on .Length instead of defaulting to a transaction token.
         /// </summary>
         public SaleToPOIRequest ConstructPreAuthRequest(Domain.EFT.PurchaseRequest requestData, string shopperReference = "")
         {
@@ -186,10 +188,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 // acquirerData returns a fresh object, so the recurring and PreAuth fields set
                 // here stay on this request only.
                 var adata = acquirerData;
-                adata.ShopperReference = requestData.TransactionId;
-                // The shopperReference argument goes into ShopperEmail. The shopper reference
-                // itself is the transaction ID set on the line above.
-                adata.ShopperEmail = shopperReference;
+                adata.ShopperReference = shopperReference;
                 adata.RecurringContract = "RECURRING";
                 adata.AdditionalData = new Dictionary<string, string> { { "authorisationType", "PreAuth" } };
                 saleToPOIRequest.MessagePayload = new PaymentRequest
@@ -203,7 +202,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                             TransactionID = requestData.TransactionId,
                             TimeStamp = DateTime.Now.ToUniversalTime()
                         },
-                        TokenRequestedType = (shopperReference.Length > 0 ? TokenRequestedType.Customer : TokenRequestedType.Transaction)
+                        TokenRequestedType = (!string.IsNullOrEmpty(shopperReference) ? TokenRequestedType.Customer : TokenRequestedType.Transaction)
                     },
                     PaymentTransaction = new PaymentTransaction
                     {
@@ -486,8 +485,8 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         }
 
         /// <summary>
-        /// Aborts the payment whose service ID was stored last. Calling DefaultRequest below
-        /// overwrites LastServiceId, which is why it is copied into serviceID first.
+        /// Aborts the request built last (the one in flight), by its service ID and category. Calling
+        /// DefaultRequest below overwrites LastServiceId, which is why it is copied into serviceID first.
         /// </summary>
         public SaleToPOIRequest ConstructCancelRequest()
         {
@@ -496,13 +495,14 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 // The copy must stay ahead of DefaultRequest(); reading LastServiceId afterwards
                 // would reference this abort's own new ID.
                 string serviceID = LastServiceId;
+                MessageCategoryType category = LastHeader?.MessageCategory ?? MessageCategoryType.Payment;
 
                 SaleToPOIRequest saleToPOIRequest = DefaultRequest();
                 saleToPOIRequest.MessageHeader.MessageCategory = MessageCategoryType.Abort;
                 saleToPOIRequest.MessagePayload = new AbortRequest
                 {
                     AbortReason = "MerchantAbort",
-                    MessageReference = new MessageReference { SaleID = SaleId, ServiceID = serviceID, MessageCategory = MessageCategoryType.Payment }
+                    MessageReference = new MessageReference { SaleID = SaleId, ServiceID = serviceID, MessageCategory = category }
                 };
                 return saleToPOIRequest;
             }
@@ -777,7 +777,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
             return new SaleToPOIRequest
             {
-                MessageHeader = new MessageHeader
+                MessageHeader = LastHeader = new MessageHeader
                 {
                     MessageClass = MessageClassType.Service,
                     MessageType = MessageType.Request,

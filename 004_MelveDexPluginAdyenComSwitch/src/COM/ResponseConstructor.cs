@@ -62,7 +62,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 }
                 else
                 {
-                    PluginLogger.Log(LoggingLevel.Fatal, "Received unexpected response from the device, got: " + adyenResponse.MessagePayload.GetType() + " Expected: ReversalResponse, EventNotification or PaymentResponse");
+                    PluginLogger.Log(LoggingLevel.Critical, "Received unexpected response from the device, got: " + adyenResponse.MessagePayload.GetType() + " Expected: ReversalResponse, EventNotification or PaymentResponse");
                     throw new EFTException(EFTException.EFTErrorCode.SwitchProcessingError,
                       "Could not parse the response from the terminal");
                 }
@@ -112,14 +112,17 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                     // ProcessTransactionResponse overload at run time from the payload's actual
                     // type. A payload of any other type raises a binder exception, which is
                     // handled by the catch below.
-                    if (statusResponse.RepeatedMessageResponse.MessageHeader.MessageCategory == MessageCategoryType.Reversal)
-                        transactionResponse = ProcessReversalResponse((dynamic)statusResponse.RepeatedMessageResponse.RepeatedResponseMessageBody.MessagePayload, TransactionType.Reversal);
+                    // A status without a repeated message (nothing found) reports the terminal's own result.
+                    if (statusResponse.RepeatedMessageResponse == null)
+                        transactionResponse = new TransactionResponse { ResultCode = GetResultCode(statusResponse.Response.Result, statusResponse.Response.ErrorCondition), AuthorizationStatus = GetAuthStatus(statusResponse.Response.ErrorCondition), EftMessage = HandleResponseErrorCondition(statusResponse.Response) };
+                    else if (statusResponse.RepeatedMessageResponse.MessageHeader.MessageCategory == MessageCategoryType.Reversal)
+                        transactionResponse = ProcessReversalResponse((dynamic)statusResponse.RepeatedMessageResponse.RepeatedResponseMessageBody.MessagePayload, TransactionType.Void);
                     else
-                        transactionResponse = ProcessTransactionResponse((dynamic)statusResponse.RepeatedMessageResponse.RepeatedResponseMessageBody.MessagePayload, TransactionType.Purchase);
+                        transactionResponse = ProcessTransactionResponse((dynamic)statusResponse.RepeatedMessageResponse.RepeatedResponseMessageBody.MessagePayload, TransactionType.Unknown);
                 }
                 else
                 {
-                    PluginLogger.Log(LoggingLevel.Fatal, "Received unexpected response from the device, got: " + adyenResponse.MessagePayload.GetType() + " Expected: TransactionStatusResponse");
+                    PluginLogger.Log(LoggingLevel.Critical, "Received unexpected response from the device, got: " + adyenResponse.MessagePayload.GetType() + " Expected: TransactionStatusResponse");
                     throw new EFTException(EFTException.EFTErrorCode.SwitchProcessingError,
                       "Could not parse the response from the terminal");
                 }
@@ -170,7 +173,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                     transactionResponse.Token = cardData.PaymentToken?.TokenValue;
                 }
 
-                // A null error condition yields AuthOk, and Aborted or Cancel still yield a
+                // A null error condition yields Authorized, and Aborted or Cancel still yield a
                 // Success result code.
                 transactionResponse.AuthorizationStatus = GetAuthStatus(response.ErrorCondition);
                 transactionResponse.ResultCode = GetResultCode(response.Result, response.ErrorCondition);
@@ -187,7 +190,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
             }
         }
 
-        //Creates the gift card response from BalanceInquiryResponse and PaymentResponse objects
+        //Creates the gift card response from BalanceInquiryResponse, StoredValueResponse and PaymentResponse objects
         public GiftCardResponse ConstructGiftCardResponse(SaleToPOIResponse adyenResponse, GiftCardTransactionType transactionType)
         {
             PluginLogger.Log(LoggingLevel.Debug, "ResponseConstructor.ConstructGiftCardResponse()");
@@ -243,9 +246,28 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                         giftCardResponse.ExpirationYear = giftCardExpiryDate.Substring(2, 2);
                     }
                 }
+                else if (response is StoredValueResponse storedValueResponse)
+                {
+                    // Activate, add value and deactivate are stored value requests, answered per card.
+                    var result = storedValueResponse.StoredValueResult?.Length > 0 ? storedValueResponse.StoredValueResult[0] : null;
+                    giftCardResponse = new GiftCardResponse
+                    {
+                        GiftCardMessage = storedValueResponse.Response.ErrorCondition?.ToString(),
+                        ProcessResult = GetGiftCardResultCode(storedValueResponse.Response.Result, storedValueResponse.Response.ErrorCondition),
+                        ResultCode = GetResultCode(storedValueResponse.Response.Result, storedValueResponse.Response.ErrorCondition),
+                        GiftCardTransactionId = storedValueResponse.POIData?.POITransactionID?.TransactionID ?? string.Empty,
+                        TenderType = TenderType.GiftCard,
+                        MaskedCardNumber = result?.StoredValueAccountStatus?.StoredValueAccountID?.StoredValueID ?? string.Empty,
+                        VerificationMethod = swipeGiftCard ? GiftCardVerificationMethod.CardReader : GiftCardVerificationMethod.Unknown,
+                        ApprovedAmount = result?.ItemAmount ?? 0.0m,
+                        AvailableAmount = result?.StoredValueAccountStatus?.CurrentBalance ?? 0.0m,
+                        CurrencyCode = CurrencyCodeService.Instance.GetCurrencyCode(result?.Currency ?? string.Empty),
+                        TransactionType = transactionType
+                    };
+                }
                 else
                 {
-                    PluginLogger.Log(LoggingLevel.Error, "Received unexpected response from the device, got: " + adyenResponse.MessagePayload.GetType() + " Expected: BalanceInquiryResponse or PaymentResponse");
+                    PluginLogger.Log(LoggingLevel.Error, "Received unexpected response from the device, got: " + adyenResponse.MessagePayload.GetType() + " Expected: BalanceInquiryResponse, StoredValueResponse or PaymentResponse");
                     throw new EFTException(EFTException.EFTErrorCode.SwitchProcessingError, "Could not parse the response from the terminal");
                 }
 
@@ -291,7 +313,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
             var responseFailure = response.Result.Equals(ResultType.Failure);
 
             // An aborted or cancelled failure skips the normal parsing and is built as a cancelled
-            // response. That path expects SaleData, POIData and PaymentResult to be present.
+            // response, which also stands when the abort came before a card was read.
             if (responseFailure && response.ErrorCondition.HasValue &&
                 (response.ErrorCondition == ErrorConditionType.Aborted || response.ErrorCondition == ErrorConditionType.Cancel))
             {
@@ -327,9 +349,9 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 }
                 else
                 {
-                    // When the caller passes Unspecified, the type is derived from PaymentType.
-                    // Refund and Normal are mapped; every other value stays Unspecified.
-                    transactionResponse.TransactionType = type == TransactionType.Unspecified
+                    // When the caller passes Unknown, the type is derived from PaymentType.
+                    // Refund and Normal are mapped; every other value stays Unknown.
+                    transactionResponse.TransactionType = type == TransactionType.Unknown
                         ? GetTransactionType(paymentResult.PaymentType)
                         : type;
                     transactionResponse.TenderType = GetTenderType(paymentResult.PaymentInstrumentData);
@@ -362,7 +384,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                     transactionResponse.VerificationMethod = GetVerificationMethod(paymentResult.PaymentInstrumentData, online, signature);
 
                     transactionResponse.ResultCode = MelveDex.Domain.EFT.ResultCode.Success;
-                    transactionResponse.AuthorizationStatus = AuthorizationStatus.AuthOk;
+                    transactionResponse.AuthorizationStatus = AuthorizationStatus.Authorized;
 
                     //Create receipts
                     transactionResponse.CustomerReceipt = CreateCustomerReceipt(paymentResponse.PaymentReceipt, ReceiptService.CheckIfMandatoryToPrintCustomerReceipt(transactionResponse));
@@ -402,11 +424,11 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 },
                 TransactionType = type,
                 ResultCode = GetResultCode(response.Result, response.ErrorCondition),
-                AuthorizationStatus = AuthorizationStatus.AuthOk
+                AuthorizationStatus = AuthorizationStatus.Authorized
             };
 
-            // This replaces the AuthOk set in the initializer. A null ErrorCondition still ends as
-            // AuthOk.
+            // This replaces the Authorized set in the initializer. A null ErrorCondition still ends as
+            // Authorized.
             transactionResponse.AuthorizationStatus = GetAuthStatus(response.ErrorCondition);
             // Additional response data can fill the amounts, currency and card issuer that a
             // reversal reply does not otherwise provide.
@@ -467,13 +489,13 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
                 response.ResultCode = MelveDex.Domain.EFT.ResultCode.Success;
                 response.EftMessage = responseItem + modificationResult.PspReference;
-                response.AuthorizationStatus = AuthorizationStatus.AuthOk;
+                response.AuthorizationStatus = AuthorizationStatus.Authorized;
             }
             else
             {
                 response.ResultCode = MelveDex.Domain.EFT.ResultCode.Failure;
                 response.EftMessage = modificationResult.ErrorCode;
-                response.AuthorizationStatus = AuthorizationStatus.AuthFailed;
+                response.AuthorizationStatus = AuthorizationStatus.Declined;
             }
             return response;
         }
@@ -490,16 +512,16 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
             {
                 Ids = new TransactionIdentification
                 {
-                    TransactionId = saleData.SaleTransactionID.TransactionID,
-                    EFTTransactionId = poiData.POITransactionID.TransactionID
+                    TransactionId = saleData?.SaleTransactionID?.TransactionID,
+                    EFTTransactionId = poiData?.POITransactionID?.TransactionID
                 },
-                TransactionType = GetTransactionType(paymentResult.PaymentType),
-                AuthorizationStatus = AuthorizationStatus.AuthCanceled,
+                TransactionType = GetTransactionType(paymentResult?.PaymentType ?? PaymentType.Normal),
+                AuthorizationStatus = AuthorizationStatus.Cancelled,
                 ResultCode = GetResultCode(response.Result, response.ErrorCondition),
                 EftMessage = HandleResponseErrorCondition(response)
             };
 
-            if (paymentResult.PaymentInstrumentData.CardData != null)
+            if (paymentResult?.PaymentInstrumentData?.CardData != null)
             {
                 transactionResponse.CardDetails.CardNumber = paymentResult.PaymentInstrumentData.CardData.MaskedPAN;
             }
@@ -511,8 +533,8 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         {
             PluginLogger.Log(LoggingLevel.Debug, "ResponseConstructor.GetAuthStatus() - authStatus=" + authStatus);
 
-            // A null error condition means no error, so it maps to AuthOk. Conditions not listed
-            // in the switch fall through to AuthFailed.
+            // A null error condition means no error, so it maps to Authorized. Conditions not listed
+            // in the switch fall through to Declined.
             if (authStatus != null)
             {
                 switch (authStatus)
@@ -521,7 +543,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                     case ErrorConditionType.Busy:
                     case ErrorConditionType.Cancel:
                     case ErrorConditionType.NotFound:
-                        return AuthorizationStatus.AuthCanceled;
+                        return AuthorizationStatus.Cancelled;
 
                     case ErrorConditionType.UnavailableDevice:
                     case ErrorConditionType.UnavailableService:
@@ -531,15 +553,15 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                     case ErrorConditionType.NotAllowed:
                     case ErrorConditionType.InvalidCard:
                     case ErrorConditionType.WrongPIN:
-                        return AuthorizationStatus.AuthFailed;
+                        return AuthorizationStatus.Declined;
                 }
             }
             else
             {
-                return AuthorizationStatus.AuthOk;
+                return AuthorizationStatus.Authorized;
             }
 
-            return AuthorizationStatus.AuthFailed;
+            return AuthorizationStatus.Declined;
         }
         // Convert Adyen 'ResultCodeEnum' to SoftPay AuthorizationStatus
         private AuthorizationStatus GetAuthStatus(ResultCodeEnum? resultCode)
@@ -551,13 +573,13 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 {
                     case ResultCodeEnum.Authorised: //'Authorised' and 'Captured' mean success
                     case ResultCodeEnum.Captured:
-                        return AuthorizationStatus.AuthOk;
+                        return AuthorizationStatus.Authorized;
 
                     case ResultCodeEnum.Received:
-                        return AuthorizationStatus.AuthCanceled;
+                        return AuthorizationStatus.Cancelled;
 
                     case ResultCodeEnum.Refused:
-                        return AuthorizationStatus.AuthFailed;
+                        return AuthorizationStatus.Declined;
 
                     case ResultCodeEnum.PartiallyAuthorised:
                         return AuthorizationStatus.AuthPartial;
@@ -579,7 +601,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
             }
             else
             {
-                return TransactionType.Unspecified;
+                return TransactionType.Unknown;
             }
         }
 
@@ -604,9 +626,8 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         {
             if (code == ResultType.Success)
             {
-                // Every successful gift card reply maps to ApprovedAmountLessThanTransAmount. A
-                // refusal maps to InvalidPin, and anything else maps to InvalidGiftCard.
-                return GiftCardResultCode.ApprovedAmountLessThanTransAmount;
+                // A refusal maps to InvalidPin, and anything else maps to InvalidGiftCard.
+                return GiftCardResultCode.Success;
             }
             else if (errorCode != null && errorCode == ErrorConditionType.Refusal)
             {
@@ -852,7 +873,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
               "Event=" + eventResponse.EventToNotify.ToString() + "\n" +
               eventResponse.EventDetails.Replace('+', ' ');
 
-            PluginLogger.Log(LoggingLevel.Info, HttpUtility.UrlDecode(eventResponse.EventDetails));
+            PluginLogger.Log(LoggingLevel.Information, HttpUtility.UrlDecode(eventResponse.EventDetails));
 
             return new EAException(EAException.EAErrorCode.CommunicationError, msg);
         }
@@ -963,7 +984,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
         private Receipt CreateCustomerReceipt(PaymentReceipt[] adyenReceipt, bool mandatory)
         {
-            PluginLogger.Log(LoggingLevel.Info, "CustomerReceipt:\n");
+            PluginLogger.Log(LoggingLevel.Information, "CustomerReceipt:\n");
 
             // Adyen receipts are ordered merchant first and customer second. A one-element array
             // therefore yields a merchant receipt but no customer receipt.
@@ -977,7 +998,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
         private Receipt CreateMerchantReceipt(PaymentReceipt[] adyenReceipt, bool mandatory)
         {
-            PluginLogger.Log(LoggingLevel.Info, "MerchantReceipt:\n");
+            PluginLogger.Log(LoggingLevel.Information, "MerchantReceipt:\n");
 
             if (adyenReceipt != null && adyenReceipt.Length > 0)
             {
@@ -1044,7 +1065,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                     }
                 }
 
-                PluginLogger.Log(LoggingLevel.Info, receiptMessage);
+                PluginLogger.Log(LoggingLevel.Information, receiptMessage);
             }
             catch (Exception e)
             {

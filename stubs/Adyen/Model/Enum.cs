@@ -1,0 +1,41 @@
+// Stands in for the Adyen .NET library's enums of the classic API and the client's environment.
+using System.Runtime.Serialization;
+
+namespace Adyen.Model.Enum
+{
+    public enum Environment
+    {
+        Test,
+        Live
+    }
+
+    public enum Contract
+    {
+        ONECLICK
+    }
+
+    public enum ShopperInteraction
+    {
+        ContAuth
+    }
+
+    public enum ResponseEnum
+    {
+        [EnumMember(Value = "[capture-received]")]
+        CaptureReceived,
+        [EnumMember(Value = "[cancel-received]")]
+        CancelReceived,
+        [EnumMember(Value = "[adjustAuthorisation-received]")]
+        AdjustAuthorisationReceived
+    }
+
+    public enum ResultCodeEnum
+    {
+        Authorised,
+        Captured,
+        Received,
+        Refused,
+        PartiallyAuthorised,
+        Error
+    }
+}
