@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
@@ -16,7 +17,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
         // Used to force closing the main socket while waiting for a response
         public CancellationTokenSource cts;
 
-        // Shared by all task: Not used in parallel
+        // The main-port socket, kept between calls; a secondary-port exchange uses its own
         private TcpSocketClient socket;
 
         /// <summary>
@@ -25,6 +26,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
         private readonly XmlWriterSettings WRITER_SETTINGS = new XmlWriterSettings
         {
             OmitXmlDeclaration = true,
+            Encoding = new UTF8Encoding(false),
             IndentChars = "\t",
             Indent = true
         };
@@ -53,9 +55,22 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
         /// </summary>
         public void ForceDisconnectMainPort()
         {
-            // Throws NullReferenceException if no main-port request has been started yet, since
-            // cts is only created in ProcessRequestAsync.
-            cts.Cancel();
+            // Does nothing when no main-port request is pending: cts is only set while one runs.
+            cts?.Cancel();
+        }
+
+        /// <summary>
+        /// Closes the main-port connection kept between calls.
+        /// </summary>
+        internal async Task DisconnectMainPortAsync()
+        {
+            var mainSocket = socket;
+            socket = null;
+            if (mainSocket != null)
+            {
+                PluginLogger.Log(LoggingLevel.Low, $"Disconnecting");
+                await mainSocket.DisconnectAsync();
+            }
         }
 
         /// <summary>
@@ -80,13 +95,15 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
                 // If using secondary port always disconnect when method exits
                 disconnectOnExit = true;
             }
+            TcpSocketClient client = null;
+            bool exchanged = false;
             try
             {
                 // Open connection with Point
-                await ConnectAsync(settingsService, useSecondaryPort);
+                client = await ConnectAsync(settingsService, useSecondaryPort);
 
                 // Write the serialized request
-                WriteRequest(request);
+                WriteRequest(client, request);
 
                 XDocument response;
                 if (!useSecondaryPort)
@@ -98,19 +115,20 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
                     using (cts.Token.Register(() =>
                     {
                         PluginLogger.Log(LoggingLevel.High, "Cancel failed to connect, force closing main socket");
-                        socket?.DisconnectAsync();
+                        client.DisconnectAsync();
                     }))
                     {
                         // Read the serialized response
-                        response = await ReadResponseAsync();
+                        response = await ReadResponseAsync(client);
                     }
                 }
                 else
                 {
                     // Read the serialized response
-                    response = await ReadResponseAsync();
+                    response = await ReadResponseAsync(client);
                 }
                 PluginLogger.Log(LoggingLevel.Medium, $"POINT response: \r\n {response}");
+                exchanged = true;
                 return response;   
             }
             catch (SocketException ex)
@@ -142,19 +160,22 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
             finally
             {
                 // Setting the socket to null makes the next call to ConnectAsync open a new
-                // connection instead of reusing a closed one.
-                if (disconnectOnExit && socket != null)
+                // connection instead of reusing a closed one; a failed exchange drops it too.
+                if ((disconnectOnExit || !exchanged) && client != null)
                 {
                     PluginLogger.Log(LoggingLevel.Low, $"Disconnecting");
-                    await this.socket.DisconnectAsync();
-                    this.socket = null;
+                    await client.DisconnectAsync();
+                    if (client == this.socket)
+                    {
+                        this.socket = null;
+                    }
                 }
-                // The token source is disposed but left referenced, so calling
-                // ForceDisconnectMainPort after this point and before the next main-port request
-                // throws ObjectDisposedException.
+                // The token source is dropped with the request, so ForceDisconnectMainPort after
+                // this point does nothing.
                 if (!useSecondaryPort && cts != null)
                 {
                     cts.Dispose();
+                    cts = null;
                 }
             }
         }
@@ -236,12 +257,12 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
         /// <summary>
         /// Connect to the POINT Socket.
         /// </summary>
-        private async Task<bool> ConnectAsync(ISettingsService settingsService, bool useSecondaryPort)
+        internal async Task<TcpSocketClient> ConnectAsync(ISettingsService settingsService, bool useSecondaryPort)
         {
             PluginLogger.Log(LoggingLevel.Low, $"In Verifone.DAL.ConnectAsync");
 
             // The main-port socket is kept between calls and reused when present; a secondary-port
-            // request always opens a new socket and overwrites the shared field.
+            // request always opens a new socket of its own. Only a connected socket is kept.
             if (socket == null || useSecondaryPort)
             {
                 string ip = settingsService.GetValueString(SettingType.Ip);
@@ -251,8 +272,8 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
                     port = settingsService.GetValueInt(SettingType.SocketPortSecondary);
                 }
 
-                socket = new TcpSocketClient();
-                Task connectTask = socket.ConnectAsync(ip, port, false, new CancellationToken());
+                var client = new TcpSocketClient();
+                Task connectTask = client.ConnectAsync(ip, port, false, new CancellationToken());
                 // ConnectionTimeout is in seconds; for example a setting of 10 gives a 10000 ms
                 // delay. The connect task is not cancelled when the timeout wins, so it may still
                 // complete in the background.
@@ -262,14 +283,18 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
                 {
                     // A connect that finished without a write stream counts as a failed connection
                     // rather than a timeout.
-                    if (socket.WriteStream == null)
+                    if (client.WriteStream == null)
                     {
                         PluginLogger.Log(LoggingLevel.Off, "Could not connect to terminal");
                         throw new EAException(EAException.EAErrorCode.ConnectionFailure, "Could not establish connection with the terminal");
                     }
                     else
                     {
-                        return true;
+                        if (!useSecondaryPort)
+                        {
+                            socket = client;
+                        }
+                        return client;
                     }
                 }
                 else
@@ -278,18 +303,18 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
                     throw new EAException(EAException.EAErrorCode.ConnectionTimeout, "Connection to the terminal timed out");
                 }
             }
-            return true;
+            return socket;
         }
 
         /// <summary>
         /// Writes the request to Point.
         /// </summary>
         /// <param name="request"> Request as an XDocument missing the XML header. </param>
-        private void WriteRequest(XDocument request)
+        private void WriteRequest(TcpSocketClient client, XDocument request)
         {
             // WRITER_SETTINGS omits the XML declaration, so only the request element is written to
             // the stream; disposing the writer flushes it.
-            using (XmlWriter writer = XmlWriter.Create(socket.WriteStream, WRITER_SETTINGS))
+            using (XmlWriter writer = XmlWriter.Create(client.WriteStream, WRITER_SETTINGS))
             {
                 request.WriteTo(writer);
             }
@@ -299,9 +324,9 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
         /// Reads the response from Point.
         /// </summary>
         /// <returns> XDocument object containing the response received from Point. </returns>
-        private async Task<XDocument> ReadResponseAsync()
+        private async Task<XDocument> ReadResponseAsync(TcpSocketClient client)
         {
-            var stream = socket.ReadStream;
+            var stream = client.ReadStream;
             // CloseInput is false so disposing the reader would leave the socket stream open for
             // later requests on the same connection.
             XmlReader reader = XmlReader.Create(stream, READER_SETTINGS);

@@ -5,7 +5,7 @@ using MelveDex.Domain;
 using MelveDex.Domain.EFT;
 using System;
 
-namespace MelveDex.Plugin.Ixdara.Point.Standard.COM
+namespace MelveDex.Plugin.Verifone.Point.Standard.COM
 {
     internal class RequestHandler
     {
@@ -430,15 +430,15 @@ namespace MelveDex.Plugin.Ixdara.Point.Standard.COM
         private string GetInputMethod(EntryMethod entryMethod)
         {
             string entryString = "SWIPE|INSERT|TAP";
-            if(entryMethod == EntryMethod.Dip) 
+            if(entryMethod == EntryMethod.InsertChip) 
             {
                 entryString = "INSERT";
             }
-            else if (entryMethod == EntryMethod.Swipe)
+            else if (entryMethod == EntryMethod.SwipedMagneticStripe)
             {
                 entryString = "SWIPE";
             }           
-            else if (entryMethod == EntryMethod.Clss)
+            else if (entryMethod == EntryMethod.TapContactless)
             {
                 entryString = "TAP";
             }           

@@ -29,21 +29,20 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
             var response = new TransactionResponse();
             
             // Each case sets TransactionType after ProcessResponse has run, so it overrides the
-            // value that ProcessResponse set from COMMAND. CREDIT becomes a refund here even
-            // though the COMMAND mapping does not list it.
+            // value that ProcessResponse set from COMMAND.
             switch (deviceCommand)
             {
                 case "SALE":
                     ProcessResponse(ref response, deviceResponse, "");
-                    response.TransactionType = TransactionType.PaymentTransaction;
+                    response.TransactionType = TransactionType.Purchase;
                     break;
                 case "CREDIT":
                     ProcessResponse(ref response, deviceResponse, "");
-                    response.TransactionType = TransactionType.RefundTransaction;
+                    response.TransactionType = TransactionType.Refund;
                     break;
                 case "VOID":
                     ProcessResponse(ref response, deviceResponse, "");
-                    response.TransactionType = TransactionType.ReversalTransaction;
+                    response.TransactionType = TransactionType.Void;
                     break;
                 default:
                     ProcessResponse(ref response, deviceResponse, "");
@@ -168,8 +167,8 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 // Without a result code, no amounts, card data or receipts are read. Only the
                 // error text and the error status are set.
                 response.Ids.TransactionId = clientId;
-                response.AuthorizationStatus = AuthorizationStatus.Error;
-                response.ResultCode = ResultCode.Error;
+                response.AuthorizationStatus = AuthorizationStatus.Unknown;
+                response.ResultCode = ResultCode.Failure;
                 response.EftMessage = error;
             }
         }
@@ -263,7 +262,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
             if (responseCode == null || !responseCode.Equals("OK"))
             {
                 PluginLogger.Log(LoggingLevel.Error, "Error when reading the card details, response=" + responseText);
-                return new CardReadDetails { ResultCode = ResultCode.Error, EntryMethod = EntryMethod.KeyedEntry };
+                return new CardReadDetails { ResultCode = ResultCode.Failure, EntryMethod = EntryMethod.KeyedEntry };
             }
 
             var response = new CardReadDetails();
@@ -340,6 +339,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
             
             reportReceiptLines.Lines.AddRange(searchFieldLines);
             reportReceiptLines.Lines.AddRange(recordLines);
+            response.Receipt = reportReceiptLines;
             
             return response;
         }
@@ -443,22 +443,22 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
         {
             switch (resultCode){
                 case "-1":
-                case "4":
-                case "5":
-                case "7":
-                case "10":
-                    return AuthorizationStatus.Declined;
                 case "6":
+                    return AuthorizationStatus.Declined;
                 case "56783":
                 case "999998":
                     return AuthorizationStatus.ReRouteTransaction;
                 case "59001":
                     return AuthorizationStatus.Cancelled;
+                case "4":
+                case "5":
+                case "7":
+                case "10":
                 case "59049":
-                    return AuthorizationStatus.Approved;
+                    return AuthorizationStatus.Authorized;
             };
 
-            return AuthorizationStatus.Error;
+            return AuthorizationStatus.Unknown;
         }
         
         /// <summary>
@@ -469,11 +469,11 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
             switch (resultCode)
             {
                 case "-2":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "-1":
                     return ResultCode.Success;
                 case "0":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "1":
                     return ResultCode.Success;
                 case "2":
@@ -495,23 +495,23 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 case "22":
                     return ResultCode.Success;
                 case "23":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "24":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "25":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "93":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "97":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "1010":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "2098":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "2099":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "2029999":
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
                 case "59001":
                     return ResultCode.Success;
                 case "59049":
@@ -521,7 +521,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 case "61001":
                     return ResultCode.Success;
                 default:
-                    return ResultCode.Error;
+                    return ResultCode.Failure;
             }
         }
 
@@ -546,9 +546,9 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 case "CREDIT":
                     return TenderType.Credit;
                 case "DEBIT":
-                    return TenderType.Debit;
+                    return TenderType.DebitCard;
                 case "GIFT":
-                    return TenderType.Giftcard;
+                    return TenderType.GiftCard;
             }
             return TenderType.Unknown;
         }
@@ -561,11 +561,12 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
             switch (transactionType)
             {
                 case "SALE":
-                    return TransactionType.PaymentTransaction;
+                    return TransactionType.Purchase;
                 case "REFUND":
-                    return TransactionType.RefundTransaction;
+                case "CREDIT":
+                    return TransactionType.Refund;
                 case "VOID":
-                    return TransactionType.ReversalTransaction;
+                    return TransactionType.Void;
                 default:
                     return TransactionType.Unknown;
             }
@@ -574,7 +575,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
         private EFTVerificationMethod GetVerificationMethod(string verification, bool isSignature, string responseText, bool isPIN)
         {
             // Verification depends on whether the response text mentions "OFFLINE", in any case.
-            var isOffline = responseText.ToUpper().Contains("OFFLINE");
+            var isOffline = (responseText ?? string.Empty).ToUpper().Contains("OFFLINE");
             
             switch (verification)
             {
@@ -584,17 +585,17 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 case "Chip Read - Contact":
                     if (isOffline && isSignature)
                     {
-                        return EFTVerificationMethod.CombinationOfflineAndSignature;
+                        return EFTVerificationMethod.SignatureAndOfflinePin;
                     }
 
                     if (isOffline)
                     {
-                        return EFTVerificationMethod.Offline;
+                        return EFTVerificationMethod.OfflinePin;
                     }
                     
                     if (isSignature)
                     {
-                        return EFTVerificationMethod.ManualSignature;
+                        return EFTVerificationMethod.OfflineManualSignature;
                     }
                     return EFTVerificationMethod.SystemPin;
                 
@@ -605,14 +606,14 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 case "Mag Stripe - Contactless":
                     if (isPIN && isOffline)
                     {
-                        return EFTVerificationMethod.Offline;
+                        return EFTVerificationMethod.OfflinePin;
                     }
                     
                     if (isPIN)
                     {
                         return EFTVerificationMethod.SystemPin;
                     }
-                    return EFTVerificationMethod.NotVerified;
+                    return EFTVerificationMethod.CvmAbsent;
                 
                 case "Swiped":
                 case "FSwipe":
@@ -627,7 +628,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 case "Keyed":
                 case "Manual":
                 case "Token":
-                    return EFTVerificationMethod.ManualPin;
+                    return EFTVerificationMethod.OfflineManualPin;
                 default:
                     return EFTVerificationMethod.Unknown;
             }
