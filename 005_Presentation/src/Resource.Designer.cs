@@ -2,7 +2,6 @@
 
 namespace Presentation
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.1.0.11")]
 	public partial class Resource
 		{
 		

@@ -72,7 +72,7 @@ namespace IXTAREX {
 
 			// If a handle is already attached, the Java exception object exists and must not be
 			// created twice.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace IXTAREX
 {
-    [global::Android.Runtime.Register ("IXTAREX/CtEMV", DoNotGenerateAcw=true)]
     public partial class CtEMV : global::Java.Lang.Object {
         // Metadata.xml XPath interface reference: path="/api/package[@name='IXTAREX']/interface[@name='CtEMV.IEventFirstGenACTermDecision']"
         [global::Android.Runtime.Register ("IXTAREX/CtEMV$IEventFirstGenACTermDecision", "", "IXTAREX.CtEMV/IEventFirstGenACTermDecisionInvoker")]

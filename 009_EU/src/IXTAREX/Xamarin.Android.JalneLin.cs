@@ -77,7 +77,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMV']/method[@name='getLastError' and count(parameter)=0]"
-		public int LastError {
+		public unsafe int LastError {
 			[Register ("getLastError", "()I", "")]
 			get {
 				try {
@@ -91,7 +91,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMV']/method[@name='getRtnString' and count(parameter)=0]"
-		public string RtnString {
+		public unsafe string RtnString {
 			[Register ("getRtnString", "()Ljava/lang/String;", "")]
 			get {
 				try {
@@ -105,7 +105,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMV']/method[@name='getVirtualPINPadStyle' and count(parameter)=0]"
-		public int VirtualPINPadStyle {
+		public unsafe int VirtualPINPadStyle {
 			[Register ("getVirtualPINPadStyle", "()I", "")]
 			get {
 				try {
@@ -118,7 +118,7 @@ namespace IXTAREX
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMV']/method[@name='getWDBPath' and count(parameter)=0]"
-		public int WDBPath {
+		public unsafe int WDBPath {
 			[Register ("getWDBPath", "()I", "")]
 			get {
 				try {

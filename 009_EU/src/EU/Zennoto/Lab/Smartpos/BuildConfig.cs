@@ -56,7 +56,7 @@ namespace EU.Zennoto.Lab.Smartpos {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

@@ -120,7 +120,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Client
             }
         }
 
-        protected Context Ctx
+        protected unsafe Context Ctx
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.client']/class[@name='AbstractAdminManager']/method[@name='getCtx' and count(parameter)=0]"
             [Register("getCtx", "()Landroid/content/Context;", "")]
@@ -147,7 +147,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Client
             get;
         }
 
-        protected Messenger Messenger
+        protected unsafe Messenger Messenger
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.client']/class[@name='AbstractAdminManager']/method[@name='getMessenger' and count(parameter)=0]"
             [Register("getMessenger", "()Landroid/os/Messenger;", "")]
@@ -167,7 +167,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Client
 
         // Metadata.xml XPath method reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.client']/class[@name='AbstractAdminManager']/method[@name='close' and count(parameter)=0]"
         [Register("close", "()V", "")]
-        public void Close()
+        public unsafe void Close()
         {
             const string __id = "close.()V";
             try

@@ -552,7 +552,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Payload
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.payload']/class[@name='TransactionStatusRequestDsl']/constructor[@name='TransactionStatusRequestDsl' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public TransactionStatusRequestDsl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TransactionStatusRequestDsl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists, because Java created it and
 			// the runtime is activating this peer. Allocating a second Java object here would

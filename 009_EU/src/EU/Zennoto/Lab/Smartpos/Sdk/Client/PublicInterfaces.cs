@@ -37,6 +37,7 @@ public interface ILegacyManager : IManager
 	void HandleResult(int requestCode, int resultCode, Intent data);
 }
 
+#if false // repeat of the generated IActivityResultManager (IActivityResultManager.cs, beside its Invoker): one copy is built
 /// <summary>
 /// A manager that launches requests through AndroidX activity results. Request and response types
 /// are erased to Java.Lang.Object.
@@ -98,3 +99,4 @@ public interface IActivityResultManager : IManager
 	[Register("registerJavaCallback", "(Leu/zennoto/lab/smartpos/sdk/client/SmartPosConsumer;)Leu/zennoto/lab/smartpos/sdk/client/ActivityResultManager;", "GetRegisterJavaCallback_Leu_zennoto_lab_smartpos_sdk_client_SmartPosConsumer_Handler:EU.Zennoto.Lab.Smartpos.Sdk.Client.IActivityResultManagerInvoker, JalneLin")]
 	IActivityResultManager RegisterJavaCallback(ISmartPosConsumer callback);
 }
+#endif

@@ -52,7 +52,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Client
         public const string Tag = "Zennoto.RefundManager";
 
         [global::System.Obsolete("deprecated")]
-        public IActivityResultCaller Context
+        public unsafe IActivityResultCaller Context
         {
             [global::Android.Runtime.Register("getContext", "()Landroidx/activity/result/ActivityResultCaller;", "")]
             get
@@ -64,7 +64,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Client
             }
         }
 
-        public EU.Zennoto.Lab.Smartpos.Sdk.Payload.RefundData Data
+        public unsafe EU.Zennoto.Lab.Smartpos.Sdk.Payload.RefundData Data
         {
             [global::Android.Runtime.Register("getData", "()Leu/zennoto/lab/smartpos/sdk/payload/RefundData;", "")]
             get
@@ -105,7 +105,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Client
             }
         }
 
-        public IActivityResultCaller ResultCaller
+        public unsafe IActivityResultCaller ResultCaller
         {
             [global::Android.Runtime.Register("getResultCaller", "()Landroidx/activity/result/ActivityResultCaller;", "")]
             get
@@ -137,7 +137,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Client
         }
 
         [global::Android.Runtime.Register("newInstance", "()Leu/zennoto/lab/smartpos/sdk/client/RefundManager;", "")]
-        public global::EU.Zennoto.Lab.Smartpos.Sdk.Client.IManager NewInstance()
+        public unsafe global::EU.Zennoto.Lab.Smartpos.Sdk.Client.IManager NewInstance()
         {
             // The Java method is declared to return a RefundManager, but the result is only typed
             // as IManager here.

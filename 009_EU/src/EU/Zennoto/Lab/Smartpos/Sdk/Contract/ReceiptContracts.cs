@@ -159,7 +159,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Contract {
 			/// Returns the Sale template, which its own summary calls the CLOSE (Reversal) receipt.
 			/// The property is named after the Java getter, not after the class it returns.
 			/// </summary>
-			public Sale Reversal {
+			public unsafe Sale Reversal {
 				[Register ("getReversal", "()Leu/zennoto/lab/smartpos/sdk/contract/ReceiptContracts$Naa$Sale;", "")]
 				get {
 					// This is the method name plus its JNI signature. The return type in the

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 #nullable disable
 

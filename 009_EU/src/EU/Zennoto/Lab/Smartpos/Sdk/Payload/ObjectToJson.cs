@@ -1,10 +1,11 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace EU.Zennoto.Lab.Smartpos.Sdk.Payload {
     // Metadata.xml XPath interface reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.payload']/interface[@name='ObjectToJson']"
     [Register ("eu/zennoto/lab/smartpos/sdk/payload/ObjectToJson", "", "EU.Zennoto.Lab.Smartpos.Sdk.Payload.IObjectToJsonInvoker")]
-	public partial interface IObjectToJson : Java.Interop.IJavaObject {
+	public partial interface IObjectToJson : IJavaObject, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.payload']/interface[@name='ObjectToJson']/method[@name='toJson' and count(parameter)=0]"
 		[Register ("toJson", "()Ljava/lang/String;", "GetToJsonHandler:EU.Zennoto.Lab.Smartpos.Sdk.Payload.IObjectToJsonInvoker, JalneLin, Version=1.0.27.0, Culture=neutral, PublicKeyToken=null")]
 		string? ToJson ();

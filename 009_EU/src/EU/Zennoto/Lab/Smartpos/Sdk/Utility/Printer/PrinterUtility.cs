@@ -70,7 +70,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer
         }
 
         [Register(".ctor", "()V", "")]
-        public PrinterUtility()
+        public unsafe PrinterUtility()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The base constructor can leave a handle already set when the Java side created this
@@ -86,7 +86,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
-        public IList<Page> Buffer
+        public unsafe IList<Page> Buffer
         {
             [Register("getBuffer", "()Ljava/util/List;", "")]
             get
@@ -98,7 +98,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer
             }
         }
 
-        private string Receipt
+        private unsafe string Receipt
         {
             [Register("getReceipt", "()Ljava/lang/String;", "")]
             get
@@ -163,20 +163,20 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer
         }
 
         [Register("clearBuffer", "()V", "")]
-        public void ClearBuffer()
+        public unsafe void ClearBuffer()
         {
             _members.InstanceMethods.InvokeNonvirtualVoidMethod("clearBuffer.()V", this, null);
         }
 
         [Register("csharpBuffer", "()Ljava/util/List;", "")]
-        private IList<Page> CsharpBuffer()
+        private unsafe IList<Page> CsharpBuffer()
         {
             JniObjectReference result = _members.InstanceMethods.InvokeNonvirtualObjectMethod("csharpBuffer.()Ljava/util/List;", this, null);
             return JavaList<Page>.FromJniHandle(result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [Register("free", "()V", "")]
-        public void Free()
+        public unsafe void Free()
         {
             _members.InstanceMethods.InvokeNonvirtualVoidMethod("free.()V", this, null);
         }
@@ -209,7 +209,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer
         }
 
         [Register("print", "()V", "")]
-        public void Print()
+        public unsafe void Print()
         {
             _members.InstanceMethods.InvokeNonvirtualVoidMethod("print.()V", this, null);
         }

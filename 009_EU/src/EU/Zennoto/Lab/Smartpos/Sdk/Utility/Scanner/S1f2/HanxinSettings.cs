@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Scanner.S1f2
 {

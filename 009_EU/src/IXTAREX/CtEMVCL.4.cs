@@ -1,0 +1,47 @@
+// The CtEMVCL piece that no file held: ISpecialEvent, the base of the event interfaces in
+// CtEMVCL.2.cs and CtEMVCL.3.cs (its Invoker stands in CtEMVCL.2.cs), and the rest of the partial
+// IEventEMVCLShowPinBypassInvoker. Written in the generated style of the pieces beside it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IXTAREX {
+	public partial class CtEMVCL {
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='IXTAREX']/class[@name='CtEMVCL']/interface[@name='CtEMVCL.ISpecialEvent']"
+		[global::Android.Runtime.Register ("IXTAREX/CtEMVCL$ISpecialEvent", "", "IXTAREX.CtEMVCL/ISpecialEventInvoker")]
+		public interface ISpecialEvent : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		}
+
+		[global::Android.Runtime.Register ("IXTAREX/CtEMVCL$IEventEMVCLShowPinBypass", DoNotGenerateAcw=true)]
+		internal partial class IEventEMVCLShowPinBypassInvoker {
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override global::System.IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			global::System.IntPtr class_ref;
+
+			public static IEventEMVCLShowPinBypass? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<IEventEMVCLShowPinBypass> (handle, transfer);
+			}
+
+			static Delegate? cb_eventShowPinBypass;
+
+			IntPtr id_eventShowPinBypass;
+		}
+	}
+}

@@ -1,0 +1,202 @@
+// Stands for android.content.Context and ContextWrapper: what an activity, a service or the application
+// reaches the host through. Files and preferences live under the stand-in's data folder
+// (AndroidHost.DataFolder); activities, broadcasts and services go through AndroidHost.
+using System;
+using System.IO;
+using Android.App;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	public enum FileCreationMode
+	{
+		Private = 0,
+		Append = 32768,
+	}
+
+	[Register ("android/content/Context", DoNotGenerateAcw=true)]
+	public abstract partial class Context : Java.Lang.Object
+	{
+		public const string PowerService = "power";
+
+		static readonly Android.OS.PowerManager powerManager = new Android.OS.PowerManager ();
+
+		protected Context ()
+		{
+		}
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public virtual string PackageName => AndroidHost.PackageName;
+
+		public virtual Context ApplicationContext => AndroidHost.Application;
+
+		public virtual Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.PackageManager ();
+
+		public virtual ContentResolver ContentResolver { get; } = new ContentResolver ();
+
+		public virtual Android.Content.Res.AssetManager Assets { get; } = new Android.Content.Res.AssetManager ();
+
+		public virtual Java.IO.File FilesDir => new Java.IO.File (AndroidHost.DataPath ("files"));
+
+		public virtual Java.IO.File GetDir (string name, FileCreationMode mode)
+		{
+			return new Java.IO.File (AndroidHost.DataPath ("app_" + name));
+		}
+
+		/// <summary>The app's folder on external storage; a type names a subfolder in it.</summary>
+		public virtual Java.IO.File GetExternalFilesDir (string type)
+		{
+			return type == null
+				? new Java.IO.File (AndroidHost.DataPath ("external", "files"))
+				: new Java.IO.File (AndroidHost.DataPath ("external", "files", type));
+		}
+
+		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
+		{
+			return new SharedPreferences (name);
+		}
+
+		public string GetString (int resId)
+		{
+			return Android.Content.Res.ResourceTable.GetString (resId);
+		}
+
+		public virtual Java.Lang.Object GetSystemService (string name)
+		{
+			return name == PowerService ? powerManager : null;
+		}
+
+		public virtual void StartActivity (Intent intent)
+		{
+			AndroidHost.StartActivity (this, intent, null);
+		}
+
+		public virtual void SendBroadcast (Intent intent)
+		{
+			AndroidHost.SendBroadcast (intent);
+		}
+
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			AndroidHost.RegisterReceiver (this, receiver, filter);
+			return null;
+		}
+
+		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			AndroidHost.UnregisterReceiver (receiver);
+		}
+	}
+
+	[Register ("android/content/ContextWrapper", DoNotGenerateAcw=true)]
+	public partial class ContextWrapper : Context
+	{
+		public ContextWrapper ()
+		{
+		}
+
+		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+
+	/// <summary>Stands for android.content.BroadcastReceiver.</summary>
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw=true)]
+	public abstract partial class BroadcastReceiver : Java.Lang.Object
+	{
+		protected BroadcastReceiver ()
+		{
+		}
+
+		public abstract void OnReceive (Context context, Intent intent);
+	}
+
+	/// <summary>Stands for android.content.ContentResolver: opens file:// URIs and URIs that a FileProvider handed out.</summary>
+	[Register ("android/content/ContentResolver", DoNotGenerateAcw=true)]
+	public partial class ContentResolver : Java.Lang.Object
+	{
+		internal ContentResolver ()
+		{
+		}
+
+		public Android.OS.ParcelFileDescriptor OpenFileDescriptor (Android.Net.Uri uri, string mode)
+		{
+			string path = Android.Net.Uri.LocalPath (uri);
+			if (path == null)
+				throw new Java.IO.FileNotFoundException ("No content provider: " + uri);
+			FileMode fileMode;
+			FileAccess access;
+			switch (mode) {
+			case "r": fileMode = FileMode.Open; access = FileAccess.Read; break;
+			case "w":
+			case "wt": fileMode = FileMode.Create; access = FileAccess.Write; break;
+			case "wa": fileMode = FileMode.Append; access = FileAccess.Write; break;
+			case "rw": fileMode = FileMode.OpenOrCreate; access = FileAccess.ReadWrite; break;
+			case "rwt": fileMode = FileMode.Create; access = FileAccess.ReadWrite; break;
+			default: throw new ArgumentException ("Bad mode '" + mode + "'");
+			}
+			try {
+				return new Android.OS.ParcelFileDescriptor (new Java.IO.FileDescriptor (new FileStream (path, fileMode, access)));
+			} catch (IOException e) {
+				throw new Java.IO.FileNotFoundException (e.Message);
+			} catch (UnauthorizedAccessException e) {
+				throw new Java.IO.FileNotFoundException (e.Message);
+			}
+		}
+	}
+
+	/// <summary>Stands for the argument of a dialog button's click: which button (-1 positive, -2 negative, -3 neutral).</summary>
+	public partial class DialogClickEventArgs : EventArgs
+	{
+		public DialogClickEventArgs (int which)
+		{
+			Which = which;
+		}
+
+		public int Which { get; }
+	}
+
+	[Flags]
+	public enum ActivityFlags
+	{
+		GrantReadUriPermission = 1,
+		GrantWriteUriPermission = 2,
+		NewTask = 268435456,
+	}
+}
+
+namespace Android.Content.PM
+{
+	[Flags]
+	public enum ConfigChanges
+	{
+		Orientation = 128,
+		ScreenSize = 1024,
+	}
+
+	/// <summary>Stands for android.content.pm.PackageManager: knows the packages installed beside the app (AndroidHost.InstalledPackages).</summary>
+	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw=true)]
+	public partial class PackageManager : Java.Lang.Object
+	{
+		internal PackageManager ()
+		{
+		}
+
+		/// <summary>The launcher intent of an installed package, or null when it is not installed.</summary>
+		public virtual Intent GetLaunchIntentForPackage (string packageName)
+		{
+			if (packageName == null || !AndroidHost.InstalledPackages.ContainsKey (packageName))
+				return null;
+			var intent = new Intent (Intent.ActionMain);
+			intent.AddCategory (Intent.CategoryLauncher);
+			intent.SetPackage (packageName);
+			intent.SetFlags (ActivityFlags.NewTask);
+			return intent;
+		}
+	}
+}

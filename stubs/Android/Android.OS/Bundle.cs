@@ -1,0 +1,47 @@
+// Stands for android.os.Bundle: typed values by key.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
+	public sealed partial class Bundle : Java.Lang.Object
+	{
+		readonly Dictionary<string, object> map = new Dictionary<string, object> ();
+
+		public Bundle ()
+		{
+		}
+
+		public Bundle (Bundle b)
+		{
+			PutAll (b);
+		}
+
+		public bool ContainsKey (string key) => map.ContainsKey (key);
+
+		public void PutAll (Bundle bundle)
+		{
+			if (bundle != null)
+				foreach (var p in bundle.map)
+					map [p.Key] = p.Value;
+		}
+
+		public void PutInt (string key, int value) => map [key] = value;
+
+		public int GetInt (string key) => GetInt (key, 0);
+
+		public int GetInt (string key, int defaultValue) => map.TryGetValue (key, out object v) && v is int i ? i : defaultValue;
+
+		public void PutString (string key, string value) => map [key] = value;
+
+		public string GetString (string key) => map.TryGetValue (key, out object v) ? v as string : null;
+
+		public string GetString (string key, string defaultValue) => map.TryGetValue (key, out object v) && v is string s ? s : defaultValue;
+
+		public void PutParcelable (string key, IParcelable value) => map [key] = value;
+
+		public Java.Lang.Object GetParcelable (string key) => map.TryGetValue (key, out object v) ? v as Java.Lang.Object : null;
+	}
+}

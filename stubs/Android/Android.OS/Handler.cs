@@ -1,0 +1,127 @@
+// Stands for android.os.Handler, PowerManager (wake locks that count their holds), Environment (external
+// storage state) and ParcelFileDescriptor. A Handler posts to the stand-in's main loop.
+using System;
+using System.IO;
+using Android.App;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
+	public partial class Handler : Java.Lang.Object
+	{
+		public Handler ()
+		{
+		}
+
+		public bool Post (Action action)
+		{
+			AndroidHost.Post (action);
+			return true;
+		}
+
+		public bool PostDelayed (Action action, long delayMillis)
+		{
+			AndroidHost.PostDelayed (action, delayMillis);
+			return true;
+		}
+	}
+
+	[Flags]
+	public enum WakeLockFlags
+	{
+		Partial = 1,
+		Full = 26,
+	}
+
+	[Register ("android/os/PowerManager", DoNotGenerateAcw=true)]
+	public sealed partial class PowerManager : Java.Lang.Object
+	{
+		internal PowerManager ()
+		{
+		}
+
+		public WakeLock NewWakeLock (WakeLockFlags levelAndFlags, string tag)
+		{
+			return new WakeLock (levelAndFlags, tag);
+		}
+
+		[Register ("android/os/PowerManager$WakeLock", DoNotGenerateAcw=true)]
+		public sealed partial class WakeLock : Java.Lang.Object
+		{
+			int holds;
+
+			internal WakeLock (WakeLockFlags flags, string tag)
+			{
+				Flags = flags;
+				Tag = tag;
+			}
+
+			public WakeLockFlags Flags { get; }
+			public string Tag { get; }
+
+			public bool IsHeld {
+				get { lock (this) return holds > 0; }
+			}
+
+			public void Acquire ()
+			{
+				lock (this)
+					holds++;
+			}
+
+			public void Release ()
+			{
+				lock (this) {
+					if (holds == 0)
+						throw new Java.Lang.RuntimeException ("WakeLock under-locked " + Tag);
+					holds--;
+				}
+			}
+		}
+	}
+
+	[Register ("android/os/Environment", DoNotGenerateAcw=true)]
+	public partial class Environment : Java.Lang.Object
+	{
+		public const string MediaMounted = "mounted";
+		public const string MediaUnmounted = "unmounted";
+
+		/// <summary>Mounted while the stand-in's external storage folder can be created.</summary>
+		public static string ExternalStorageState {
+			get {
+				try {
+					AndroidHost.DataPath ("external");
+					return MediaMounted;
+				} catch (IOException) {
+					return MediaUnmounted;
+				} catch (UnauthorizedAccessException) {
+					return MediaUnmounted;
+				}
+			}
+		}
+	}
+
+	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw=true)]
+	public partial class ParcelFileDescriptor : Java.Lang.Object
+	{
+		internal ParcelFileDescriptor (Java.IO.FileDescriptor fileDescriptor)
+		{
+			FileDescriptor = fileDescriptor;
+		}
+
+		public Java.IO.FileDescriptor FileDescriptor { get; }
+
+		public void Close ()
+		{
+			FileDescriptor.Stream.Dispose ();
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (disposing)
+				Close ();
+			base.Dispose (disposing);
+		}
+	}
+}

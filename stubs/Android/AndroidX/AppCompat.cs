@@ -1,0 +1,238 @@
+// Stands for androidx.appcompat (AppCompatActivity, its ActionBar, the AppCompat AlertDialog),
+// androidx.fragment (FragmentActivity, Fragment, FragmentManager, FragmentStatePagerAdapter) and
+// androidx.core.content (ContextCompat, FileProvider). A FragmentActivity hands its options menu to the
+// fragments that have one; a fragment's view is built by its OnCreateView when a pager shows it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using AndroidX.Activity.Result;
+
+namespace AndroidX.Fragment.App
+{
+	[Register ("androidx/fragment/app/FragmentActivity", DoNotGenerateAcw=true)]
+	public partial class FragmentActivity : Android.App.Activity, IActivityResultCaller
+	{
+		public FragmentActivity ()
+		{
+			SupportFragmentManager = new FragmentManager (this);
+		}
+
+		public FragmentManager SupportFragmentManager { get; }
+
+		public override bool OnCreateOptionsMenu (IMenu menu)
+		{
+			bool show = base.OnCreateOptionsMenu (menu);
+			foreach (Fragment f in SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu))
+				f.OnCreateOptionsMenu (menu, MenuInflater);
+			return show;
+		}
+
+		public override bool OnOptionsItemSelected (IMenuItem item)
+		{
+			return base.OnOptionsItemSelected (item)
+				|| SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu).Any (f => f.OnOptionsItemSelected (item));
+		}
+	}
+
+	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw=true)]
+	public partial class Fragment : Java.Lang.Object, IActivityResultCaller
+	{
+		public Fragment ()
+		{
+		}
+
+		public Bundle Arguments { get; set; }
+
+		public bool HasOptionsMenu { get; set; }
+
+		public FragmentActivity Activity { get; internal set; }
+
+		public Context Context => Activity;
+
+		public View View { get; internal set; }
+
+		public string GetString (int resId) => Activity.GetString (resId);
+
+		public virtual void OnCreate (Bundle savedInstanceState)
+		{
+		}
+
+		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+		{
+			return null;
+		}
+
+		public virtual void OnCreateOptionsMenu (IMenu menu, MenuInflater inflater)
+		{
+		}
+
+		public virtual bool OnOptionsItemSelected (IMenuItem item)
+		{
+			return false;
+		}
+
+		public ActivityResultLauncher RegisterForActivityResult (AndroidX.Activity.Result.Contract.ActivityResultContract contract, IActivityResultCallback callback)
+		{
+			return new RegisteredLauncher (Activity, contract, callback);
+		}
+	}
+
+	[Register ("androidx/fragment/app/FragmentManager", DoNotGenerateAcw=true)]
+	public partial class FragmentManager : Java.Lang.Object
+	{
+		readonly FragmentActivity activity;
+		readonly List<Fragment> fragments = new List<Fragment> ();
+
+		internal FragmentManager (FragmentActivity activity)
+		{
+			this.activity = activity;
+		}
+
+		public IList<Fragment> Fragments => fragments.ToList ();
+
+		/// <summary>Attaches the fragment to the activity and puts the view it creates into the container.</summary>
+		internal void Add (Fragment fragment, ViewGroup container)
+		{
+			fragment.Activity = activity;
+			fragments.Add (fragment);
+			fragment.OnCreate (null);
+			fragment.View = fragment.OnCreateView (LayoutInflater.From (activity), container, null);
+			if (fragment.View != null)
+				container.AddView (fragment.View);
+		}
+	}
+
+	[Register ("androidx/fragment/app/FragmentStatePagerAdapter", DoNotGenerateAcw=true)]
+	public abstract partial class FragmentStatePagerAdapter : AndroidX.ViewPager.Widget.PagerAdapter
+	{
+		readonly FragmentManager fm;
+
+		protected FragmentStatePagerAdapter (FragmentManager fm)
+		{
+			this.fm = fm;
+		}
+
+		public abstract Fragment GetItem (int position);
+
+		public override Java.Lang.Object InstantiateItem (ViewGroup container, int position)
+		{
+			Fragment fragment = GetItem (position);
+			fm.Add (fragment, container);
+			return fragment;
+		}
+	}
+}
+
+namespace AndroidX.AppCompat.App
+{
+	[Register ("androidx/appcompat/app/ActionBar", DoNotGenerateAcw=true)]
+	public partial class ActionBar : Java.Lang.Object
+	{
+		internal ActionBar ()
+		{
+		}
+
+		public float Elevation { get; set; }
+	}
+
+	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw=true)]
+	public partial class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
+	{
+		public AppCompatActivity ()
+		{
+		}
+
+		public ActionBar SupportActionBar { get; } = new ActionBar ();
+	}
+
+	[Register ("androidx/appcompat/app/AlertDialog", DoNotGenerateAcw=true)]
+	public partial class AlertDialog : Android.App.Dialog
+	{
+		protected AlertDialog (Context context)
+			: base (context)
+		{
+		}
+
+		[Register ("androidx/appcompat/app/AlertDialog$Builder", DoNotGenerateAcw=true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			readonly Context context;
+			string title;
+			string message;
+			readonly List<Action<AlertDialog>> buttons = new List<Action<AlertDialog>> ();
+
+			public Builder (Context context)
+			{
+				this.context = context;
+			}
+
+			public Builder SetTitle (string title)
+			{
+				this.title = title;
+				return this;
+			}
+
+			public Builder SetMessage (string message)
+			{
+				this.message = message;
+				return this;
+			}
+
+			public Builder SetPositiveButton (int textId, EventHandler<DialogClickEventArgs> handler)
+			{
+				string text = context.GetString (textId);
+				buttons.Add (d => d.SetButtonAt (ButtonPositive, text, handler));
+				return this;
+			}
+
+			public AlertDialog Create ()
+			{
+				var dialog = new AlertDialog (context) { Title = title, Message = message };
+				foreach (var b in buttons)
+					b (dialog);
+				return dialog;
+			}
+
+			public AlertDialog Show ()
+			{
+				AlertDialog dialog = Create ();
+				dialog.Show ();
+				return dialog;
+			}
+		}
+	}
+}
+
+namespace AndroidX.Core.Content
+{
+	[Register ("androidx/core/content/ContextCompat", DoNotGenerateAcw=true)]
+	public partial class ContextCompat : Java.Lang.Object
+	{
+		public static int GetColor (Context context, int id) => Android.Content.Res.ResourceTable.GetColor (id);
+	}
+
+	/// <summary>Hands out content:// URIs for files under the roots declared for an authority (AndroidHost.DeclareFileProvider).</summary>
+	[Register ("androidx/core/content/FileProvider", DoNotGenerateAcw=true)]
+	public partial class FileProvider : Java.Lang.Object
+	{
+		public static Android.Net.Uri GetUriForFile (Context context, string authority, Java.IO.File file)
+		{
+			string[] roots = AndroidHost.FileProviderRoots (authority);
+			if (roots == null)
+				throw new ArgumentException ("Couldn't find meta-data for provider with authority " + authority);
+			string path = file.AbsolutePath;
+			foreach (string root in roots.Select (Path.GetFullPath)) {
+				string prefix = root.TrimEnd (Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+				if (path.StartsWith (prefix, StringComparison.Ordinal))
+					return Android.Net.Uri.ForContent (authority, Path.GetFileName (root.TrimEnd (Path.DirectorySeparatorChar)) + "/" + path.Substring (prefix.Length).Replace (Path.DirectorySeparatorChar, '/'), path);
+			}
+			throw new ArgumentException ("Failed to find configured root that contains " + path);
+		}
+	}
+}

@@ -1,0 +1,52 @@
+// Stands for Android SDK types that the bindings name only as types: Point, Surface, UsbDevice,
+// BluetoothDevice. No member of them is called.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
+	public partial class Point : Java.Lang.Object
+	{
+		protected Point (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Views
+{
+	[Register ("android/view/Surface", DoNotGenerateAcw=true)]
+	public partial class Surface : Java.Lang.Object
+	{
+		protected Surface (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Hardware.Usb
+{
+	[Register ("android/hardware/usb/UsbDevice", DoNotGenerateAcw=true)]
+	public partial class UsbDevice : Java.Lang.Object
+	{
+		protected UsbDevice (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Bluetooth
+{
+	[Register ("android/bluetooth/BluetoothDevice", DoNotGenerateAcw=true)]
+	public sealed partial class BluetoothDevice : Java.Lang.Object
+	{
+		internal BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
