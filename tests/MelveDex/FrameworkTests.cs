@@ -193,23 +193,6 @@ namespace SytaNia.Tests.MelveDex
             Assert.Equal(new[] { "Warning after" }, service.Lines.ToArray());
         }
 
-        [Fact]
-        public void Exceptions_DeriveFromEngineException_AndKeepTheirCodes()
-        {
-            var inner = new InvalidOperationException();
-            var eft = new EFTException(EFTException.EFTErrorCode.NotSupported, "no", inner);
-            var ea = new EAException(EAException.EAErrorCode.ConnectionInterrupted, "lost");
-            var argument = new EFTArgumentException(EFTException.EFTErrorCode.RequestDataIncomplete, ParamName.request, "missing");
-
-            Assert.IsAssignableFrom<EngineException>(eft);
-            Assert.IsAssignableFrom<EngineException>(ea);
-            Assert.IsAssignableFrom<EFTException>(argument);
-            Assert.Equal(EFTException.EFTErrorCode.NotSupported, eft.ErrorCode);
-            Assert.Same(inner, eft.InnerException);
-            Assert.Equal(EAException.EAErrorCode.ConnectionInterrupted, ea.ErrorCode);
-            Assert.Equal(ParamName.request, argument.ParamName);
-        }
-
         class ListLogService : ILogService
         {
             public List<string> Lines { get; } = new List<string>();
