@@ -5,9 +5,9 @@ using SytaNia.Activities;
 using MelveDex.Domain.EFT;
 using MelveDex.Domain.ExternalAccessoryManagement;
 using MelveDex.Factory.Droid;
-using LSRetail.Omni.Domain.DataModel.Base;
-using LSRetail.Omni.Domain.DataModel.Base.Log;
-using LSRetail.Omni.Domain.Services.Base.Logs;
+using MelriVik.Omni.Domain.DataModel.Base;
+using MelriVik.Omni.Domain.DataModel.Base.Log;
+using MelriVik.Omni.Domain.Services.Base.Logs;
 using Nito.AsyncEx;
 using Newtonsoft.Json;
 using System;
@@ -23,7 +23,7 @@ namespace SytaNia
     {
         IEAManagement eaManagement;
         IBarcodeReaderService barcodeScanner;
-        ILogRepository logRepository;
+        ILogRepository logRepository = new MelriVik.Omni.Infrastructure.Data.SQLite.Logs.LogRepository();
         TaskCompletionSource<bool> connectionTaskCompletionSource;
         private static PaymentService paymentService;
         private AndroidX.AppCompat.App.AppCompatActivity context;
@@ -60,7 +60,7 @@ namespace SytaNia
 
         public bool IsPIS()
         {
-            return GetEaManagement().GetEFT() is IPIS;
+            return GetEaManagement()?.GetEFT() is IPIS;
         }
 
         public delegate void BarcodeScannedEventHandler(string code, BarcodeType type);
@@ -92,7 +92,7 @@ namespace SytaNia
             return GetEaManagement().GetSettingsService().GetAllSettings();
         }
 
-        public ExternalAccessoryType GetPaymentServiceProvider(ExternalAccessoryType defaultPaymentServiceProvider = ExternalAccessoryType.NONE)
+        public ExternalAccessoryType GetPaymentServiceProvider(ExternalAccessoryType defaultPaymentServiceProvider = ExternalAccessoryType.None)
         {
             string type = Plugin.Settings.CrossSettings.Current.GetValueOrDefault("SelectedPaymentServiceProviderKey", string.Empty);
             if (string.IsNullOrEmpty(type))
@@ -117,7 +117,7 @@ namespace SytaNia
 
         public IEAManagement GetEaManagement()
         {
-            var type = GetPaymentServiceProvider(ExternalAccessoryType.NONE);
+            var type = GetPaymentServiceProvider(ExternalAccessoryType.None);
             // A value of -1 marks "no payment provider"; callers get null then and must check for
             // it.
             if ((int)type == -1)
@@ -227,19 +227,19 @@ namespace SytaNia
         {
             // An open connection is returned as is, so a status check never tears down a
             // connection another flow opened.
-            if (PedConnectionStatus == ConnectionStatus.ConnectionOpened)
+            if (PedConnectionStatus == ConnectionStatus.Connected)
             {
                 return PedConnectionStatus;
             }
             // A fresh source per call, so a completion left over from an earlier check cannot
             // satisfy this wait; EamOnConnectionStatusChanged completes it only on
-            // ConnectionOpened.
+            // Connected.
             connectionTaskCompletionSource = new TaskCompletionSource<bool>();
             var eam = GetEaManagement();
             await InitConnection();
             try
             {
-                // If the terminal never reports ConnectionOpened within 5000 ms, the timeout
+                // If the terminal never reports Connected within 5000 ms, the timeout
                 // exception is logged and the status read next is whatever was last reported.
                 await connectionTaskCompletionSource.Task.TimeoutAfter(5000);//if not returned in 5 seconds
             }
@@ -248,7 +248,7 @@ namespace SytaNia
                 LogService.Log(LogLevel.Error, $"PaymentService.GetConnectionStatus() failed: \n {ex.Message}");
             }
             // The status is captured before TerminateConnection, because terminating always raises
-            // ConnectionClosed and overwrites PedConnectionStatus.
+            // Disconnected and overwrites PedConnectionStatus.
             var connectionStatus = PedConnectionStatus;
             await TerminateConnection();
             return connectionStatus;
@@ -308,7 +308,7 @@ namespace SytaNia
                     eam.ConnectionStatusChanged -= EamOnConnectionStatusChanged;
                 }
                 //if the ped service is not IEAManagement give a closed connection to ui, to let it know we do not need the payment processing service there
-                EamOnConnectionStatusChanged(ConnectionStatus.ConnectionClosed);
+                EamOnConnectionStatusChanged(ConnectionStatus.Disconnected);
             }
             catch (Exception ex)
             {
@@ -328,7 +328,7 @@ namespace SytaNia
             }
             if (connectionTaskCompletionSource != null)
             {
-                if (PedConnectionStatus == ConnectionStatus.ConnectionOpened)
+                if (PedConnectionStatus == ConnectionStatus.Connected)
                 {
                     connectionTaskCompletionSource.TrySetResult(true);
                 }
@@ -444,7 +444,7 @@ namespace SytaNia
             TransactionResponse entertainPayResponse = null;
             MelveDex.Domain.EFT.AmountBreakdown amountBreakDown = ConvertToMelveDexAmountBreakdown(navAmountBreakdown);
             var purchaseRequest = new PurchaseRequest() { TransactionId = clientId, AmountBreakdown = amountBreakDown };
-            var ef = GetEaManagement().GetEFT();
+            var ef = GetEaManagement()?.GetEFT();
             var ped = ef as IPED;
             if (ped != null)
             {
@@ -489,7 +489,7 @@ namespace SytaNia
             }
             catch (Exception e)
             {
-                if (e is EAException && ((EAException)e).ErrorCode == EAException.EAErrorCode.ConnectionInterupted)
+                if (e is EAException && ((EAException)e).ErrorCode == EAException.EAErrorCode.ConnectionInterrupted)
                 {
                     LogService.Log(LogLevel.Error, $"PaymentService.VoidAsync() - VoidAsync failed: \n ConnectionInterupted");
                 }
@@ -537,7 +537,7 @@ namespace SytaNia
         public TransactionResponse GetPisTransactionResponse(Intent intent)
 		{
 
-            var pis = GetEaManagement().GetEFT() as IPIS;
+            var pis = GetEaManagement()?.GetEFT() as IPIS;
 			if (pis != null)
 			{
                 // The current activity is passed with the intent so the provider can read the
@@ -550,7 +550,7 @@ namespace SytaNia
         public TransactionResponse GetPisTransactionResponse(AndroidResponse androidResponse)
         {
 
-            var pis = GetEaManagement().GetEFT() as IPIS;
+            var pis = GetEaManagement()?.GetEFT() as IPIS;
             if (pis != null)
             {
                 return pis.ProcessResponse(androidResponse);
@@ -594,7 +594,7 @@ namespace SytaNia
             voidRequest.AmountBreakdown = amountBreakDown;
             TransactionResponse response = null;
             var eam = GetEaManagement();
-            var ef = eam.GetEFT();
+            var ef = eam?.GetEFT();
 	        await LogService.LogAsync(LogLevel.Debug, $"VoidAsync VoidRequest: {voidRequest}");
 
             var ped = ef as IPED;
@@ -637,7 +637,7 @@ namespace SytaNia
             }
             catch (Exception e)
             {
-                if (e is EAException && ((EAException)e).ErrorCode == EAException.EAErrorCode.ConnectionInterupted)
+                if (e is EAException && ((EAException)e).ErrorCode == EAException.EAErrorCode.ConnectionInterrupted)
                 {
                     LogService.Log(LogLevel.Error, $"PaymentService.VoidAsync() - VoidAsync failed: \n ConnectionInterupted");
                 }
@@ -700,7 +700,7 @@ namespace SytaNia
             var refundRequest = new RefundRequest() {AmountBreakdown = amountBreakDown, TransactionId = "123456"};
 
             TransactionResponse response = null;
-            var ef = GetEaManagement().GetEFT();
+            var ef = GetEaManagement()?.GetEFT();
             var ped = ef as IPED;
             if (ped != null)
             {
@@ -743,7 +743,7 @@ namespace SytaNia
             }
             catch (Exception e)
             {
-                if (e is EAException && ((EAException)e).ErrorCode == EAException.EAErrorCode.ConnectionInterupted)
+                if (e is EAException && ((EAException)e).ErrorCode == EAException.EAErrorCode.ConnectionInterrupted)
                 {
                     LogService.Log(LogLevel.Error, $"PaymentService.RefundAsync() - RefundAsync failed: \n ConnectionInterupted");
                 }
@@ -783,7 +783,7 @@ namespace SytaNia
         public async Task<TransactionResponse> GetLastTransactionAsync()
         {
             TransactionResponse response = null;
-            var ef = GetEaManagement().GetEFT();
+            var ef = GetEaManagement()?.GetEFT();
             var ped = ef as IPED;
             if (ped != null)
             {
@@ -855,7 +855,7 @@ namespace SytaNia
 
         public async Task CancelAsync()
         {
-            var ped = GetEaManagement().GetEFT() as IPED;
+            var ped = GetEaManagement()?.GetEFT() as IPED;
             if (ped != null)
             {
                 ped.ProgressUpdate += ProgressUpdateReceived;

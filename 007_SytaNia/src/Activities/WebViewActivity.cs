@@ -77,7 +77,7 @@ namespace SytaNia.Activities
 
             centralView = FindViewById<CentralView>(Resource.Id.centralView);
             progressBar = FindViewById<ProgressBar>(Resource.Id.progressBar);
-            centralView.SetLogService(new MelriVik.Omni.Domain.Services.Base.Logs.LogService(new LogRepository()), (LogLevel)PreferenceUtils.GetInt(this, "LogLevelLog", (int)LogLevel.Information));
+            centralView.SetLogService(new MelriVik.Omni.Domain.Services.Base.Logs.LogService(new LogRepository()), (LogLevel)PreferenceUtils.GetInt(this, "LogLevelLog", (int)LogLevel.Info));
 
             if (PreferenceUtils.GetBool(this, "SettingsOpened", false))
             {
@@ -261,7 +261,7 @@ namespace SytaNia.Activities
             await AppData.PaymentService.InitConnection();
 
             // Font extraction
-            if (AppData.PaymentService.GetPaymentServiceProvider() == ExternalAccessoryType.AltaPay)
+            if (AppData.PaymentService.GetPaymentServiceProvider() == ExternalAccessoryType.AtlaPay_PAX)
             {
                 string fontAbsolutePath = ExtractFont("Font/RobotoMono-Medium.ttf");
                 PreferenceUtils.SetString(this, "AltaPayFontPath", fontAbsolutePath);
@@ -365,7 +365,7 @@ namespace SytaNia.Activities
         {
             RunOnUiThread(() =>
             {
-                centralView.WebView.EvaluateJavascript($"javascript:window.SytaNiaWebPOS.onEFTData('###SYTANIA', '{code}')", null);
+                centralView.WebView.EvaluateJavascript($"javascript:window.SytaNiaWebPOS.onEFTData('###SYTANIA', {Newtonsoft.Json.JsonConvert.SerializeObject(code)})", null);
             });
         }
 

@@ -8,6 +8,7 @@ using Infrastructure.Devices.Printer.Base;
 using Infrastructure.Devices.Printer.Base.Utils;
 using SytaNia.Utils;
 using MelriVik.Omni.Domain.DataModel.Base.Log;
+using MelriVik.Omni.Domain.Services.Base.Logs;
 using MelriVik.Omni.Domain.DataModel.Base.Printer;
 using Newtonsoft.Json;
 
@@ -25,6 +26,8 @@ namespace SytaNia.Services
         private static readonly SemaphoreSlim printSemaphoreSlim = new SemaphoreSlim(1, 1);
         public async Task<PrintResult> Print(AppCompatActivity context, string printBufferJson, string printerConfig = "")
         {
+            try
+            {
             var receptList = PrintLine.ConvertNavToBaseReceipt(JsonConvert.DeserializeObject<List<NavPrintBuffer>>(printBufferJson), "");
             PrinterConfig pConfig = null;
             if (!string.IsNullOrEmpty(printerConfig))
@@ -36,6 +39,12 @@ namespace SytaNia.Services
                 pConfig = JsonConvert.DeserializeObject<PrinterConfig>(printerConfig, settings);
             }
             return await Print(context, receptList, pConfig);
+            }
+            catch (System.Exception ex)
+            {
+                // Bad print data ends the job with a failed result, as print errors do below.
+                return new PrintResult { PrintSuccess = false, Message = "Print error: " + ex.Message };
+            }
         }
 
         public async Task<PrintResult> Print(AppCompatActivity context, List<List<PrintLine>> receipts, PrinterConfig printerConfig = null)
@@ -83,7 +92,7 @@ namespace SytaNia.Services
                         string ipAddress = PreferenceUtils.GetString(context, PreferenceUtils.PrinterIpAddress);
                         printerConnected = await AppData.Printer.Connect(ipAddress);
                     }
-                    else if (AppData.Printer.ConnectionType == PrinterConnectionTypes.LocalFilePath)
+                    else if (AppData.Printer.ConnectionType == PrinterConnectionTypes.LocalFilePath || AppData.Printer.ConnectionType == PrinterConnectionTypes.Pinpad)
                     {
                         // This connection type takes a font file path saved under the payment font
                         // key rather than a device address.

@@ -188,6 +188,7 @@ namespace SytaNia.Utils
 
             return GetString(context, NavPOSUrl, DefaultUrl);
         }
+    }
 
         public class ViewUtils
         {
@@ -259,5 +260,4 @@ namespace SytaNia.Utils
         {
             public const string BarcodeTypeQrCode = "QR Code";
         }
-    }
 }

@@ -3,6 +3,7 @@ using AndroidX.AppCompat.App;
 using Infrastructure.Devices.Printer.Base;
 using SytaNia.Services;
 using MelriVik.Omni.Domain.DataModel.Base.Log;
+using MelriVik.Omni.Domain.Services.Base.Logs;
 using MelriVik.Omni.Domain.DataModel.Base.Printer;
 
 namespace SytaNia.Utils

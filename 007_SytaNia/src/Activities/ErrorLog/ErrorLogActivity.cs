@@ -31,6 +31,7 @@ namespace SytaNia.Activities.ErrorLog
             adapter = new LogPagerAdapter(SupportFragmentManager, this);
             viewpager.Adapter = adapter;
             tabLayout = FindViewById<TabLayout>(Resource.Id.log_tabs);
+            tabLayout.SetupWithViewPager(viewpager);
             tabLayout.SetBackgroundResource(Resource.Color.colorPrimary);
             tabLayout.SetTabTextColors(new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.textColorWhite)), new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.textColorHighlight)));
             tabLayout.TabMode = TabLayout.ModeScrollable;

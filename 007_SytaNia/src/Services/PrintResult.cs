@@ -1,0 +1,9 @@
+namespace SytaNia.Services
+{
+    public class PrintResult
+    {
+        public bool PrintSuccess { get; set; }
+
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using Android.Content;
+using AndroidX.RecyclerView.Widget;
+
+namespace SytaNia.Utils
+{
+    /// <summary>
+    /// The divider between the rows of the app's lists.
+    /// </summary>
+    public class DefaultItemDecoration : RecyclerView.ItemDecoration
+    {
+        private readonly Context context;
+
+        public DefaultItemDecoration(Context context)
+        {
+            this.context = context;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+
+namespace Infrastructure.Devices.Printer.Base.Utils
+{
+    /// <summary>
+    /// A Bluetooth printer could not be reached or set up.
+    /// </summary>
+    public class BluetoothException : Exception
+    {
+        public BluetoothException(string message) : base(message)
+        {
+        }
+    }
+
+    /// <summary>
+    /// The barcode cannot be printed (system not supported or data not encodable).
+    /// </summary>
+    public class BarcodeInvalidException : Exception
+    {
+        public BarcodeInvalidException(string message) : base("Invalid barcode: " + message)
+        {
+        }
+    }
+
+    /// <summary>
+    /// The image cannot be printed.
+    /// </summary>
+    public class BitmapInvalidException : Exception
+    {
+        public BitmapInvalidException(string message) : base("Invalid bitmap: " + message)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Printer helpers; the app only creates one.
+    /// </summary>
+    public class PrinterUtils
+    {
+    }
+}

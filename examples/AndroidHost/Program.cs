@@ -1,0 +1,275 @@
+// Plays the Android host for the app (there is no device here): launches WebViewActivity through the
+// Android stand-in as Android would, plays the web POS page by calling the bridge methods typed on standard
+// input, prints what each call returns and every script the app evaluates in the page, and plays the other
+// apps an intent starts. Options provision the device before launch and can start a stand-in terminal.
+//
+//   dotnet run --project examples/AndroidHost -- [--terminal velnemex|adyen] [--printer NoPrinting|Zennoto|Bixolon|...]
+//                                                [--printer-address ADDRESS] [--data FOLDER]
+//
+// The options only write the device's preference files (FOLDER/shared_prefs/LsAndroidLibraryPrefs.xml) and the
+// plug-in's settings file (FOLDER/melvedex/Settings/MelveDex.Plugin.<name>-Android.json); writing those files by
+// hand before launch does the same.
+//
+// Input lines (a bridge call takes its arguments as a JSON array; objects are passed as their JSON text):
+//   Request ["Purchase", {"AmountBreakdown": {"TotalAmount": 12.50, "CurrencyCode": "EUR"}, "ClientID": "pos-1"}]
+//   Print ["dev", "[{\"LineType\":\"Text\",\"Text\":\"Total 12.50\"}]", false, "job-1"]
+//   GetLastTransaction ["dev"]        Cancel        ShowAlertDialog        ExitApp
+//   :scan QR_CODE some-text   (shows a barcode to the camera; then call CameraBarcodeScanner)
+//   :broadcast ACTION key=value ...   :back   :click   :errorlog   :quit
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
+using MelveDex.Core;
+using MelveDex.Domain.ExternalAccessoryManagement;
+using MelriVik.Omni.GUIExtensions.Android.Widget.Central;
+using Newtonsoft.Json.Linq;
+using SytaNia.Activities;
+using SytaNia.Activities.ErrorLog;
+using SytaNia.Utils;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            var options = Options(args);
+            string data = options.GetValueOrDefault("--data")
+                ?? Environment.GetEnvironmentVariable("ANDROID_STANDIN_DATA")
+                ?? Path.Combine(Path.GetTempPath(), "sytania-device");
+            Android.App.AndroidHost.DataFolder = Path.GetFullPath(data);
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(SettingsService.DataFolderVariable)))
+            {
+                Environment.SetEnvironmentVariable(SettingsService.DataFolderVariable, Path.Combine(Android.App.AndroidHost.DataFolder, "melvedex"));
+            }
+            Console.WriteLine($"Device data: {Android.App.AndroidHost.DataFolder}");
+
+            IDisposable terminal = StartTerminal(options.GetValueOrDefault("--terminal"));
+            if (options.TryGetValue("--printer", out string printer))
+            {
+                PreferenceUtils.SetInt(Application.Context, PreferenceUtils.SelectedPrinter, (int)Enum.Parse<Infrastructure.Devices.Printer.Base.PrinterTypes>(printer, true));
+            }
+            if (options.TryGetValue("--printer-address", out string printerAddress))
+            {
+                PreferenceUtils.SetString(Application.Context, PreferenceUtils.PrinterBluetoothAddress, printerAddress);
+                PreferenceUtils.SetString(Application.Context, PreferenceUtils.PrinterIpAddress, printerAddress);
+            }
+            PlayTheDevice();
+
+            var activity = Android.App.AndroidHost.Launch<WebViewActivity>();
+            var webView = Android.App.AndroidHost.Invoke(() => activity.FindViewById<CentralView>(SytaNia.Resource.Id.centralView).WebView);
+            webView.ScriptEvaluated = script =>
+            {
+                Console.WriteLine("page <- " + script);
+                return null;
+            };
+            Console.WriteLine($"WebViewActivity started; page {webView.Url}. Type bridge calls, :quit to end.");
+
+            string line;
+            int terminalLinesShown = 0;
+            while ((line = Console.ReadLine()) != null)
+            {
+                line = line.Trim();
+                if (line.Length == 0)
+                {
+                    continue;
+                }
+                if (line == ":quit")
+                {
+                    break;
+                }
+                try
+                {
+                    if (line.StartsWith(":"))
+                    {
+                        HostCommand(activity, line);
+                    }
+                    else
+                    {
+                        CallBridge(webView, line);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("error: " + e.GetType().Name + ": " + e.Message);
+                }
+                Android.App.AndroidHost.Idle();
+                if (terminal is Terminals.Adyen.AdyenEndpoint adyen)
+                {
+                    foreach (string printed in adyen.PrintedLines.Skip(terminalLinesShown).ToList())
+                    {
+                        Console.WriteLine("terminal printer: " + printed);
+                        terminalLinesShown++;
+                    }
+                }
+            }
+
+            foreach (var running in Android.App.AndroidHost.Activities.Reverse())
+            {
+                running.Finish();
+            }
+            Thread.Sleep(500);
+            terminal?.Dispose();
+            return 0;
+        }
+
+        static Dictionary<string, string> Options(string[] args)
+        {
+            var options = new Dictionary<string, string>();
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                options[args[i]] = args[i + 1];
+            }
+            return options;
+        }
+
+        /// <summary>
+        /// Starts a stand-in terminal on a free port of 127.0.0.1 and provisions the device for it: the
+        /// payment provider in the app's preferences and the terminal's address in the plug-in's settings.
+        /// </summary>
+        static IDisposable StartTerminal(string kind)
+        {
+            if (kind == null)
+            {
+                return null;
+            }
+            Context context = Application.Context;
+            switch (kind.ToLowerInvariant())
+            {
+                case "velnemex":
+                    var velnemex = new Terminals.Velnemex.VelnemexTerminal();
+                    var velnemexSettings = new SettingsService("MelveDex.Plugin.VelneMex-Android");
+                    velnemexSettings.UpdateValue(SettingType.Ip, "127.0.0.1");
+                    velnemexSettings.UpdateValue(SettingType.SocketPort, velnemex.Port);
+                    PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "VelneMex");
+                    Console.WriteLine($"Velnemex stand-in terminal on 127.0.0.1:{velnemex.Port}");
+                    return velnemex;
+                case "adyen":
+                    int port = FreePort();
+                    var adyen = new Terminals.Adyen.AdyenEndpoint(port);
+                    adyen.Start();
+                    var adyenSettings = new SettingsService("MelveDex.Plugin.AdyenLocal-Android");
+                    adyenSettings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{port}/nexo");
+                    adyenSettings.UpdateValue(SettingType.MerchantId, "MelriVikShopPOS");
+                    adyenSettings.UpdateValue(SettingType.TerminalId, "P400Plus-275008565");
+                    PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "AdyenLocal");
+                    Console.WriteLine($"Adyen stand-in terminal on http://127.0.0.1:{port}/nexo");
+                    return adyen;
+                default:
+                    throw new ArgumentException("--terminal takes velnemex or adyen");
+            }
+        }
+
+        static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>
+        /// What the manifest and the other apps on a device would do: the app's FileProvider, and answers to
+        /// the intents the app starts.
+        /// </summary>
+        static void PlayTheDevice()
+        {
+            Context context = Application.Context;
+            Android.App.AndroidHost.DeclareFileProvider("com.melrivik.appshell", context.GetExternalFilesDir(null).AbsolutePath);
+            Android.App.AndroidHost.IntentStarted += intent => Console.WriteLine("other app started: " + intent);
+            Android.App.AndroidHost.ResultRequested += request =>
+            {
+                Console.WriteLine($"other app started for result {request.RequestCode}: {request.Intent}");
+                if (request.Intent.Action == Intent.ActionCreateDocument)
+                {
+                    // The document picker: the user picks a file in the device's documents.
+                    string folder = Path.Combine(Android.App.AndroidHost.DataFolder, "documents");
+                    Directory.CreateDirectory(folder);
+                    string file = Path.Combine(folder, request.Intent.Extras?.GetString(Intent.ExtraTitle, "document.txt") ?? "document.txt");
+                    File.WriteAllText(file, "");
+                    request.SetResult(Result.Ok, new Intent { Data = Android.Net.Uri.FromFile(new Java.IO.File(file)) });
+                    Console.WriteLine("document picked: " + file);
+                }
+                else
+                {
+                    request.SetResult(Result.Canceled, null);
+                }
+            };
+            Android.App.AndroidHost.DialogShown += dialog => Console.WriteLine($"dialog: {dialog.Title}: {dialog.Message}");
+            Infrastructure.Devices.Printer.RecordingPrinter.OnPrinted += text => Console.WriteLine("printer: " + text);
+        }
+
+        static void CallBridge(WebView webView, string line)
+        {
+            int space = line.IndexOf(' ');
+            string method = space < 0 ? line : line.Substring(0, space);
+            object[] args = space < 0 ? new object[0] : JArray.Parse(line.Substring(space + 1))
+                .Select(a => a.Type == JTokenType.String ? (object)(string)a : a.Type == JTokenType.Null ? null : a.Type == JTokenType.Object || a.Type == JTokenType.Array ? a.ToString(Newtonsoft.Json.Formatting.None) : a.ToString())
+                .ToArray();
+            object result = webView.CallJavascriptInterface("SytaNia", method, args);
+            Console.WriteLine("=> " + (result ?? "(void)"));
+        }
+
+        static void HostCommand(Activity activity, string line)
+        {
+            string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            switch (words[0])
+            {
+                case ":scan":
+                    ZXing.Mobile.MobileBarcodeScanner.ShowToCamera(string.Join(" ", words.Skip(2)), Enum.Parse<ZXing.BarcodeFormat>(words[1], true));
+                    Console.WriteLine("barcode held to the camera");
+                    break;
+                case ":broadcast":
+                    var intent = new Intent(words[1]);
+                    foreach (var pair in words.Skip(2).Select(w => w.Split('=', 2)))
+                    {
+                        intent.PutExtra(pair[0], pair[1]);
+                    }
+                    Android.App.AndroidHost.SendBroadcast(intent);
+                    break;
+                case ":back":
+                    Android.App.AndroidHost.Invoke(() => Android.App.AndroidHost.Activities.Last().OnBackPressed());
+                    Console.WriteLine("toasts: " + string.Join(" | ", Android.App.AndroidHost.Toasts));
+                    break;
+                case ":click":
+                    var shown = Android.App.AndroidHost.Dialogs.LastOrDefault(d => d.IsShowing);
+                    shown?.Click(Dialog.ButtonPositive);
+                    break;
+                case ":errorlog":
+                    var errorLog = Android.App.AndroidHost.Launch<ErrorLogActivity>();
+                    Thread.Sleep(1000);
+                    var texts = new List<string>();
+                    Android.App.AndroidHost.Invoke(() => CollectTexts(errorLog.Window.DecorView, texts));
+                    texts.Take(40).ToList().ForEach(Console.WriteLine);
+                    break;
+                default:
+                    Console.WriteLine("unknown command " + words[0]);
+                    break;
+            }
+        }
+
+        /// <summary>The texts the screen shows, in view order (the log rows: time, then message).</summary>
+        static void CollectTexts(View view, List<string> texts)
+        {
+            if (view is TextView text && !string.IsNullOrEmpty(text.Text))
+            {
+                texts.Add(text.Text.Replace("\n", " "));
+            }
+            if (view is ViewGroup group)
+            {
+                for (int i = 0; i < group.ChildCount; i++)
+                {
+                    CollectTexts(group.GetChildAt(i), texts);
+                }
+            }
+        }
+    }
+}
