@@ -30,9 +30,9 @@ namespace MelveDex.Plugin.AdyenCom.Local
             settingsService.AddSetting(new Setting(SettingType.PluginReleaseDate, $"Release date", new DateTime(2018, 11, 19), DataType.Date
                 , SettingsService.ValidateDate, isMandatory: true));
 
-            // The terminal's own Terminal API address on the local network.
+            // The terminal's own Terminal API address on the local network; it must be entered.
             settingsService.AddSetting(new Setting(SettingType.TerminalApiEndpoint, $"Terminal address (Terminal API on the local network)"
-                , "https://192.168.1.10:8443/nexo"
+                , ""
                 , DataType.String, SettingsService.ValidatePath
                 , false, isMandatory: true));
 
