@@ -28,19 +28,12 @@ namespace Adyen
         {
         }
 
+        /// <summary>
+        /// The endpoints are left to the caller, which assigns a whole Config from its settings.
+        /// </summary>
         public Client(string xApiKey, Environment environment, string liveEndpointUrlPrefix)
         {
             Config = new Config { XApiKey = xApiKey, Environment = environment };
-            if (environment == Environment.Live)
-            {
-                Config.Endpoint = "https://" + liveEndpointUrlPrefix + "-pal-live.adyenpayments.com";
-                Config.CloudApiEndPoint = "https://terminal-api-live.adyen.com";
-            }
-            else
-            {
-                Config.Endpoint = "https://pal-test.adyen.com";
-                Config.CloudApiEndPoint = "https://terminal-api-test.adyen.com";
-            }
         }
 
         public Config Config { get; set; }
