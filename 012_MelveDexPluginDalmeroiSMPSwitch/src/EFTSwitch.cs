@@ -1021,7 +1021,8 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 ResultCode = ResultCode.Success,
                 // The receipt of a declined transaction carries the terminal's remark (ResponseText)
                 AuthorizationStatus = GetDictionaryValue(receiptData, "ResponseText") == null ? AuthorizationStatus.Authorized : AuthorizationStatus.Declined,
-                TransactionType = GetTransactionType(GetDictionaryValue(receiptData, "MsgType")),
+                // Only refund and reversal receipts carry a marker; any other is a purchase
+                TransactionType = GetTransactionType(GetDictionaryValue(receiptData, "MsgType") ?? DalmeroResponse.MessageType.Purchase),
                 CardDetails =
                 {
                     CardNumber = GetDictionaryValue(receiptData, "CardNumber")

@@ -106,6 +106,7 @@ namespace SytaNia.Tests.Dalmero
             Assert.Equal(purchase.Ids.EFTTransactionId, response.Ids.EFTTransactionId);
             Assert.Equal(1250m, response.AmountBreakdown.TotalAmount);
             Assert.Equal(AuthorizationStatus.Authorized, response.AuthorizationStatus);
+            Assert.Equal(TransactionType.Purchase, response.TransactionType);
             Assert.Equal("************4321", response.CardDetails.CardNumber);
             Assert.NotNull(response.CustomerReceipt);
         }

@@ -23,31 +23,22 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
             this.eaManagement = eaManagement;
         }
 
-        public async Task<TransactionResponse> PurchaseAsync(PurchaseRequest purchaseRequest)
+        public Task<TransactionResponse> PurchaseAsync(PurchaseRequest purchaseRequest)
         {
             PluginLogger.Log(LoggingLevel.Low, "PurchaseAsync()");
-            var reply = await SendAsync(RequestHandler.CreatePurchaseRequest(purchaseRequest, false));
-            var response = new TransactionResponse();
-            ResponseHandler.ProcessResponse(ref response, reply, purchaseRequest.TransactionId);
-            return response;
+            return TransactionAsync(RequestHandler.CreatePurchaseRequest(purchaseRequest, false), purchaseRequest.TransactionId);
         }
 
-        public async Task<TransactionResponse> RefundAsync(RefundRequest refundRequest)
+        public Task<TransactionResponse> RefundAsync(RefundRequest refundRequest)
         {
             PluginLogger.Log(LoggingLevel.Low, "RefundAsync()");
-            var reply = await SendAsync(RequestHandler.CreateRefundRequest(refundRequest));
-            var response = new TransactionResponse();
-            ResponseHandler.ProcessResponse(ref response, reply, refundRequest.TransactionId);
-            return response;
+            return TransactionAsync(RequestHandler.CreateRefundRequest(refundRequest), refundRequest.TransactionId);
         }
 
-        public async Task<TransactionResponse> VoidAsync(VoidRequest voidRequest)
+        public Task<TransactionResponse> VoidAsync(VoidRequest voidRequest)
         {
             PluginLogger.Log(LoggingLevel.Low, "VoidAsync()");
-            var reply = await SendAsync(RequestHandler.CreateVoidRequest(voidRequest));
-            var response = new TransactionResponse();
-            ResponseHandler.ProcessResponse(ref response, reply, voidRequest.TransactionId);
-            return response;
+            return TransactionAsync(RequestHandler.CreateVoidRequest(voidRequest), voidRequest.TransactionId);
         }
 
         /// <summary>
@@ -98,6 +89,14 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
         {
             PluginLogger.Log(LoggingLevel.Low, "XReportAsync()");
             return ResponseHandler.ProcessReportResponse(await SendAsync(RequestHandler.CreateReportRequest(ReceiptType.ReceiptTypePreSettlement, 0, null)), ReceiptType.ReceiptTypePreSettlement);
+        }
+
+        private async Task<TransactionResponse> TransactionAsync(XDocument request, string clientId)
+        {
+            var reply = await SendAsync(request);
+            var response = new TransactionResponse();
+            ResponseHandler.ProcessResponse(ref response, reply, clientId);
+            return response;
         }
 
         private Task<XDocument> SendAsync(XDocument request)

@@ -17,9 +17,9 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
 
             // No default address: the terminal's IP address must be entered.
             settingsService.AddSetting(new Setting(SettingType.Ip, "Terminal IP address", "", DataType.String, ValidateIp, false, false, true));
-            settingsService.AddSetting(new Setting(SettingType.SocketPort, "Terminal port", 5015, DataType.Integer, SettingsService.ValidatePort, false, false, true));
+            settingsService.AddSetting(new Setting(SettingType.SocketPort, "Terminal port", 0, DataType.Integer, SettingsService.ValidatePort, false, false, true));
             // Used for CANCEL while a request on the main port waits for the terminal.
-            settingsService.AddSetting(new Setting(SettingType.SocketPortSecondary, "Terminal secondary port (cancel)", 5016, DataType.Integer, SettingsService.ValidatePort, false, false, true));
+            settingsService.AddSetting(new Setting(SettingType.SocketPortSecondary, "Terminal secondary port (cancel)", 0, DataType.Integer, SettingsService.ValidatePort, false, false, true));
             // In seconds.
             settingsService.AddSetting(new Setting(SettingType.ConnectionTimeout, "Connection timeout in seconds", 10, DataType.Integer, ValidateTimeout, false, false, true));
 

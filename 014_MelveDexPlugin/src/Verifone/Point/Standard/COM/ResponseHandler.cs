@@ -437,7 +437,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
         
                
         /// <summary>
-        /// Any code not listed here maps to Error, and that includes an unknown success code.
+        /// Any code not listed here maps to Unknown, and that includes an unknown success code.
         /// </summary>
         private AuthorizationStatus MapVerifoneResultCodeToAuthorizationStatus(string resultCode)
         {
