@@ -251,27 +251,6 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
         }
 
         /// <summary>
-        /// Charges a stored card (a classic authorisation) through the payment API under the
-        /// modification endpoint, with the client from the most recent UpdateConfig.
-        /// </summary>
-        public override async Task<Adyen.Model.PaymentResult> ProcessAuthorisationAsync(Adyen.Model.PaymentRequest request)
-        {
-            if (client == null)
-                throw new EAException(EAException.EAErrorCode.NotInitialized, "Initialization is needed");
-
-            try
-            {
-                var paymentResult = await new Payment(client).AuthoriseAsync(request);
-                Log(LoggingLevel.Verbose, paymentResult.ToString());
-                return paymentResult;
-            }
-            catch (Exception e)
-            {
-                throw ProcessException(e);
-            }
-        }
-
-        /// <summary>
         /// Reads and checks the connection settings, then replaces the client. The checks run in
         /// order: API key, modification endpoint, merchant, terminal endpoint, and the first
         /// missing one throws. The returned Config is not attached to the new client, so callers

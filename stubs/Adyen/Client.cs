@@ -1,4 +1,4 @@
-// Stands in for the Adyen .NET library's client and its configuration: the API key, the environment and
+// Stands in for the Adyen .NET library's client and its configuration: the API key and
 // the endpoints the plug-ins' calls go to, and the log callback that reports each call.
 using Adyen.Model.Enum;
 
@@ -9,7 +9,6 @@ namespace Adyen
     public class Config
     {
         public string XApiKey { get; set; }
-        public Environment Environment { get; set; }
         public string MerchantAccount { get; set; }
 
         /// <summary>Base of the classic calls (modifications, authorise).</summary>
@@ -33,7 +32,7 @@ namespace Adyen
         /// </summary>
         public Client(string xApiKey, Environment environment, string liveEndpointUrlPrefix)
         {
-            Config = new Config { XApiKey = xApiKey, Environment = environment };
+            Config = new Config { XApiKey = xApiKey };
         }
 
         public Config Config { get; set; }

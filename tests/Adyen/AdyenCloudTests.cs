@@ -10,6 +10,7 @@ using MelveDex.Core;
 using MelveDex.Domain;
 using MelveDex.Domain.EFT;
 using MelveDex.Domain.ExternalAccessoryManagement;
+using MelveDex.Factory.Droid;
 using MelveDex.Plugin.AdyenCom.Switch;
 using Cloud = MelveDex.Plugin.AdyenCom.Cloud;
 using Terminals.Adyen;
@@ -18,7 +19,7 @@ using Xunit;
 namespace SytaNia.Tests.AdyenCom
 {
     /// <summary>
-    /// The Adyen cloud plug-in as the factory creates it (Cloud.EAManagement(id) → GetEFT()), its
+    /// The Adyen cloud plug-in as the factory creates it (its AdyenCloud entry → GetEFT()), its
     /// endpoints set to the stand-in Adyen endpoint on 127.0.0.1 and a free port.
     /// </summary>
     public class AdyenCloudTests : IAsyncLifetime
@@ -32,14 +33,14 @@ namespace SytaNia.Tests.AdyenCom
         public AdyenCloudTests()
         {
             endpoint = new AdyenEndpoint(FreePort(), ApiKey);
-            eam = new Cloud.EAManagement(id);
+            eam = (Cloud.EAManagement)PluginFactory.GetPluginFactory().GetEAM(ExternalAccessoryType.AdyenCloud, id);
             eam.ConnectionStatusChanged += status => statuses.Add(status);
             var settings = eam.GetSettingsService();
             settings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{endpoint.Port}");
             settings.UpdateValue(SettingType.ModificationEndpoint, $"http://127.0.0.1:{endpoint.Port}");
             settings.UpdateValue(SettingType.RawTransactionsXApiKey, ApiKey);
-            settings.UpdateValue(SettingType.MerchantId, "MelriVikShopECOM");
-            settings.UpdateValue(SettingType.TerminalId, "V400m-324688179");
+            settings.UpdateValue(SettingType.MerchantId, "MelriVikShop");
+            settings.UpdateValue(SettingType.TerminalId, "T1-0001");
             settings.UpdateValue(SettingType.SaleId, "SytaNiaPOS");
         }
 
@@ -99,7 +100,7 @@ namespace SytaNia.Tests.AdyenCom
             var call = endpoint.Calls.Last();
             Assert.EndsWith("/sync", call.Path);
             Assert.Equal(ApiKey, call.ApiKey);
-            Assert.Equal("V400m-324688179", (string)call.Body.SelectToken("SaleToPOIRequest.MessageHeader.POIID"));
+            Assert.Equal("T1-0001", (string)call.Body.SelectToken("SaleToPOIRequest.MessageHeader.POIID"));
             Assert.Equal("SytaNiaPOS", (string)call.Body.SelectToken("SaleToPOIRequest.MessageHeader.SaleID"));
         }
 
@@ -197,7 +198,7 @@ namespace SytaNia.Tests.AdyenCom
             Assert.Equal(TransactionType.TransactionCapture, capture.TransactionType);
             Assert.Equal(ResultCode.Success, cancel.ResultCode);
             Assert.Equal(TransactionType.Void, cancel.TransactionType);
-            Assert.All(endpoint.Calls.Where(c => !c.Path.EndsWith("/sync")), c => Assert.Equal("MelriVikShopECOM", (string)c.Body["merchantAccount"]));
+            Assert.All(endpoint.Calls.Where(c => !c.Path.EndsWith("/sync")), c => Assert.Equal("MelriVikShop", (string)c.Body["merchantAccount"]));
         }
 
         [Fact]
@@ -294,7 +295,7 @@ namespace SytaNia.Tests.AdyenCom
             var response = await Purchase(1500m);
 
             Assert.Equal(AuthorizationStatus.Declined, response.AuthorizationStatus);
-            Assert.Equal("Not enough balance", response.EftMessage);
+            Assert.Equal("Amount above the limit", response.EftMessage);
             Assert.Equal(endpoint.LastTransaction.POITransactionID, response.Ids.EFTTransactionId);
         }
 

@@ -6,6 +6,7 @@ using MelveDex.Core;
 using MelveDex.Domain;
 using MelveDex.Domain.EFT;
 using MelveDex.Domain.ExternalAccessoryManagement;
+using MelveDex.Factory.Droid;
 using Terminals.Adyen;
 using Local = MelveDex.Plugin.AdyenCom.Local;
 using Xunit;
@@ -13,7 +14,7 @@ using Xunit;
 namespace SytaNia.Tests.AdyenCom
 {
     /// <summary>
-    /// The Adyen local plug-in as the factory creates it (Local.EAManagement(id)), the terminal's
+    /// The Adyen local plug-in as the factory creates it (its AdyenLocal entry), the terminal's
     /// own endpoint being the stand-in on 127.0.0.1.
     /// </summary>
     public class AdyenLocalTests : IAsyncLifetime
@@ -24,11 +25,11 @@ namespace SytaNia.Tests.AdyenCom
 
         public AdyenLocalTests()
         {
-            eam = new Local.EAManagement(id);
+            eam = (Local.EAManagement)PluginFactory.GetPluginFactory().GetEAM(ExternalAccessoryType.AdyenLocal, id);
             var settings = eam.GetSettingsService();
-            settings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{terminal.Port}/nexo");
-            settings.UpdateValue(SettingType.MerchantId, "MelriVikShopPOS");
-            settings.UpdateValue(SettingType.TerminalId, "P400Plus-275008565");
+            settings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{terminal.Port}/terminal");
+            settings.UpdateValue(SettingType.MerchantId, "MelriVikShop");
+            settings.UpdateValue(SettingType.TerminalId, "T2-0002");
         }
 
         public async Task InitializeAsync()
@@ -57,8 +58,8 @@ namespace SytaNia.Tests.AdyenCom
             Assert.Equal(tx.POITransactionID, response.Ids.EFTTransactionId);
             Assert.Equal(tx.MerchantReceipt, AdyenCloudTests.Lines(response.MerchantReceipt));
             Assert.Equal(tx.CustomerReceipt, AdyenCloudTests.Lines(response.CustomerReceipt));
-            Assert.All(terminal.Calls, c => Assert.EndsWith("/nexo", c.Path));
-            Assert.Equal("P400Plus-275008565", (string)terminal.Calls.Last().Body.SelectToken("SaleToPOIRequest.MessageHeader.POIID"));
+            Assert.All(terminal.Calls, c => Assert.EndsWith("/terminal", c.Path));
+            Assert.Equal("T2-0002", (string)terminal.Calls.Last().Body.SelectToken("SaleToPOIRequest.MessageHeader.POIID"));
         }
     }
 }

@@ -33,7 +33,26 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         /// </summary>
         public abstract Task<SaleToPOIResponse> ProcessTransactionAsync(SaleToPOIRequest requestData);
         public abstract Task<string> ProcessTransactionRawAsync(SaleToPOIRequest requestData);
-        public abstract Task<Adyen.Model.PaymentResult> ProcessAuthorisationAsync(Adyen.Model.PaymentRequest request);
+        /// <summary>
+        /// Charges a stored card (a classic authorisation) under the modification endpoint, with
+        /// the client from the most recent configuration.
+        /// </summary>
+        public async Task<Adyen.Model.PaymentResult> ProcessAuthorisationAsync(Adyen.Model.PaymentRequest request)
+        {
+            if (client == null)
+                throw new EAException(EAException.EAErrorCode.NotInitialized, "Initialization is needed");
+
+            try
+            {
+                var paymentResult = await new Adyen.Service.Payment(client).AuthoriseAsync(request);
+                Log(LoggingLevel.Verbose, paymentResult.ToString());
+                return paymentResult;
+            }
+            catch (Exception e)
+            {
+                throw ProcessException(e);
+            }
+        }
 
         public abstract Task<ModificationResult> ProcessModificationRequestAsync(object requestData);
 

@@ -177,6 +177,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
         /// <summary>
         /// The pre-authorisation asks for a customer token only when shopperReference is non-empty.
+        /// A null shopperReference throws on .Length instead of defaulting to a transaction token.
         /// </summary>
         public SaleToPOIRequest ConstructPreAuthRequest(Domain.EFT.PurchaseRequest requestData, string shopperReference = "")
         {
@@ -202,7 +203,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                             TransactionID = requestData.TransactionId,
                             TimeStamp = DateTime.Now.ToUniversalTime()
                         },
-                        TokenRequestedType = (!string.IsNullOrEmpty(shopperReference) ? TokenRequestedType.Customer : TokenRequestedType.Transaction)
+                        TokenRequestedType = (shopperReference.Length > 0 ? TokenRequestedType.Customer : TokenRequestedType.Transaction)
                     },
                     PaymentTransaction = new PaymentTransaction
                     {

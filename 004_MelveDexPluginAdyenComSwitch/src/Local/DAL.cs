@@ -61,21 +61,6 @@ namespace MelveDex.Plugin.AdyenCom.Local
             return JsonConvert.SerializeObject(await ProcessTransactionAsync(requestData));
         }
 
-        public override async Task<Adyen.Model.PaymentResult> ProcessAuthorisationAsync(Adyen.Model.PaymentRequest request)
-        {
-            if (client == null)
-                throw new EAException(EAException.EAErrorCode.NotInitialized, "Initialization is needed");
-
-            try
-            {
-                return await new Payment(client).AuthoriseAsync(request);
-            }
-            catch (Exception e)
-            {
-                throw ProcessException(e);
-            }
-        }
-
         /// <summary>
         /// Chooses adjust, capture or cancel from the runtime type of the request.
         /// </summary>

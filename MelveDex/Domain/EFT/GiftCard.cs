@@ -41,7 +41,6 @@ namespace MelveDex.Domain.EFT
         Success,
         Error,
         HostDecline,
-        ApprovedAmountLessThanTransAmount,
         InvalidPin,
         InvalidGiftCard
     }

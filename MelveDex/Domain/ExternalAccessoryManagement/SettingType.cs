@@ -9,7 +9,6 @@ namespace MelveDex.Domain.ExternalAccessoryManagement
         PluginReleaseDate,
         MerchantId,
         MerchantName,
-        InvoiceId,
         LineWidth,
         ModificationEndpoint,
         AdyenCloudLiveEndpointPrefix,

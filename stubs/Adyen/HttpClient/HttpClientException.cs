@@ -9,22 +9,15 @@ namespace Adyen.HttpClient
 {
     public class HttpClientException : Exception
     {
-        public HttpClientException(int code, string message, string responseBody = null, Exception innerException = null)
+        public HttpClientException(string message, Exception innerException = null)
             : base(message, innerException)
         {
-            Code = code;
-            ResponseBody = responseBody;
         }
-
-        /// <summary>HTTP status of the reply; 0 when no reply came.</summary>
-        public int Code { get; }
-
-        public string ResponseBody { get; }
     }
 
     internal static class JsonPoster
     {
-        static readonly System.Net.Http.HttpClient http = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(180) };
+        static readonly System.Net.Http.HttpClient http = new System.Net.Http.HttpClient();
 
         public static async Task<string> PostAsync(Client client, string url, string json)
         {
@@ -42,14 +35,14 @@ namespace Adyen.HttpClient
                 catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
                 {
                     client.LogLine("POST " + url + " failed: " + e.Message);
-                    throw new HttpClientException(0, e.Message, null, e);
+                    throw new HttpClientException(e.Message, e);
                 }
                 using (response)
                 {
                     var body = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     client.LogLine("Response " + (int)response.StatusCode + "\n" + body);
                     if (!response.IsSuccessStatusCode)
-                        throw new HttpClientException((int)response.StatusCode, "HTTP Exception: " + (int)response.StatusCode + " " + response.ReasonPhrase, body);
+                        throw new HttpClientException("HTTP " + (int)response.StatusCode + " " + response.ReasonPhrase);
                     return body;
                 }
             }

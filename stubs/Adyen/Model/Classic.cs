@@ -113,7 +113,6 @@ namespace Adyen.Model.Modification
 
 namespace Adyen.Model.Terminal
 {
-    /// <summary>Travels as one base64 string of its JSON (SaleData.SaleToAcquirerData).</summary>
     public class SaleToAcquirerData
     {
         public ApplicationInfo ApplicationInfo { get; set; }

@@ -1,6 +1,4 @@
 // Stands in for the Adyen .NET library's enums of the classic API and the client's environment.
-using System.Runtime.Serialization;
-
 namespace Adyen.Model.Enum
 {
     public enum Environment
@@ -21,11 +19,7 @@ namespace Adyen.Model.Enum
 
     public enum ResponseEnum
     {
-        [EnumMember(Value = "[capture-received]")]
         CaptureReceived,
-        [EnumMember(Value = "[cancel-received]")]
-        CancelReceived,
-        [EnumMember(Value = "[adjustAuthorisation-received]")]
         AdjustAuthorisationReceived
     }
 

@@ -9,8 +9,6 @@ namespace Adyen.Model.Nexo.Message
     {
         public MessageHeader MessageHeader { get; set; }
         public object MessagePayload { get; set; }
-
-        public override string ToString() => Wrapper.TerminalApiJson.Serialize(this);
     }
 }
 
@@ -20,8 +18,6 @@ namespace Adyen.Model.Nexo
     {
         public MessageHeader MessageHeader { get; set; }
         public object MessagePayload { get; set; }
-
-        public override string ToString() => Wrapper.TerminalApiJson.Serialize(this);
     }
 
     public class MessageHeader
@@ -34,9 +30,9 @@ namespace Adyen.Model.Nexo
         public string POIID { get; set; }
     }
 
-    public enum MessageClassType { Service, Device, Event }
-    public enum MessageCategoryType { Abort, BalanceInquiry, CardAcquisition, Diagnosis, Event, Payment, Print, Reversal, StoredValue, TransactionStatus }
-    public enum MessageType { Request, Response, Notification }
+    public enum MessageClassType { Service, Device }
+    public enum MessageCategoryType { Abort, BalanceInquiry, CardAcquisition, Diagnosis, Payment, Print, Reversal, StoredValue, TransactionStatus }
+    public enum MessageType { Request, Response }
 
     // Requests
     public class PaymentRequest
@@ -110,7 +106,7 @@ namespace Adyen.Model.Nexo
 
     public enum StoredValueAccountType { GiftCard }
     public enum IdentificationType { PAN }
-    public enum EntryModeType { Contactless, ICC, Keyed, MagStripe, Manual, Mobile, Tapped }
+    public enum EntryModeType { Contactless, Keyed, MagStripe, Manual, Mobile, Tapped }
 
     public class ReversalRequest
     {
@@ -234,7 +230,7 @@ namespace Adyen.Model.Nexo
         public string AdditionalResponse { get; set; }
     }
 
-    public enum ResultType { Success, Failure, Partial }
+    public enum ResultType { Success, Failure }
 
     public enum ErrorConditionType
     {
@@ -392,7 +388,7 @@ namespace Adyen.Model.Nexo
         public bool? CommunicationOKFlag { get; set; }
     }
 
-    public enum GlobalStatusType { OK, Busy, Maintenance, Unreachable }
+    public enum GlobalStatusType { OK }
 
     public class HostStatus
     {

@@ -88,6 +88,6 @@ namespace Adyen.Service
 
     static class PaymentApi
     {
-        public static string Url(Client client, string operation) => client.Config.Endpoint.TrimEnd('/') + "/pal/servlet/Payment/v64/" + operation;
+        public static string Url(Client client, string operation) => client.Config.Endpoint.TrimEnd('/') + "/" + operation;
     }
 }

@@ -1,12 +1,9 @@
 // Stands in for the Adyen .NET library's JSON mapping: Terminal API messages keep the model's property
-// names, enums travel as names, nulls are left out, each payload is named after its class and the
-// sale-to-acquirer data is one base64 string; classic API bodies are camelCase.
-using System;
+// names, enums travel as names, nulls are left out and each payload is named after its class; classic API
+// bodies are camelCase.
 using System.Linq;
-using System.Text;
 using Adyen.Model.Nexo;
 using Adyen.Model.Nexo.Message;
-using Adyen.Model.Terminal;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -20,7 +17,7 @@ namespace Adyen.Wrapper
         {
             NullValueHandling = NullValueHandling.Ignore,
             DateTimeZoneHandling = DateTimeZoneHandling.Utc,
-            Converters = { new StringEnumConverter(), new SaleToAcquirerDataConverter() }
+            Converters = { new StringEnumConverter() }
         };
 
         static readonly JsonSerializerSettings classicSettings = new JsonSerializerSettings
@@ -35,16 +32,13 @@ namespace Adyen.Wrapper
         public static string Serialize(SaleToPOIRequest request) =>
             new JObject { ["SaleToPOIRequest"] = Message(request.MessageHeader, request.MessagePayload) }.ToString(Formatting.None);
 
-        public static string Serialize(SaleToPOIResponse response) =>
-            new JObject { ["SaleToPOIResponse"] = Message(response.MessageHeader, response.MessagePayload) }.ToString(Formatting.None);
-
-        /// <summary>Reads a reply; an empty body (an abort's) gives null. Event notifications come under SaleToPOIRequest.</summary>
+        /// <summary>Reads a reply; an empty body (an abort's) gives null.</summary>
         public static SaleToPOIResponse DeserializeResponse(string json)
         {
             if (string.IsNullOrWhiteSpace(json))
                 return null;
             var root = JObject.Parse(json);
-            var message = (root["SaleToPOIResponse"] ?? root["SaleToPOIRequest"]) as JObject;
+            var message = root["SaleToPOIResponse"] as JObject;
             if (message == null)
                 throw new JsonSerializationException("No SaleToPOIResponse in the reply");
             return new SaleToPOIResponse
@@ -64,17 +58,8 @@ namespace Adyen.Wrapper
             if (header != null)
                 message["MessageHeader"] = JObject.FromObject(header, nexo);
             if (payload != null)
-                message[payload.GetType().Name] = Payload(payload);
+                message[payload.GetType().Name] = JObject.FromObject(payload, nexo);
             return message;
-        }
-
-        static JToken Payload(object payload)
-        {
-            var json = JObject.FromObject(payload, nexo);
-            // The repeated message inside a transaction status carries its payload the same way.
-            if (payload is TransactionStatusResponse status && status.RepeatedMessageResponse?.RepeatedResponseMessageBody?.MessagePayload is object repeated)
-                json["RepeatedMessageResponse"]["RepeatedResponseMessageBody"] = new JObject { [repeated.GetType().Name] = Payload(repeated) };
-            return json;
         }
 
         static object ReadPayload(JObject message)
@@ -93,21 +78,6 @@ namespace Adyen.Wrapper
                     status.RepeatedMessageResponse.RepeatedResponseMessageBody = new RepeatedResponseMessageBody { MessagePayload = ReadPayload(body) };
             }
             return payload;
-        }
-
-        class SaleToAcquirerDataConverter : JsonConverter<SaleToAcquirerData>
-        {
-            public override void WriteJson(JsonWriter writer, SaleToAcquirerData value, JsonSerializer serializer)
-            {
-                writer.WriteValue(Convert.ToBase64String(Encoding.UTF8.GetBytes(Classic(value))));
-            }
-
-            public override SaleToAcquirerData ReadJson(JsonReader reader, Type objectType, SaleToAcquirerData existingValue, bool hasExistingValue, JsonSerializer serializer)
-            {
-                if (reader.TokenType != JsonToken.String)
-                    return null;
-                return DeserializeClassic<SaleToAcquirerData>(Encoding.UTF8.GetString(Convert.FromBase64String((string)reader.Value)));
-            }
         }
     }
 }

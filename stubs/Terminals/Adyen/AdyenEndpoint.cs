@@ -1,6 +1,6 @@
 // Stands in for the Adyen endpoints the Adyen plug-ins call: the cloud Terminal API (".../sync", ".../async"),
-// a terminal's own local Terminal API (".../nexo") and the classic payment API (".../authorise", ".../capture",
-// ".../cancel", ".../adjustAuthorisation"), on 127.0.0.1. It reads the JSON as the wire carries it and computes
+// the classic payment API (".../authorise", ".../capture", ".../cancel", ".../adjustAuthorisation") and, on any
+// other path, a terminal's own local Terminal API, on 127.0.0.1. It reads the JSON as the wire carries it and computes
 // each reply from the request: amounts, ids, receipt lines, a decline rule, diagnosis, one gift card in the
 // reader and the tokens of the cards it has read.
 using System;
@@ -48,7 +48,9 @@ namespace Terminals.Adyen
 
         public string MerchantName { get; set; } = "MELRIVIK TEST SHOP";
 
-        public string CardPan { get; set; } = "5413330089099999";
+        public string CardPan { get; set; } = "5400111122223333";
+
+        const string GiftCardPan = "6000111122223333";
 
         /// <summary>Released each time a payment starts waiting for the card.</summary>
         public SemaphoreSlim PaymentWaiting { get; } = new SemaphoreSlim(0);
@@ -142,12 +144,13 @@ namespace Terminals.Adyen
 
                 int status = 200;
                 string reply;
-                if (operation != "nexo" && ApiKey != null && key != ApiKey)
+                bool local = !new[] { "sync", "async", "authorise", "capture", "cancel", "adjustAuthorisation" }.Contains(operation);
+                if (!local && ApiKey != null && key != ApiKey)
                 {
                     status = 401;
-                    reply = Error(401, "000", "HTTP Status Response - Unauthorized", "security");
+                    reply = Error("Unauthorized");
                 }
-                else if (operation == "sync" || operation == "nexo")
+                else if (operation == "sync" || local)
                 {
                     reply = await TerminalApi((JObject)json["SaleToPOIRequest"]);
                 }
@@ -160,14 +163,9 @@ namespace Terminals.Adyen
                 {
                     reply = Authorise(json);
                 }
-                else if (operation == "capture" || operation == "cancel" || operation == "adjustAuthorisation")
-                {
-                    reply = Modify(operation, json, out status);
-                }
                 else
                 {
-                    status = 404;
-                    reply = Error(404, "000", "Unknown path " + path, "validation");
+                    reply = Modify(operation, json, out status);
                 }
 
                 var bytes = Encoding.UTF8.GetBytes(reply ?? string.Empty);
@@ -179,7 +177,7 @@ namespace Terminals.Adyen
             catch (Exception e)
             {
                 response.StatusCode = 500;
-                var bytes = Encoding.UTF8.GetBytes(Error(500, "905", e.Message, "internal"));
+                var bytes = Encoding.UTF8.GetBytes(Error(e.Message));
                 try { await response.OutputStream.WriteAsync(bytes, 0, bytes.Length); } catch (Exception) { }
             }
             finally
@@ -221,7 +219,7 @@ namespace Terminals.Adyen
                     {
                         ["Response"] = Result(true),
                         ["POIStatus"] = new JObject { ["GlobalStatus"] = "OK", ["CommunicationOKFlag"] = true },
-                        ["HostStatus"] = new JArray(new JObject { ["AcquirerID"] = "TestAcquirer", ["IsReachableFlag"] = HostReachable })
+                        ["HostStatus"] = new JArray(new JObject { ["IsReachableFlag"] = HostReachable })
                     };
                     break;
                 case "BalanceInquiry":
@@ -239,7 +237,7 @@ namespace Terminals.Adyen
                     foreach (var line in payload.SelectToken("PrintOutput.OutputContent.OutputText") ?? new JArray())
                         lock (sync)
                             PrintedLines.Add(((string)line["Text"] ?? "").Replace("&nbsp;", " "));
-                    reply = new JObject { ["DocumentQualifier"] = payload.SelectToken("PrintOutput.DocumentQualifier"), ["Response"] = Result(true) };
+                    reply = new JObject { ["Response"] = Result(true) };
                     break;
                 default:
                     reply = new JObject { ["Response"] = Result(false, "MessageFormat", "message=Unknown category " + category) };
@@ -293,17 +291,17 @@ namespace Terminals.Adyen
 
             string refusal = null;
             if (!refund && amount > DeclineAbove)
-                refusal = "Not enough balance";
+                refusal = "Amount above the limit";
             else if (giftCard && !refund && (!GiftCardActive || GiftCardBalance < amount))
-                refusal = "Not enough balance";
+                refusal = "Gift card balance too low";
             tx.Approved = refusal == null;
             if (giftCard && tx.Approved)
                 GiftCardBalance += refund ? amount : -amount;
 
-            string pan = giftCard ? "6036280000001234" : CardPan;
+            string pan = giftCard ? GiftCardPan : CardPan;
             var cardData = new JObject
             {
-                ["PaymentBrand"] = giftCard ? "givex" : "mc",
+                ["PaymentBrand"] = giftCard ? "giftcard" : "mc",
                 ["MaskedPAN"] = Mask(pan),
                 ["EntryMode"] = new JArray(giftCard ? "MagStripe" : "Contactless"),
                 ["SensitiveCardData"] = new JObject { ["ExpiryDate"] = "0228" }
@@ -475,11 +473,11 @@ namespace Terminals.Adyen
             Ids("ECOM", out tx.PspReference);
             string refusal = null;
             if (string.IsNullOrEmpty((string)body["merchantAccount"]))
-                return Error(422, "901", "Invalid Merchant Account", "validation");
+                return Error("No merchant account");
             if (shopper == null || !IssuedTokens.ContainsKey(shopper))
                 refusal = "No stored card for this shopper";
             else if (amount > DeclineAbove)
-                refusal = "Not enough balance";
+                refusal = "Amount above the limit";
             tx.Approved = refusal == null;
             lock (sync)
                 Transactions.Add(tx);
@@ -495,13 +493,13 @@ namespace Terminals.Adyen
         {
             status = 422;
             if (string.IsNullOrEmpty((string)body["merchantAccount"]))
-                return Error(422, "901", "Invalid Merchant Account", "validation");
+                return Error("No merchant account");
             var reference = (string)body["originalReference"];
             Transaction original;
             lock (sync)
                 original = Transactions.FirstOrDefault(t => t.Approved && t.PspReference == reference);
             if (original == null)
-                return Error(422, "167", "Original pspReference required for this operation", "validation");
+                return Error("Unknown original reference");
 
             decimal amount = ((decimal?)body.SelectToken("modificationAmount.value") ?? 0m) / 100m;
             status = 200;
@@ -512,8 +510,10 @@ namespace Terminals.Adyen
                 original.Adjusted = amount;
             else
                 original.Cancelled = true;
-            var response = operation == "capture" ? "[capture-received]" : operation == "cancel" ? "[cancel-received]" : "[adjustAuthorisation-received]";
-            return new JObject { ["pspReference"] = psp, ["response"] = response }.ToString(Formatting.None);
+            var reply = new JObject { ["pspReference"] = psp };
+            if (operation != "cancel")
+                reply["response"] = operation == "capture" ? "CaptureReceived" : "AdjustAuthorisationReceived";
+            return reply.ToString(Formatting.None);
         }
 
         // ---------- helpers ----------
@@ -522,7 +522,7 @@ namespace Terminals.Adyen
         {
             int n = Interlocked.Increment(ref counter);
             var now = DateTime.UtcNow;
-            pspReference = "88" + (now.Ticks / TimeSpan.TicksPerMillisecond % 10000000000L).ToString("D10", CultureInfo.InvariantCulture) + n.ToString("D4", CultureInfo.InvariantCulture);
+            pspReference = (now.Ticks / TimeSpan.TicksPerMillisecond % 1000000000000L).ToString("D12", CultureInfo.InvariantCulture) + n.ToString("D4", CultureInfo.InvariantCulture);
             var shortId = new string((poiId ?? "POI").Where(char.IsLetterOrDigit).Take(4).ToArray());
             return new JObject
             {
@@ -537,14 +537,14 @@ namespace Terminals.Adyen
             var now = DateTime.UtcNow;
             var rows = new List<(string name, string value, string key, bool bold)>
             {
-                (MerchantName, null, "header1", true),
-                ("Date", now.ToString("dd/MM/yy HH:mm", CultureInfo.InvariantCulture), "txdate", false),
-                ("Terminal", poiId, "terminalId", false),
-                ("Card", maskedPan, "pan", false),
-                ("Type", kind, "txtype", false),
-                ("Tx ref", tx.POITransactionID.Split('.')[0], "txRef", false),
-                ("PSP ref", tx.PspReference, "pspReference", false),
-                ("Total", $"{tx.Currency} {tx.Amount.ToString("0.00", CultureInfo.InvariantCulture)}", "totalAmount", true),
+                (MerchantName, null, "shop", true),
+                ("Date", now.ToString("dd/MM/yy HH:mm", CultureInfo.InvariantCulture), "date", false),
+                ("Terminal", poiId, "terminal", false),
+                ("Card", maskedPan, "card", false),
+                ("Type", kind, "type", false),
+                ("Tx ref", tx.POITransactionID.Split('.')[0], "txref", false),
+                ("PSP ref", tx.PspReference, "pspref", false),
+                ("Total", $"{tx.Currency} {tx.Amount.ToString("0.00", CultureInfo.InvariantCulture)}", "total", true),
                 (null, null, "filler", false),
                 (outcome, null, outcomeKey, true),
             };
@@ -562,17 +562,15 @@ namespace Terminals.Adyen
                     if (row.name != null) parts.Add(("name", row.name));
                     if (row.value != null) parts.Add(("value", row.value));
                     parts.Add(("key", row.key));
-                    var text = new JObject { ["Text"] = Query(parts.ToArray()), ["EndOfLineFlag"] = true };
+                    var text = new JObject { ["Text"] = Query(parts.ToArray()) };
                     if (row.bold)
                         text["CharacterStyle"] = "Bold";
                     texts.Add(text);
-                    if (row.name != null && row.key != "header1")
+                    if (row.name != null && row.key != "shop")
                         lines.Add(row.value == null ? row.name : row.name + " " + row.value);
                 }
                 receipts.Add(new JObject
                 {
-                    ["DocumentQualifier"] = merchant ? "CashierReceipt" : "CustomerReceipt",
-                    ["RequiredSignatureFlag"] = false,
                     ["OutputContent"] = new JObject { ["OutputFormat"] = "Text", ["OutputText"] = texts }
                 });
             }
@@ -584,8 +582,8 @@ namespace Terminals.Adyen
             ["StoredValueAccountType"] = "GiftCard",
             ["IdentificationType"] = "PAN",
             ["EntryMode"] = new JArray("MagStripe"),
-            ["StoredValueID"] = Mask("6036280000001234"),
-            ["StoredValueProvider"] = "givex",
+            ["StoredValueID"] = Mask(GiftCardPan),
+            ["StoredValueProvider"] = "giftcard",
             ["ExpiryDate"] = "1230"
         };
 
@@ -618,7 +616,6 @@ namespace Terminals.Adyen
             return result;
         }
 
-        static string Error(int status, string code, string message, string type) =>
-            new JObject { ["status"] = status, ["errorCode"] = code, ["message"] = message, ["errorType"] = type }.ToString(Formatting.None);
+        static string Error(string message) => new JObject { ["message"] = message }.ToString(Formatting.None);
     }
 }
