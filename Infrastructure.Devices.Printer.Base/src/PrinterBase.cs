@@ -60,7 +60,6 @@ namespace Infrastructure.Devices.Printer.Base
                         success &= await PrintBarCode(line.Text, line.BarcodeSystem, BarcodeWidth, BarcodeHeight, 0);
                         break;
                     case PrintLineType.Line:
-                    case PrintLineType.LineFeed:
                         success &= await PrintLineFeed();
                         break;
                 }
@@ -98,28 +97,19 @@ namespace Infrastructure.Devices.Printer.Base
     }
 
     /// <summary>
-    /// Epson ePOS printer models, stored as a number under the PrinterModel preference (0 when none is set).
+    /// Epson ePOS printer models, stored as a number under the PrinterModel preference (0 when none is set);
+    /// the code names no model.
     /// </summary>
     public enum PrinterModels
     {
-        TM_m30,
-        TM_T20,
-        TM_T88,
-        TM_P20
     }
 
     /// <summary>
-    /// Epson ePOS printer languages, stored as a number under the PrinterLanguage preference (0 when none is set).
+    /// Epson ePOS printer languages, stored as a number under the PrinterLanguage preference (0 when none is
+    /// set); the code names no language.
     /// </summary>
     public enum PrinterLanguages
     {
-        Ank,
-        Japanese,
-        Chinese,
-        Taiwan,
-        Korean,
-        Thai,
-        Southasia
     }
 
     /// <summary>

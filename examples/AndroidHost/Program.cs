@@ -156,11 +156,11 @@ namespace AndroidHost
                     var adyen = new Terminals.Adyen.AdyenEndpoint(port);
                     adyen.Start();
                     var adyenSettings = new SettingsService("MelveDex.Plugin.AdyenLocal-Android");
-                    adyenSettings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{port}/nexo");
+                    adyenSettings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{port}/terminal");
                     adyenSettings.UpdateValue(SettingType.MerchantId, "MelriVikShopPOS");
-                    adyenSettings.UpdateValue(SettingType.TerminalId, "P400Plus-275008565");
+                    adyenSettings.UpdateValue(SettingType.TerminalId, "T1-0001");
                     PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "AdyenLocal");
-                    Console.WriteLine($"Adyen stand-in terminal on http://127.0.0.1:{port}/nexo");
+                    Console.WriteLine($"Adyen stand-in terminal on http://127.0.0.1:{port}/terminal");
                     return adyen;
                 default:
                     throw new ArgumentException("--terminal takes velnemex or adyen");

@@ -1,6 +1,6 @@
 // Stands for the MelriVik.Omni framework's CentralView (MelriVik.Omni.GUIExtensions.Android.Widget.Central):
 // the view that hosts the web POS page. Here it wraps the stand-in WebView: it loads the page, hands the
-// JavaScript bridge to it, keeps the login the page's server asks for and logs what it does.
+// JavaScript bridge to it, keeps the login user the page's server asks for and logs what it does.
 using MelriVik.Omni.Domain.DataModel.Base.Log;
 using MelriVik.Omni.Domain.Services.Base.Logs;
 
@@ -19,10 +19,8 @@ namespace MelriVik.Omni.GUIExtensions.Android.Widget.Central
 
         public global::Android.Webkit.WebView WebView { get; }
 
-        /// <summary>The user name and password given to the page's server when it asks for a login.</summary>
+        /// <summary>The user name given to the page's server when it asks for a login.</summary>
         public string LoginUser { get; private set; }
-
-        public string LoginPassword { get; private set; }
 
         /// <summary>
         /// What the view does is written to the app's log at this level and above.
@@ -36,7 +34,6 @@ namespace MelriVik.Omni.GUIExtensions.Android.Widget.Central
         public void SetLoginCredentials(string user, string password)
         {
             LoginUser = user;
-            LoginPassword = password;
             Log(LogLevel.Debug, "Login set for user " + user);
         }
 

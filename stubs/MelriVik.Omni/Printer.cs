@@ -12,7 +12,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Printer
         Text,
         Line,
         Barcode,
-        LineFeed,
         /// <summary>Ends a receipt; the lines after it start the next one.</summary>
         Cut
     }
@@ -27,16 +26,13 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Printer
     public enum FontSize
     {
         Normal,
-        Double,
-        Large
+        Double
     }
 
     public enum BarcodeSystem
     {
         Code128,
-        Code39,
-        Ean13,
-        QrCode
+        Code39
     }
 
     /// <summary>

@@ -2,7 +2,6 @@
 // Bluetooth or Wi-Fi, Epson ePOS over Bluetooth or the network). There is no printer here: each one
 // "connects" to any address that is not empty and records, in order, what it was sent to print.
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.Graphics;
@@ -13,9 +12,7 @@ namespace Infrastructure.Devices.Printer
 {
     public abstract class RecordingPrinter : PrinterBase
     {
-        /// <summary>Everything any stand-in printer printed, as "Name: what", for a player to read.</summary>
-        public static ConcurrentQueue<string> Printed { get; } = new ConcurrentQueue<string>();
-
+        /// <summary>Everything any stand-in printer prints, as "Name: what", for a player to read.</summary>
         public static event Action<string> OnPrinted;
 
         readonly string name;
@@ -32,8 +29,6 @@ namespace Infrastructure.Devices.Printer
         {
             get { lock (sent) return new List<string>(sent); }
         }
-
-        public string Address => address;
 
         public override Task<bool> IsConnected()
         {
@@ -93,7 +88,6 @@ namespace Infrastructure.Devices.Printer
             {
                 sent.Add(what);
             }
-            Printed.Enqueue(name + ": " + what);
             OnPrinted?.Invoke(name + ": " + what);
             return Task.FromResult(true);
         }
@@ -124,9 +118,7 @@ namespace Infrastructure.Devices.Printer.LinkOS.Bluetooth
 {
     public class Printer : RecordingPrinter
     {
-        public Printer(int printWidth) : base("LinkOS Bluetooth") { PrintWidth = printWidth; }
-
-        public int PrintWidth { get; }
+        public Printer(int printWidth) : base("LinkOS Bluetooth") { }
 
         public override bool UsesPrinterWidth => true;
 
@@ -138,9 +130,7 @@ namespace Infrastructure.Devices.Printer.LinkOS.Wifi
 {
     public class Printer : RecordingPrinter
     {
-        public Printer(int printWidth) : base("LinkOS Wifi") { PrintWidth = printWidth; }
-
-        public int PrintWidth { get; }
+        public Printer(int printWidth) : base("LinkOS Wifi") { }
 
         public override bool UsesPrinterWidth => true;
 
@@ -152,19 +142,7 @@ namespace Infrastructure.Devices.Printer.EpsonEpos.Bluetooth
 {
     public class Printer : RecordingPrinter
     {
-        public Printer(Android.Content.Context context, PrinterModels model, PrinterLanguages language) : base("Epson ePOS Bluetooth")
-        {
-            Model = model;
-            Language = language;
-        }
-
-        public PrinterModels Model { get; }
-
-        public PrinterLanguages Language { get; }
-
-        public override List<PrinterModels> PrinterModels => new List<PrinterModels>((PrinterModels[])System.Enum.GetValues(typeof(PrinterModels)));
-
-        public override List<PrinterLanguages> PrinterLanguages => new List<PrinterLanguages>((PrinterLanguages[])System.Enum.GetValues(typeof(PrinterLanguages)));
+        public Printer(Android.Content.Context context, PrinterModels model, PrinterLanguages language) : base("Epson ePOS Bluetooth") { }
 
         public override PrinterConnectionTypes ConnectionType => PrinterConnectionTypes.Bluetooth;
     }
@@ -174,19 +152,7 @@ namespace Infrastructure.Devices.Printer.EpsonEpos.Internet
 {
     public class Printer : RecordingPrinter
     {
-        public Printer(Android.Content.Context context, PrinterModels model, PrinterLanguages language) : base("Epson ePOS Network")
-        {
-            Model = model;
-            Language = language;
-        }
-
-        public PrinterModels Model { get; }
-
-        public PrinterLanguages Language { get; }
-
-        public override List<PrinterModels> PrinterModels => new List<PrinterModels>((PrinterModels[])System.Enum.GetValues(typeof(PrinterModels)));
-
-        public override List<PrinterLanguages> PrinterLanguages => new List<PrinterLanguages>((PrinterLanguages[])System.Enum.GetValues(typeof(PrinterLanguages)));
+        public Printer(Android.Content.Context context, PrinterModels model, PrinterLanguages language) : base("Epson ePOS Network") { }
 
         public override PrinterConnectionTypes ConnectionType => PrinterConnectionTypes.Internet;
     }

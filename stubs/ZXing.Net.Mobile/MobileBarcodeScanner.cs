@@ -20,17 +20,15 @@ namespace ZXing.Mobile
         static readonly BlockingCollection<LuminanceSource> frames = new BlockingCollection<LuminanceSource>();
 
         /// <summary>How long Scan waits for a frame before it gives up as a closed scanner does.</summary>
-        public static TimeSpan ScanTime { get; set; } = TimeSpan.FromSeconds(30);
+        static readonly TimeSpan ScanTime = TimeSpan.FromSeconds(30);
 
-        public static Android.App.Application Application { get; private set; }
-
+        /// <summary>The camera needs no set-up here.</summary>
         public static void Initialize(Android.App.Application application)
         {
-            Application = application;
         }
 
         /// <summary>Puts a picture in front of the camera: a grey-scale frame, one byte per pixel, row by row.</summary>
-        public static void ShowToCamera(byte[] luminances, int width, int height)
+        static void ShowToCamera(byte[] luminances, int width, int height)
         {
             frames.Add(new PlanarYUVLuminanceSource(luminances, width, height, 0, 0, width, height, false));
         }

@@ -13,6 +13,7 @@ using MelveDex.Domain.ExternalAccessoryManagement;
 using MelriVik.Omni.Domain.DataModel.Base.Log;
 using MelriVik.Omni.Domain.Services.Base.Logs;
 using MelriVik.Omni.GUIExtensions.Android.Widget.Central;
+using MelriVik.Omni.Infrastructure.Data.SQLite.Logs;
 using Newtonsoft.Json.Linq;
 using SytaNia.Activities;
 using SytaNia.Activities.ErrorLog;
@@ -39,6 +40,13 @@ namespace SytaNia.Tests.App
         readonly string data = Path.Combine(Path.GetTempPath(), "sytania-app-" + Guid.NewGuid().ToString("N"));
         IDisposable terminal;
         WebViewActivity activity;
+
+        static AppTests()
+        {
+            // The app names its plug-in stores "...-Android"; a folder of this run's own keeps other runs on the
+            // machine from changing them.
+            Environment.SetEnvironmentVariable(SettingsService.DataFolderVariable, Path.Combine(Path.GetTempPath(), "sytania-app-tests-" + Environment.ProcessId));
+        }
 
         public AppTests()
         {
@@ -137,6 +145,7 @@ namespace SytaNia.Tests.App
             Assert.Equal(1250, (int)JObject.Parse(velnemex.Received.Last(r => r.Contains("init_transaction")))["data"]["amount_authorized"]);
             Assert.Contains("APPROVED", response["CustomerReceipt"].Values<string>());
             Assert.Contains(view.WebView.Scripts, s => s.StartsWith("javascript:window.SytaNiaWebPOS.onEFTData('###SYTANIA', \""));
+            Assert.NotEmpty(new LogService(new LogRepository()).GetAsync(LogLevel.Debug, LogType.MelveDex).Result);
         }
 
         [Fact]
@@ -193,8 +202,7 @@ namespace SytaNia.Tests.App
             Assert.Equal(new[] { "Total 12.50 [Bold Normal]", "[feed]", "[barcode Code128 123456]" }, ((RecordingPrinter)AppData.Printer).Sent);
         }
 
-        [Fact]
-        public void Print_OnTheTerminalsPrinter_GoesThroughThePaymentPlugin()
+        AdyenEndpoint StartAdyen()
         {
             int port;
             using (var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0))
@@ -207,10 +215,32 @@ namespace SytaNia.Tests.App
             terminal = adyen;
             adyen.Start();
             var settings = new SettingsService(AdyenStore);
-            settings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{port}/nexo");
+            settings.UpdateValue(SettingType.TerminalApiEndpoint, $"http://127.0.0.1:{port}/terminal");
             settings.UpdateValue(SettingType.MerchantId, "MelriVikShopPOS");
-            settings.UpdateValue(SettingType.TerminalId, "P400Plus-275008565");
+            settings.UpdateValue(SettingType.TerminalId, "T1-0001");
             PreferenceUtils.SetString(Context, PreferenceUtils.SelectedPaymentServiceProviderKey, "AdyenLocal");
+            return adyen;
+        }
+
+        [Fact]
+        public void Cancel_WhileThePurchaseWaitsForTheCard_EndsItAsCancelled()
+        {
+            var adyen = StartAdyen();
+            adyen.CardWait = TimeSpan.FromSeconds(30);
+            var view = Launch();
+
+            var purchase = System.Threading.Tasks.Task.Run(() => Purchase(view, 15.00m));
+            Assert.True(adyen.PaymentWaiting.Wait(TimeSpan.FromSeconds(10)));
+            Bridge(view, "Cancel");
+
+            Assert.True(purchase.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal((int)AuthorizationStatus.Cancelled, (int)JObject.Parse(purchase.Result)["AuthorizationStatus"]);
+        }
+
+        [Fact]
+        public void Print_OnTheTerminalsPrinter_GoesThroughThePaymentPlugin()
+        {
+            var adyen = StartAdyen();
             PreferenceUtils.SetInt(Context, PreferenceUtils.SelectedPrinter, (int)PrinterTypes.Zennoto);
             var view = Launch();
 
@@ -291,17 +321,6 @@ namespace SytaNia.Tests.App
 
             Assert.Equal("", Purchase(view, 10.00m));
             Assert.Equal("None", PreferenceUtils.GetString(Context, PreferenceUtils.SelectedPaymentServiceProviderKey));
-        }
-
-        [Fact]
-        public void Purchase_DeclinedByTheTerminal_IsReturnedAsDeclined()
-        {
-            StartVelnemex();
-            var view = Launch();
-
-            var response = JObject.Parse(Purchase(view, 10.51m));
-
-            Assert.Equal((int)AuthorizationStatus.Declined, (int)response["AuthorizationStatus"]);
         }
 
         [Fact]

@@ -8,11 +8,8 @@ namespace SytaNia.Utils
     /// </summary>
     public class DefaultItemDecoration : RecyclerView.ItemDecoration
     {
-        private readonly Context context;
-
         public DefaultItemDecoration(Context context)
         {
-            this.context = context;
         }
     }
 }

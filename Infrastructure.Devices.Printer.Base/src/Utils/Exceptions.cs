@@ -7,9 +7,6 @@ namespace Infrastructure.Devices.Printer.Base.Utils
     /// </summary>
     public class BluetoothException : Exception
     {
-        public BluetoothException(string message) : base(message)
-        {
-        }
     }
 
     /// <summary>
@@ -27,9 +24,6 @@ namespace Infrastructure.Devices.Printer.Base.Utils
     /// </summary>
     public class BitmapInvalidException : Exception
     {
-        public BitmapInvalidException(string message) : base("Invalid bitmap: " + message)
-        {
-        }
     }
 
     /// <summary>
