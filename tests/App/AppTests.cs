@@ -25,6 +25,17 @@ using Xunit;
 
 namespace SytaNia.Tests.App
 {
+    static class TestRun
+    {
+        // The app names its plug-in stores "...-Android": a settings folder of this run's own, set before any
+        // test starts, keeps other runs on the machine from changing them.
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void KeepSettingsApart()
+        {
+            Environment.SetEnvironmentVariable(SettingsService.DataFolderVariable, Path.Combine(Path.GetTempPath(), "sytania-tests-" + Environment.ProcessId));
+        }
+    }
+
     /// <summary>
     /// The app (007) as the Android stand-in hosts it: WebViewActivity's bridge, PaymentService, the
     /// PluginFactory, a plug-in and its stand-in terminal; printing through PrinterService; the error log
@@ -40,13 +51,6 @@ namespace SytaNia.Tests.App
         readonly string data = Path.Combine(Path.GetTempPath(), "sytania-app-" + Guid.NewGuid().ToString("N"));
         IDisposable terminal;
         WebViewActivity activity;
-
-        static AppTests()
-        {
-            // The app names its plug-in stores "...-Android"; a folder of this run's own keeps other runs on the
-            // machine from changing them.
-            Environment.SetEnvironmentVariable(SettingsService.DataFolderVariable, Path.Combine(Path.GetTempPath(), "sytania-app-tests-" + Environment.ProcessId));
-        }
 
         public AppTests()
         {
