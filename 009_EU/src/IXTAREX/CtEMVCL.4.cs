@@ -13,31 +13,13 @@ namespace IXTAREX {
 		public interface ISpecialEvent : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		}
 
-		[global::Android.Runtime.Register ("IXTAREX/CtEMVCL$IEventEMVCLShowPinBypass", DoNotGenerateAcw=true)]
 		internal partial class IEventEMVCLShowPinBypassInvoker {
 
 			static IntPtr java_class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-
-			protected override global::System.IntPtr ThresholdClass {
-				get { return class_ref; }
-			}
-
-			protected override global::System.Type ThresholdType {
-				get { return _members.ManagedPeerType; }
-			}
-
 			global::System.IntPtr class_ref;
-
-			public static IEventEMVCLShowPinBypass? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
-			{
-				return global::Java.Lang.Object.GetObject<IEventEMVCLShowPinBypass> (handle, transfer);
-			}
 
 			static Delegate? cb_eventShowPinBypass;
 

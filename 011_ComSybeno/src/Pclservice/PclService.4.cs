@@ -14,14 +14,6 @@ namespace Com.Sybeno.Pclservice {
 			}
 		}
 
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (PclService); }
-		}
-
 		protected PclService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static Delegate cb_sendMessage_arrayBarrayI;

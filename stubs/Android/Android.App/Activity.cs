@@ -1,6 +1,6 @@
 // Stands for android.app.Activity, Application and the manifest attributes of an activity. The host
-// (AndroidHost) creates an activity and runs its lifecycle on the main loop: OnCreate, OnStart, OnResume;
-// Finish leads to OnPause, OnStop and OnDestroy. SetContentView inflates the app's layout XML into the
+// (AndroidHost) creates an activity and runs its lifecycle on the main loop: OnCreate, OnResume;
+// Finish leads to OnPause and OnDestroy. SetContentView inflates the app's layout XML into the
 // window, and FindViewById looks the views up there.
 using System;
 using Android.Content;
@@ -27,10 +27,8 @@ namespace Android.App
 	{
 		public IntentFilterAttribute (string[] actions)
 		{
-			Actions = actions;
 		}
 
-		public string[] Actions { get; }
 		public string[] Categories { get; set; }
 	}
 
@@ -39,46 +37,23 @@ namespace Android.App
 	{
 		/// <summary>The application's context, as Application.Context gives it on a device.</summary>
 		public static Android.Content.Context Context => AndroidHost.Application;
-
-		public Application ()
-		{
-		}
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
 	public partial class Activity : ContextWrapper
 	{
 		bool resumed;
-		IMenu optionsMenu;
 
 		public Activity ()
 		{
 			Window = new Window (this);
 		}
 
-		public Intent Intent { get; set; }
-
 		public Window Window { get; }
 
 		public bool IsFinishing { get; private set; }
 
-		public bool IsDestroyed { get; private set; }
-
-		public LayoutInflater LayoutInflater => LayoutInflater.From (this);
-
-		public MenuInflater MenuInflater => new MenuInflater (this);
-
-		internal ActivityRequest StartedFor { get; set; }
-
-		internal Result ResultCode { get; private set; } = Result.Canceled;
-
-		internal Intent ResultData { get; private set; }
-
 		protected virtual void OnCreate (Bundle savedInstanceState)
-		{
-		}
-
-		protected virtual void OnStart ()
 		{
 		}
 
@@ -87,10 +62,6 @@ namespace Android.App
 		}
 
 		protected virtual void OnPause ()
-		{
-		}
-
-		protected virtual void OnStop ()
 		{
 		}
 
@@ -122,14 +93,9 @@ namespace Android.App
 			return true;
 		}
 
-		public virtual bool OnOptionsItemSelected (IMenuItem item)
-		{
-			return false;
-		}
-
 		public void SetContentView (int layoutResID)
 		{
-			Window.SetContent (LayoutInflater.Inflate (layoutResID, null, false));
+			Window.SetContent (LayoutInflater.From (this).Inflate (layoutResID, null, false));
 		}
 
 		public View FindViewById (int id) => Window.DecorView.FindViewById (id);
@@ -149,13 +115,7 @@ namespace Android.App
 			AndroidHost.StartActivity (this, intent, new ActivityRequest (intent, requestCode, (code, data) => OnActivityResult (requestCode, code, data)));
 		}
 
-		public void SetResult (Result resultCode, Intent data = null)
-		{
-			ResultCode = resultCode;
-			ResultData = data;
-		}
-
-		/// <summary>Ends the activity: on the main loop it is paused, stopped and destroyed.</summary>
+		/// <summary>Ends the activity: on the main loop it is paused and destroyed.</summary>
 		public virtual void Finish ()
 		{
 			if (IsFinishing)
@@ -163,55 +123,20 @@ namespace Android.App
 			IsFinishing = true;
 			AndroidHost.Post (() => {
 				PerformPause ();
-				OnStop ();
 				OnDestroy ();
-				IsDestroyed = true;
 				AndroidHost.Finished (this);
 			});
 		}
 
-		/// <summary>The options menu the activity shows (built by OnCreateOptionsMenu when first asked for).</summary>
-		public IMenu OptionsMenu {
-			get {
-				if (optionsMenu == null)
-					InvalidateOptionsMenu ();
-				return optionsMenu;
-			}
-		}
-
+		/// <summary>Builds the options menu anew (OnCreateOptionsMenu).</summary>
 		public void InvalidateOptionsMenu ()
 		{
-			var menu = new Android.Views.MenuImpl (this);
-			OnCreateOptionsMenu (menu);
-			optionsMenu = menu;
-		}
-
-		/// <summary>Plays the user choosing an item of the options menu.</summary>
-		public bool SelectOptionsItem (int itemId)
-		{
-			IMenuItem item = OptionsMenu.FindItem (itemId);
-			if (item == null)
-				throw new ArgumentException ("No item " + itemId + " in the options menu");
-			return AndroidHost.Invoke (() => OnOptionsItemSelected (item));
-		}
-
-		/// <summary>Plays a key press: OnKeyDown, and for Back not handled there, OnBackPressed.</summary>
-		public bool PressKey (Keycode keyCode)
-		{
-			return AndroidHost.Invoke (() => {
-				if (OnKeyDown (keyCode, new KeyEvent (KeyEventActions.Down, keyCode)))
-					return true;
-				if (keyCode != Keycode.Back)
-					return false;
-				OnBackPressed ();
-				return true;
-			});
+			OnCreateOptionsMenu (new Android.Views.MenuImpl (this));
 		}
 
 		internal void PerformCreate ()
 		{
 			OnCreate (null);
-			OnStart ();
 			PerformResume ();
 		}
 
@@ -229,11 +154,6 @@ namespace Android.App
 				return;
 			resumed = false;
 			OnPause ();
-		}
-
-		internal void PerformNewIntent (Intent intent)
-		{
-			OnNewIntent (intent);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Android system around the app (no such type exists on a device): the data folder that
-// holds preferences and files, the main (UI) loop, the activity stack, activities started for a result,
-// broadcasts, shown dialogs, toasts and popup menus, installed packages and declared file providers.
+// holds preferences and files, the main (UI) loop, the activity stack, other apps started (for a result),
+// broadcasts, shown dialogs and toasts, and declared file providers.
 // An example or a test plays the system through this object.
 using System;
 using System.Collections.Concurrent;
@@ -34,22 +34,19 @@ namespace Android.App
 			set { lock (sync) dataFolder = value; }
 		}
 
-		public static string PackageName { get; set; } = "com.melrivik.appshell";
+		public static string PackageName { get; } = "com.melrivik.appshell";
 
 		/// <summary>The app's Resources folder (layout/, menu/, values/); ANDROID_STANDIN_RESOURCES names it, else Resources/ beside the program.</summary>
-		public static string ResourcesFolder { get; set; } = FolderSetting ("ANDROID_STANDIN_RESOURCES", "Resources");
+		public static string ResourcesFolder { get; } = FolderSetting ("ANDROID_STANDIN_RESOURCES", "Resources");
 
 		/// <summary>The app's Assets folder; ANDROID_STANDIN_ASSETS names it, else Assets/ beside the program.</summary>
-		public static string AssetsFolder { get; set; } = FolderSetting ("ANDROID_STANDIN_ASSETS", "Assets");
+		public static string AssetsFolder { get; } = FolderSetting ("ANDROID_STANDIN_ASSETS", "Assets");
 
 		static string FolderSetting (string variable, string name)
 		{
 			string value = System.Environment.GetEnvironmentVariable (variable);
 			return string.IsNullOrEmpty (value) ? Path.Combine (AppContext.BaseDirectory, name) : value;
 		}
-
-		/// <summary>Joins the ids of a Resource class (the app's designer) to the XML under ResourcesFolder.</summary>
-		public static void UseResources (Type resourceClass) => Android.Content.Res.ResourceTable.Use (resourceClass);
 
 		internal static string DataPath (params string[] parts)
 		{
@@ -75,9 +72,6 @@ namespace Android.App
 		}
 
 		public static bool IsMainThread => Loop.IsCurrent;
-
-		/// <summary>Exceptions that escaped code run on the main loop (on a device the app would crash).</summary>
-		public static ConcurrentQueue<Exception> UncaughtExceptions { get; } = new ConcurrentQueue<Exception> ();
 
 		public static void Post (Action action) => Loop.Post (action, 0);
 
@@ -124,29 +118,23 @@ namespace Android.App
 			get { lock (activities) return activities.ToList (); }
 		}
 
-		/// <summary>Intents started that no activity of the app handles (another app, a chooser, a picker).</summary>
-		public static ConcurrentQueue<Intent> StartedIntents { get; } = new ConcurrentQueue<Intent> ();
-
-		/// <summary>Raised for each intent that goes to another app, so a test or an example can play that app.</summary>
+		/// <summary>Raised for each intent that goes to another app (a chooser, a picker), so a test or an example can play that app.</summary>
 		public static event Action<Intent> IntentStarted;
 
-		/// <summary>Requests for a result made of other apps; complete one with <see cref="ActivityRequest.SetResult"/>.</summary>
-		public static ConcurrentQueue<ActivityRequest> ResultRequests { get; } = new ConcurrentQueue<ActivityRequest> ();
-
+		/// <summary>Raised for each request for a result made of another app; complete it with <see cref="ActivityRequest.SetResult"/>.</summary>
 		public static event Action<ActivityRequest> ResultRequested;
 
-		/// <summary>Starts an activity as Android does for a launcher or an intent: OnCreate, OnStart, OnResume.</summary>
-		public static T Launch<T> (Intent intent = null) where T : Activity
+		/// <summary>Starts an activity as Android does for a launcher or an intent: OnCreate, OnResume.</summary>
+		public static T Launch<T> () where T : Activity
 		{
-			return (T) Launch (typeof (T), intent);
+			return (T) Launch (typeof (T));
 		}
 
-		public static Activity Launch (Type activityType, Intent intent = null)
+		static Activity Launch (Type activityType)
 		{
 			return Invoke (() => {
 				Android.Content.Res.ResourceTable.UseAssemblyOf (activityType);
 				var activity = (Activity) Activator.CreateInstance (activityType);
-				activity.Intent = intent ?? new Intent (Intent.ActionMain);
 				Activity previous;
 				lock (activities) {
 					previous = activities.LastOrDefault ();
@@ -163,19 +151,13 @@ namespace Android.App
 			if (intent == null)
 				throw new ArgumentNullException ("intent");
 			if (intent.ComponentType != null && typeof (Activity).IsAssignableFrom (intent.ComponentType)) {
-				Post (() => {
-					var started = Launch (intent.ComponentType, intent);
-					started.StartedFor = request;
-				});
+				Post (() => Launch (intent.ComponentType));
 				return;
 			}
-			if (request != null) {
-				ResultRequests.Enqueue (request);
+			if (request != null)
 				ResultRequested?.Invoke (request);
-			} else {
-				StartedIntents.Enqueue (intent);
+			else
 				IntentStarted?.Invoke (intent);
-			}
 		}
 
 		internal static void Finished (Activity activity)
@@ -186,14 +168,7 @@ namespace Android.App
 				activities.Remove (activity);
 				top = wasTop ? activities.LastOrDefault () : null;
 			}
-			activity.StartedFor?.SetResult (activity.ResultCode, activity.ResultData);
 			top?.PerformResume ();
-		}
-
-		/// <summary>Hands an intent to a running activity that is already on top, as singleTop launching does.</summary>
-		public static void DeliverNewIntent (Activity activity, Intent intent)
-		{
-			Invoke (() => activity.PerformNewIntent (intent));
 		}
 
 		// ---- broadcasts ------------------------------------------------------------------------
@@ -237,8 +212,6 @@ namespace Android.App
 
 		public static ConcurrentQueue<string> Toasts { get; } = new ConcurrentQueue<string> ();
 
-		public static ConcurrentQueue<Android.Widget.PopupMenu> PopupMenus { get; } = new ConcurrentQueue<Android.Widget.PopupMenu> ();
-
 		public static event Action<Dialog> DialogShown;
 
 		internal static void Shown (Dialog dialog)
@@ -248,9 +221,6 @@ namespace Android.App
 		}
 
 		// ---- the device ------------------------------------------------------------------------
-
-		/// <summary>Packages installed beside the app (GetLaunchIntentForPackage finds only these).</summary>
-		public static ConcurrentDictionary<string, bool> InstalledPackages { get; } = new ConcurrentDictionary<string, bool> ();
 
 		static readonly ConcurrentDictionary<string, string[]> fileProviders = new ConcurrentDictionary<string, string[]> ();
 
@@ -265,19 +235,15 @@ namespace Android.App
 			return fileProviders.TryGetValue (authority, out var roots) ? roots : null;
 		}
 
-		/// <summary>Forgets the activity stack, requests, receivers and what was shown (between tests).</summary>
+		/// <summary>Forgets the activity stack, receivers and what was shown (between tests).</summary>
 		public static void Reset ()
 		{
 			lock (activities)
 				activities.Clear ();
 			lock (receivers)
 				receivers.Clear ();
-			while (StartedIntents.TryDequeue (out _)) { }
-			while (ResultRequests.TryDequeue (out _)) { }
 			while (Dialogs.TryDequeue (out _)) { }
 			while (Toasts.TryDequeue (out _)) { }
-			while (PopupMenus.TryDequeue (out _)) { }
-			while (UncaughtExceptions.TryDequeue (out _)) { }
 		}
 
 		sealed class MainLoop : SynchronizationContext
@@ -306,7 +272,6 @@ namespace Android.App
 					try {
 						action ();
 					} catch (Exception e) {
-						UncaughtExceptions.Enqueue (e);
 						Console.Error.WriteLine ("Uncaught exception on the main loop: " + e);
 					}
 				} : action;

@@ -1,5 +1,5 @@
 // Stands for android.app.Dialog and AlertDialog: a shown dialog is recorded (AndroidHost.Dialogs) with its
-// title, message and buttons, and never blocks; Click plays the user pressing a button.
+// title and message, and never blocks; Click plays the user pressing a button.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -11,17 +11,12 @@ namespace Android.App
 	public partial class Dialog : Java.Lang.Object
 	{
 		public const int ButtonPositive = -1;
-		public const int ButtonNegative = -2;
-		public const int ButtonNeutral = -3;
 
-		readonly Dictionary<int, KeyValuePair<string, EventHandler<DialogClickEventArgs>>> buttons = new Dictionary<int, KeyValuePair<string, EventHandler<DialogClickEventArgs>>> ();
+		readonly Dictionary<int, EventHandler<DialogClickEventArgs>> buttons = new Dictionary<int, EventHandler<DialogClickEventArgs>> ();
 
 		public Dialog (Context context)
 		{
-			Context = context;
 		}
-
-		public Context Context { get; }
 
 		public string Title { get; protected set; }
 
@@ -29,25 +24,15 @@ namespace Android.App
 
 		public bool IsShowing { get; private set; }
 
-		internal void SetButtonAt (int which, string text, EventHandler<DialogClickEventArgs> handler)
+		internal void SetButtonAt (int which, EventHandler<DialogClickEventArgs> handler)
 		{
-			buttons [which] = new KeyValuePair<string, EventHandler<DialogClickEventArgs>> (text, handler);
+			buttons [which] = handler;
 		}
-
-		/// <summary>The text of a button (ButtonPositive, ButtonNegative, ButtonNeutral), or null when there is none.</summary>
-		public string ButtonText (int which) => buttons.TryGetValue (which, out var b) ? b.Key : null;
 
 		public virtual void Show ()
 		{
 			IsShowing = true;
 			AndroidHost.Shown (this);
-		}
-
-		public void Dismiss ()
-		{
-			if (!IsShowing)
-				return;
-			IsShowing = false;
 		}
 
 		/// <summary>Plays a press on a button: its handler runs on the main loop, then the dialog closes.</summary>
@@ -56,8 +41,8 @@ namespace Android.App
 			if (!buttons.TryGetValue (which, out var button))
 				throw new ArgumentException ("The dialog has no button " + which);
 			AndroidHost.Invoke (() => {
-				button.Value?.Invoke (this, new DialogClickEventArgs (which));
-				Dismiss ();
+				button?.Invoke (this, new DialogClickEventArgs ());
+				IsShowing = false;
 			});
 		}
 	}
@@ -74,7 +59,7 @@ namespace Android.App
 
 		public void SetMessage (string message) => Message = message;
 
-		public void SetButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButtonAt (ButtonPositive, text, handler);
+		public void SetButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButtonAt (ButtonPositive, handler);
 
 		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : Java.Lang.Object

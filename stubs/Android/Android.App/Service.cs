@@ -7,17 +7,12 @@ namespace Android.App
 	public enum Result
 	{
 		Canceled = 0,
-		FirstUser = 1,
 		Ok = -1,
 	}
 
 	[Register ("android/app/Service", DoNotGenerateAcw=true)]
 	public abstract partial class Service : Android.Content.ContextWrapper
 	{
-		public Service ()
-		{
-		}
-
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

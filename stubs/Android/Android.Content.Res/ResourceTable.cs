@@ -22,27 +22,14 @@ namespace Android.Content.Res
 		static readonly Dictionary<string, int> byName = new Dictionary<string, int> ();
 		static readonly HashSet<Type> loaded = new HashSet<Type> ();
 		static Dictionary<string, string> values;
-		static string valuesFolder;
 
-		/// <summary>
-		/// Reads the ids of the app of <paramref name="type"/>: the designer its assembly names, else the
-		/// class Resource in the nearest enclosing namespace of the type (as the designer is generated).
-		/// </summary>
+		/// <summary>Reads the ids of the app of <paramref name="type"/>: the designer its assembly names.</summary>
 		internal static void UseAssemblyOf (Type type)
 		{
 			foreach (ResourceDesignerAttribute a in type.Assembly.GetCustomAttributes (typeof (ResourceDesignerAttribute), false)) {
 				Type resource = type.Assembly.GetType (a.FullName);
-				if (resource != null) {
+				if (resource != null)
 					Use (resource);
-					return;
-				}
-			}
-			for (string ns = type.Namespace; !string.IsNullOrEmpty (ns); ns = ns.Contains (".") ? ns.Substring (0, ns.LastIndexOf ('.')) : null) {
-				Type resource = type.Assembly.GetType (ns + ".Resource");
-				if (resource != null) {
-					Use (resource);
-					return;
-				}
 			}
 		}
 
@@ -97,10 +84,9 @@ namespace Android.Content.Res
 		static Dictionary<string, string> Values ()
 		{
 			lock (sync) {
-				if (values != null && valuesFolder == AndroidHost.ResourcesFolder)
+				if (values != null)
 					return values;
 				values = new Dictionary<string, string> ();
-				valuesFolder = AndroidHost.ResourcesFolder;
 				string folder = Path.Combine (AndroidHost.ResourcesFolder, "values");
 				if (Directory.Exists (folder)) {
 					foreach (string file in Directory.GetFiles (folder, "*.xml"))
@@ -112,7 +98,7 @@ namespace Android.Content.Res
 			}
 		}
 
-		/// <summary>A value as a layout or menu attribute writes it: "@string/x" is looked up, anything else is literal.</summary>
+		/// <summary>A value as a menu attribute writes it: "@string/x" is looked up, anything else is literal.</summary>
 		internal static string Resolve (string text)
 		{
 			if (text != null && text.StartsWith ("@") && text.Contains ("/")) {
@@ -127,7 +113,7 @@ namespace Android.Content.Res
 		{
 			string key = "string/" + Name (id, "string");
 			if (Values ().TryGetValue (key, out string value))
-				return value.Replace ("\\'", "'").Replace ("\\n", "\n").Replace ("\\\"", "\"");
+				return value;
 			throw new Java.Lang.RuntimeException ("Resources$NotFoundException: " + key);
 		}
 
@@ -135,16 +121,14 @@ namespace Android.Content.Res
 		{
 			string key = "color/" + Name (id, "color");
 			if (Values ().TryGetValue (key, out string value))
-				return ParseColor (Resolve (value));
+				return ParseColor (value);
 			throw new Java.Lang.RuntimeException ("Resources$NotFoundException: " + key);
 		}
 
-		/// <summary>#RGB, #ARGB, #RRGGBB or #AARRGGBB, as Android writes colours.</summary>
-		internal static int ParseColor (string text)
+		/// <summary>#RRGGBB or #AARRGGBB, as Android writes colours.</summary>
+		static int ParseColor (string text)
 		{
 			string hex = text.Trim ().TrimStart ('#');
-			if (hex.Length == 3 || hex.Length == 4)
-				hex = string.Concat (hex.Select (c => new string (c, 2)));
 			uint argb = uint.Parse (hex, NumberStyles.HexNumber, CultureInfo.InvariantCulture);
 			if (hex.Length == 6)
 				argb |= 0xff000000;

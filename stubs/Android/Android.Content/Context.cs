@@ -11,7 +11,6 @@ namespace Android.Content
 	public enum FileCreationMode
 	{
 		Private = 0,
-		Append = 32768,
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw=true)]
@@ -129,19 +128,10 @@ namespace Android.Content
 			string path = Android.Net.Uri.LocalPath (uri);
 			if (path == null)
 				throw new Java.IO.FileNotFoundException ("No content provider: " + uri);
-			FileMode fileMode;
-			FileAccess access;
-			switch (mode) {
-			case "r": fileMode = FileMode.Open; access = FileAccess.Read; break;
-			case "w":
-			case "wt": fileMode = FileMode.Create; access = FileAccess.Write; break;
-			case "wa": fileMode = FileMode.Append; access = FileAccess.Write; break;
-			case "rw": fileMode = FileMode.OpenOrCreate; access = FileAccess.ReadWrite; break;
-			case "rwt": fileMode = FileMode.Create; access = FileAccess.ReadWrite; break;
-			default: throw new ArgumentException ("Bad mode '" + mode + "'");
-			}
+			if (mode != "w")
+				throw new ArgumentException ("Bad mode '" + mode + "': the stand-in opens files for writing (\"w\")");
 			try {
-				return new Android.OS.ParcelFileDescriptor (new Java.IO.FileDescriptor (new FileStream (path, fileMode, access)));
+				return new Android.OS.ParcelFileDescriptor (new Java.IO.FileDescriptor (new FileStream (path, FileMode.Create, FileAccess.Write)));
 			} catch (IOException e) {
 				throw new Java.IO.FileNotFoundException (e.Message);
 			} catch (UnauthorizedAccessException e) {
@@ -150,23 +140,15 @@ namespace Android.Content
 		}
 	}
 
-	/// <summary>Stands for the argument of a dialog button's click: which button (-1 positive, -2 negative, -3 neutral).</summary>
+	/// <summary>Stands for the argument of a dialog button's click.</summary>
 	public partial class DialogClickEventArgs : EventArgs
 	{
-		public DialogClickEventArgs (int which)
-		{
-			Which = which;
-		}
-
-		public int Which { get; }
 	}
 
 	[Flags]
 	public enum ActivityFlags
 	{
 		GrantReadUriPermission = 1,
-		GrantWriteUriPermission = 2,
-		NewTask = 268435456,
 	}
 }
 
@@ -179,7 +161,7 @@ namespace Android.Content.PM
 		ScreenSize = 1024,
 	}
 
-	/// <summary>Stands for android.content.pm.PackageManager: knows the packages installed beside the app (AndroidHost.InstalledPackages).</summary>
+	/// <summary>Stands for android.content.pm.PackageManager: no other app is installed beside the app here.</summary>
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw=true)]
 	public partial class PackageManager : Java.Lang.Object
 	{
@@ -187,16 +169,10 @@ namespace Android.Content.PM
 		{
 		}
 
-		/// <summary>The launcher intent of an installed package, or null when it is not installed.</summary>
+		/// <summary>The launcher intent of an installed package: null, as the package is not installed.</summary>
 		public virtual Intent GetLaunchIntentForPackage (string packageName)
 		{
-			if (packageName == null || !AndroidHost.InstalledPackages.ContainsKey (packageName))
-				return null;
-			var intent = new Intent (Intent.ActionMain);
-			intent.AddCategory (Intent.CategoryLauncher);
-			intent.SetPackage (packageName);
-			intent.SetFlags (ActivityFlags.NewTask);
-			return intent;
+			return null;
 		}
 	}
 }

@@ -1,6 +1,6 @@
 // Stands for android.content.Intent and IntentFilter: an action, categories, a component (the activity
-// class SetClass names), a package, a MIME type, data and extras; a filter matches an intent by action
-// and categories as Android does.
+// class SetClass names), a MIME type, data and extras; a filter matches an intent by action and
+// categories as Android does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,12 +12,10 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
 	public partial class Intent : Java.Lang.Object
 	{
-		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionSend = "android.intent.action.SEND";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
 		public const string ActionCreateDocument = "android.intent.action.CREATE_DOCUMENT";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
-		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string CategoryOpenable = "android.intent.category.OPENABLE";
 		public const string ExtraSubject = "android.intent.extra.SUBJECT";
 		public const string ExtraStream = "android.intent.extra.STREAM";
@@ -36,22 +34,18 @@ namespace Android.Content
 			Action = action;
 		}
 
-		public string Action { get; set; }
+		public string Action { get; private set; }
 
 		public Android.Net.Uri Data { get; set; }
 
-		public string Type { get; private set; }
-
-		public string Package { get; private set; }
-
-		public ActivityFlags Flags { get; private set; }
+		string type;
 
 		/// <summary>The activity class named by SetClass, or null for an implicit intent.</summary>
-		public System.Type ComponentType { get; private set; }
+		internal System.Type ComponentType { get; private set; }
 
-		public ICollection<string> Categories => categories.Count == 0 ? null : categories.ToList ();
+		internal List<string> Categories => categories;
 
-		public Bundle Extras => extras == null ? null : new Bundle (extras);
+		public Bundle Extras => extras;
 
 		public Intent SetClass (Context packageContext, System.Type type)
 		{
@@ -65,24 +59,14 @@ namespace Android.Content
 			return this;
 		}
 
-		public Intent SetPackage (string packageName)
-		{
-			Package = packageName;
-			return this;
-		}
-
 		public Intent SetType (string type)
 		{
-			Type = type;
+			this.type = type;
 			Data = null;
 			return this;
 		}
 
-		public Intent SetFlags (ActivityFlags flags)
-		{
-			Flags = flags;
-			return this;
-		}
+		public Intent SetFlags (ActivityFlags flags) => this;
 
 		public Intent AddCategory (string category)
 		{
@@ -118,8 +102,8 @@ namespace Android.Content
 		public override string ToString ()
 		{
 			return "Intent { act=" + Action + (categories.Count > 0 ? " cat=[" + string.Join (",", categories) + "]" : "")
-				+ (Data != null ? " dat=" + Data : "") + (Type != null ? " typ=" + Type : "")
-				+ (Package != null ? " pkg=" + Package : "") + (ComponentType != null ? " cmp=" + ComponentType.FullName : "")
+				+ (Data != null ? " dat=" + Data : "") + (type != null ? " typ=" + type : "")
+				+ (ComponentType != null ? " cmp=" + ComponentType.FullName : "")
 				+ (extras != null ? " (has extras)" : "") + " }";
 		}
 	}
@@ -140,15 +124,6 @@ namespace Android.Content
 		readonly List<string> actions = new List<string> ();
 		readonly List<string> categories = new List<string> ();
 
-		public IntentFilter ()
-		{
-		}
-
-		public IntentFilter (string action)
-		{
-			AddAction (action);
-		}
-
 		public void AddAction (string action)
 		{
 			if (!actions.Contains (action))
@@ -166,7 +141,7 @@ namespace Android.Content
 		{
 			if (intent.Action == null || !actions.Contains (intent.Action))
 				return false;
-			return intent.Categories == null || intent.Categories.All (categories.Contains);
+			return intent.Categories.All (categories.Contains);
 		}
 	}
 }

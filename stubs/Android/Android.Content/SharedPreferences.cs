@@ -17,7 +17,6 @@ namespace Android.Content
 	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
 	public partial interface ISharedPreferences : IJavaObject, IJavaPeerable
 	{
-		bool Contains (string key);
 		bool GetBoolean (string key, bool defValue);
 		string GetString (string key, string defValue);
 		int GetInt (string key, int defValue);
@@ -84,8 +83,6 @@ namespace Android.Content
 				throw new InvalidCastException ("Preference '" + key + "' in " + name + " is a " + entry.Key + ", not a " + kind);
 			return entry.Value;
 		}
-
-		public bool Contains (string key) => Load ().ContainsKey (key);
 
 		public bool GetBoolean (string key, bool defValue)
 		{

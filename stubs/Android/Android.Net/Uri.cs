@@ -19,8 +19,6 @@ namespace Android.Net
 			this.text = text;
 		}
 
-		public static Uri Parse (string uriString) => new Uri (uriString ?? throw new ArgumentNullException ("uriString"));
-
 		public static Uri FromFile (Java.IO.File file) => new Uri (new System.Uri (file.AbsolutePath).AbsoluteUri);
 
 		internal static Uri ForContent (string authority, string path, string file)
@@ -38,13 +36,7 @@ namespace Android.Net
 			return contentFiles.TryGetValue (uri.text, out string file) ? file : null;
 		}
 
-		public string Scheme => text.Contains (":") ? text.Substring (0, text.IndexOf (':')) : null;
-
 		public override string ToString () => text;
-
-		public override bool Equals (object obj) => obj is Uri other && other.text == text;
-
-		public override int GetHashCode () => text.GetHashCode ();
 
 		public int DescribeContents () => 0;
 

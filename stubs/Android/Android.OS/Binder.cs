@@ -21,10 +21,6 @@ namespace Android.OS
 	[Register ("android/os/Binder", DoNotGenerateAcw=true)]
 	public partial class Binder : Java.Lang.Object, IBinder
 	{
-		public Binder ()
-		{
-		}
-
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
@@ -41,42 +37,25 @@ namespace Android.OS
 	[Flags]
 	public enum ParcelableWriteFlags
 	{
-		None = 0,
-		ReturnValue = 1,
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
 	public sealed partial class Parcel : Java.Lang.Object
 	{
-		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("android/os/ParcelUuid", DoNotGenerateAcw=true)]
 	public sealed partial class ParcelUuid : Java.Lang.Object
 	{
-		internal ParcelUuid (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("android/os/Messenger", DoNotGenerateAcw=true)]
 	public sealed partial class Messenger : Java.Lang.Object
 	{
-		internal Messenger (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("android/os/CancellationSignal", DoNotGenerateAcw=true)]
 	public sealed partial class CancellationSignal : Java.Lang.Object
 	{
-		public CancellationSignal ()
-		{
-		}
 	}
 }

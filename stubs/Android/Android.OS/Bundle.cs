@@ -10,38 +10,16 @@ namespace Android.OS
 	{
 		readonly Dictionary<string, object> map = new Dictionary<string, object> ();
 
-		public Bundle ()
-		{
-		}
-
-		public Bundle (Bundle b)
-		{
-			PutAll (b);
-		}
-
 		public bool ContainsKey (string key) => map.ContainsKey (key);
-
-		public void PutAll (Bundle bundle)
-		{
-			if (bundle != null)
-				foreach (var p in bundle.map)
-					map [p.Key] = p.Value;
-		}
 
 		public void PutInt (string key, int value) => map [key] = value;
 
-		public int GetInt (string key) => GetInt (key, 0);
-
-		public int GetInt (string key, int defaultValue) => map.TryGetValue (key, out object v) && v is int i ? i : defaultValue;
+		public int GetInt (string key) => map.TryGetValue (key, out object v) && v is int i ? i : 0;
 
 		public void PutString (string key, string value) => map [key] = value;
 
-		public string GetString (string key) => map.TryGetValue (key, out object v) ? v as string : null;
-
 		public string GetString (string key, string defaultValue) => map.TryGetValue (key, out object v) && v is string s ? s : defaultValue;
 
-		public void PutParcelable (string key, IParcelable value) => map [key] = value;
-
-		public Java.Lang.Object GetParcelable (string key) => map.TryGetValue (key, out object v) ? v as Java.Lang.Object : null;
+		internal void PutParcelable (string key, IParcelable value) => map [key] = value;
 	}
 }

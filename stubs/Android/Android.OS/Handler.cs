@@ -10,16 +10,6 @@ namespace Android.OS
 	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
 	public partial class Handler : Java.Lang.Object
 	{
-		public Handler ()
-		{
-		}
-
-		public bool Post (Action action)
-		{
-			AndroidHost.Post (action);
-			return true;
-		}
-
 		public bool PostDelayed (Action action, long delayMillis)
 		{
 			AndroidHost.PostDelayed (action, delayMillis);
@@ -30,7 +20,6 @@ namespace Android.OS
 	[Flags]
 	public enum WakeLockFlags
 	{
-		Partial = 1,
 		Full = 26,
 	}
 
@@ -43,25 +32,18 @@ namespace Android.OS
 
 		public WakeLock NewWakeLock (WakeLockFlags levelAndFlags, string tag)
 		{
-			return new WakeLock (levelAndFlags, tag);
+			return new WakeLock (tag);
 		}
 
 		[Register ("android/os/PowerManager$WakeLock", DoNotGenerateAcw=true)]
 		public sealed partial class WakeLock : Java.Lang.Object
 		{
 			int holds;
+			readonly string tag;
 
-			internal WakeLock (WakeLockFlags flags, string tag)
+			internal WakeLock (string tag)
 			{
-				Flags = flags;
-				Tag = tag;
-			}
-
-			public WakeLockFlags Flags { get; }
-			public string Tag { get; }
-
-			public bool IsHeld {
-				get { lock (this) return holds > 0; }
+				this.tag = tag;
 			}
 
 			public void Acquire ()
@@ -74,7 +56,7 @@ namespace Android.OS
 			{
 				lock (this) {
 					if (holds == 0)
-						throw new Java.Lang.RuntimeException ("WakeLock under-locked " + Tag);
+						throw new Java.Lang.RuntimeException ("WakeLock under-locked " + tag);
 					holds--;
 				}
 			}
@@ -112,15 +94,10 @@ namespace Android.OS
 
 		public Java.IO.FileDescriptor FileDescriptor { get; }
 
-		public void Close ()
-		{
-			FileDescriptor.Stream.Dispose ();
-		}
-
 		protected override void Dispose (bool disposing)
 		{
 			if (disposing)
-				Close ();
+				FileDescriptor.Stream.Dispose ();
 			base.Dispose (disposing);
 		}
 	}

@@ -16,15 +16,10 @@ namespace Android.Runtime
 		public RegisterAttribute (string name, string signature, string connector)
 			: this (name)
 		{
-			Signature = signature;
-			Connector = connector;
 		}
 
-		public string Name { get; set; }
-		public string Signature { get; set; }
-		public string Connector { get; set; }
+		public string Name { get; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false)]
@@ -32,10 +27,7 @@ namespace Android.Runtime
 	{
 		public AnnotationAttribute (string javaName)
 		{
-			JavaName = javaName;
 		}
-
-		public string JavaName { get; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]
@@ -51,7 +43,7 @@ namespace Android.Runtime
 			FullName = fullName;
 		}
 
-		public string FullName { get; set; }
+		public string FullName { get; }
 		public bool IsApplication { get; set; }
 	}
 

@@ -9,8 +9,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 0x10,
 	}
 
 	public partial interface IJavaObject : IDisposable
@@ -20,18 +18,13 @@ namespace Android.Runtime
 
 	public partial struct JValue
 	{
-		public static JValue Zero = new JValue (IntPtr.Zero);
-
 		readonly long value;
 
 		public JValue (bool value) { this.value = value ? 1 : 0; }
 		public JValue (sbyte value) { this.value = value; }
 		public JValue (char value) { this.value = value; }
-		public JValue (short value) { this.value = value; }
 		public JValue (int value) { this.value = value; }
 		public JValue (long value) { this.value = value; }
-		public JValue (float value) { this.value = BitConverter.SingleToInt32Bits (value); }
-		public JValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IntPtr value) { this.value = (long) value; }
 		public JValue (IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
 	}

@@ -13,7 +13,6 @@ namespace Android.Views
 {
 	public enum Keycode
 	{
-		Back = 4,
 		VolumeUp = 24,
 		VolumeDown = 25,
 	}
@@ -21,27 +20,18 @@ namespace Android.Views
 	public enum KeyEventActions
 	{
 		Down = 0,
-		Up = 1,
 	}
 
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw=true)]
 	public partial class KeyEvent : Java.Lang.Object
 	{
-		public KeyEvent (KeyEventActions action, Keycode code)
-		{
-			Action = action;
-			KeyCode = code;
-		}
-
 		public KeyEventActions Action { get; }
-		public Keycode KeyCode { get; }
 	}
 
 	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
 	public partial interface IMenuItem : IJavaObject, IJavaPeerable
 	{
 		int ItemId { get; }
-		string Title { get; }
 		IMenuItem SetTitle (string title);
 	}
 
@@ -50,8 +40,6 @@ namespace Android.Views
 	{
 		IMenuItem Add (int titleRes);
 		IMenuItem FindItem (int id);
-		IMenuItem GetItem (int index);
-		int Size ();
 	}
 
 	internal sealed partial class MenuImpl : Java.Lang.Object, IMenu
@@ -75,10 +63,6 @@ namespace Android.Views
 		public IMenuItem Add (int titleRes) => Add (0, Context.GetString (titleRes));
 
 		public IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
-
-		public IMenuItem GetItem (int index) => items [index];
-
-		public int Size () => items.Count;
 	}
 
 	internal sealed partial class MenuItemImpl : Java.Lang.Object, IMenuItem
@@ -91,7 +75,7 @@ namespace Android.Views
 
 		public int ItemId { get; }
 
-		public string Title { get; private set; }
+		string Title { get; set; }
 
 		public IMenuItem SetTitle (string title)
 		{

@@ -25,8 +25,6 @@ namespace Android.Views
 			this.context = context;
 		}
 
-		public Context Context => context;
-
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot)
@@ -41,20 +39,14 @@ namespace Android.Views
 
 		View Create (XElement element)
 		{
-			if (element.Name.LocalName == "merge" || element.Name.LocalName == "include")
-				throw new NotSupportedException ("<" + element.Name.LocalName + "> is not handled by the layout stand-in");
 			Type type = ViewType (element.Name.LocalName, element.HasElements);
 			ConstructorInfo ctor = type.GetConstructor (new[] { typeof (Context) });
 			if (ctor == null)
 				throw new MissingMethodException (type.FullName + " needs a constructor (Context) to be inflated");
 			var view = (View) ctor.Invoke (new object[] { context });
 			view.Id = ResourceTable.ViewId (element);
-			switch ((string) element.Attribute (ResourceTable.AndroidNs + "visibility")) {
-			case "gone": view.Visibility = ViewStates.Gone; break;
-			case "invisible": view.Visibility = ViewStates.Invisible; break;
-			}
-			if (view is Android.Widget.TextView text && element.Attribute (ResourceTable.AndroidNs + "text") != null)
-				text.Text = ResourceTable.Resolve ((string) element.Attribute (ResourceTable.AndroidNs + "text"));
+			if ((string) element.Attribute (ResourceTable.AndroidNs + "visibility") == "gone")
+				view.Visibility = ViewStates.Gone;
 			if (view is ViewGroup group)
 				foreach (XElement child in element.Elements ())
 					group.AddView (Create (child));

@@ -1,5 +1,5 @@
 // Stands for android.view's View, ViewGroup and Window, and the enums the app sets on them. Views form a
-// plain tree; FindViewById searches it; PerformClick plays a tap on a view.
+// plain tree; FindViewById searches it.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -11,49 +11,37 @@ namespace Android.Views
 	public enum ViewStates
 	{
 		Visible = 0,
-		Invisible = 4,
 		Gone = 8,
 	}
 
 	[Flags]
 	public enum SystemUiFlags
 	{
-		Visible = 0,
-		LowProfile = 1,
 		HideNavigation = 2,
 		Fullscreen = 4,
-		Immersive = 2048,
 		ImmersiveSticky = 4096,
 	}
 
 	[Flags]
 	public enum StatusBarVisibility
 	{
-		Visible = 0,
-		Hidden = 1,
 	}
 
 	[Flags]
 	public enum SoftInput
 	{
-		AdjustResize = 16,
 		AdjustPan = 32,
 	}
 
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
-		Left = 3,
 		Right = 5,
-		Center = 17,
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw=true)]
 	public partial class View : Java.Lang.Object
 	{
-		IOnClickListener clickListener;
-
 		public View (Context context)
 		{
 			Context = context;
@@ -67,23 +55,14 @@ namespace Android.Views
 
 		public StatusBarVisibility SystemUiVisibility { get; set; }
 
-		/// <summary>The last resource given to SetBackgroundResource (a colour or drawable id).</summary>
-		public int BackgroundResource { get; private set; }
+		internal ViewGroup Parent { get; set; }
 
-		public ViewGroup Parent { get; internal set; }
-
-		public void SetBackgroundResource (int resid) => BackgroundResource = resid;
-
-		public void SetOnClickListener (IOnClickListener l) => clickListener = l;
-
-		/// <summary>Plays a tap: the click listener runs on the main loop.</summary>
-		public bool PerformClick ()
+		public void SetBackgroundResource (int resid)
 		{
-			var l = clickListener;
-			if (l == null)
-				return false;
-			Android.App.AndroidHost.Invoke (() => l.OnClick (this));
-			return true;
+		}
+
+		public void SetOnClickListener (IOnClickListener l)
+		{
 		}
 
 		public virtual View FindViewById (int id) => id != 0 && Id == id ? this : null;
@@ -93,7 +72,6 @@ namespace Android.Views
 		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
 		public partial interface IOnClickListener : IJavaObject, IJavaPeerable
 		{
-			void OnClick (View v);
 		}
 	}
 

@@ -58,11 +58,6 @@ namespace Android.Webkit
 			interfaces [name] = @object;
 		}
 
-		public void RemoveJavascriptInterface (string name)
-		{
-			interfaces.TryRemove (name, out _);
-		}
-
 		/// <summary>
 		/// Plays the page calling <c>window.name.method(args)</c>: runs on the caller's thread (the page's
 		/// bridge thread, not the main loop); strings given for number or bool parameters are converted.

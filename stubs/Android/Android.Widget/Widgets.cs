@@ -1,6 +1,6 @@
 // Stands for the android.widget classes the app uses: TextView (text you can read and set), ProgressBar,
-// Toast (a shown toast is recorded in AndroidHost.Toasts) and PopupMenu (recorded in AndroidHost.PopupMenus;
-// Click plays the user choosing an item).
+// Toast (a shown toast is recorded in AndroidHost.Toasts) and PopupMenu (a menu the app fills; nobody
+// here picks from it).
 using System;
 using Android.App;
 using Android.Content;
@@ -33,60 +33,47 @@ namespace Android.Widget
 	public enum ToastLength
 	{
 		Short = 0,
-		Long = 1,
 	}
 
 	[Register ("android/widget/Toast", DoNotGenerateAcw=true)]
 	public partial class Toast : Java.Lang.Object
 	{
-		Toast (string text, ToastLength duration)
-		{
-			Text = text;
-			Duration = duration;
-		}
+		readonly string text;
 
-		public string Text { get; }
-		public ToastLength Duration { get; }
+		Toast (string text)
+		{
+			this.text = text;
+		}
 
 		public static Toast MakeText (Context context, int resId, ToastLength duration)
 		{
-			return new Toast (context.GetString (resId), duration);
+			return new Toast (context.GetString (resId));
 		}
 
-		public void Show () => AndroidHost.Toasts.Enqueue (Text);
+		public void Show () => AndroidHost.Toasts.Enqueue (text);
 	}
 
 	[Register ("android/widget/PopupMenu", DoNotGenerateAcw=true)]
 	public partial class PopupMenu : Java.Lang.Object
 	{
-		IOnMenuItemClickListener listener;
-
 		public PopupMenu (Context context, View anchor, GravityFlags gravity)
 		{
 			Menu = new MenuImpl (context);
-			Anchor = anchor;
 		}
 
 		public IMenu Menu { get; }
 
-		public View Anchor { get; }
-
-		public void SetOnMenuItemClickListener (IOnMenuItemClickListener listener) => this.listener = listener;
-
-		public void Show () => AndroidHost.PopupMenus.Enqueue (this);
-
-		/// <summary>Plays the user choosing the item at <paramref name="index"/>; the listener runs on the main loop.</summary>
-		public bool Click (int index)
+		public void SetOnMenuItemClickListener (IOnMenuItemClickListener listener)
 		{
-			IMenuItem item = Menu.GetItem (index);
-			var l = listener;
-			return l != null && AndroidHost.Invoke (() => l.OnMenuItemClick (item));
+		}
+
+		public void Show ()
+		{
 		}
 
 		[Register ("android/widget/PopupMenu$OnMenuItemClickListener", "", "Android.Widget.PopupMenu/IOnMenuItemClickListenerInvoker")]
 		public partial interface IOnMenuItemClickListener : IJavaObject, IJavaPeerable
 		{
-			bool OnMenuItemClick (IMenuItem item);
 		}
 	}
 }

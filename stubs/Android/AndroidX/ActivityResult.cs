@@ -23,10 +23,6 @@ namespace AndroidX.Activity.Result
 	[Register ("androidx/activity/result/ActivityResultLauncher", DoNotGenerateAcw=true)]
 	public abstract partial class ActivityResultLauncher : Java.Lang.Object
 	{
-		protected ActivityResultLauncher ()
-		{
-		}
-
 		public abstract void Launch (Java.Lang.Object input);
 	}
 
@@ -54,9 +50,6 @@ namespace AndroidX.Activity.Result
 	[Register ("androidx/activity/result/ActivityResultRegistry", DoNotGenerateAcw=true)]
 	public abstract partial class ActivityResultRegistry : Java.Lang.Object
 	{
-		protected ActivityResultRegistry ()
-		{
-		}
 	}
 
 	[Register ("androidx/activity/result/ActivityResult", DoNotGenerateAcw=true)]
@@ -64,11 +57,9 @@ namespace AndroidX.Activity.Result
 	{
 		public ActivityResult (int resultCode, Intent data)
 		{
-			ResultCode = resultCode;
 			Data = data;
 		}
 
-		public int ResultCode { get; }
 		public Intent Data { get; }
 	}
 }
@@ -78,10 +69,6 @@ namespace AndroidX.Activity.Result.Contract
 	[Register ("androidx/activity/result/contract/ActivityResultContract", DoNotGenerateAcw=true)]
 	public abstract partial class ActivityResultContract : Java.Lang.Object
 	{
-		protected ActivityResultContract ()
-		{
-		}
-
 		public abstract Intent CreateIntent (Context context, Java.Lang.Object input);
 
 		public abstract Java.Lang.Object ParseResult (int resultCode, Intent intent);
@@ -115,6 +102,5 @@ namespace AndroidX.Lifecycle
 	[JavaTypeParameters (new string [] {"T"})]
 	public partial interface IObserver : IJavaObject, IJavaPeerable
 	{
-		void OnChanged (Java.Lang.Object value);
 	}
 }

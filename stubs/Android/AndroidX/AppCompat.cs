@@ -29,14 +29,8 @@ namespace AndroidX.Fragment.App
 		{
 			bool show = base.OnCreateOptionsMenu (menu);
 			foreach (Fragment f in SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu))
-				f.OnCreateOptionsMenu (menu, MenuInflater);
+				f.OnCreateOptionsMenu (menu, new MenuInflater (this));
 			return show;
-		}
-
-		public override bool OnOptionsItemSelected (IMenuItem item)
-		{
-			return base.OnOptionsItemSelected (item)
-				|| SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu).Any (f => f.OnOptionsItemSelected (item));
 		}
 	}
 
@@ -53,15 +47,7 @@ namespace AndroidX.Fragment.App
 
 		public FragmentActivity Activity { get; internal set; }
 
-		public Context Context => Activity;
-
-		public View View { get; internal set; }
-
 		public string GetString (int resId) => Activity.GetString (resId);
-
-		public virtual void OnCreate (Bundle savedInstanceState)
-		{
-		}
 
 		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
@@ -94,17 +80,16 @@ namespace AndroidX.Fragment.App
 			this.activity = activity;
 		}
 
-		public IList<Fragment> Fragments => fragments.ToList ();
+		internal IList<Fragment> Fragments => fragments.ToList ();
 
 		/// <summary>Attaches the fragment to the activity and puts the view it creates into the container.</summary>
 		internal void Add (Fragment fragment, ViewGroup container)
 		{
 			fragment.Activity = activity;
 			fragments.Add (fragment);
-			fragment.OnCreate (null);
-			fragment.View = fragment.OnCreateView (LayoutInflater.From (activity), container, null);
-			if (fragment.View != null)
-				container.AddView (fragment.View);
+			View view = fragment.OnCreateView (LayoutInflater.From (activity), container, null);
+			if (view != null)
+				container.AddView (view);
 		}
 	}
 
@@ -186,22 +171,15 @@ namespace AndroidX.AppCompat.App
 
 			public Builder SetPositiveButton (int textId, EventHandler<DialogClickEventArgs> handler)
 			{
-				string text = context.GetString (textId);
-				buttons.Add (d => d.SetButtonAt (ButtonPositive, text, handler));
+				buttons.Add (d => d.SetButtonAt (ButtonPositive, handler));
 				return this;
-			}
-
-			public AlertDialog Create ()
-			{
-				var dialog = new AlertDialog (context) { Title = title, Message = message };
-				foreach (var b in buttons)
-					b (dialog);
-				return dialog;
 			}
 
 			public AlertDialog Show ()
 			{
-				AlertDialog dialog = Create ();
+				var dialog = new AlertDialog (context) { Title = title, Message = message };
+				foreach (var b in buttons)
+					b (dialog);
 				dialog.Show ();
 				return dialog;
 			}

@@ -27,41 +27,21 @@ namespace AndroidX.ViewPager.Widget
 	public partial class ViewPager : ViewGroup
 	{
 		PagerAdapter adapter;
-		readonly HashSet<int> shown = new HashSet<int> ();
-		int currentItem;
 
 		public ViewPager (Context context)
 			: base (context)
 		{
 		}
 
+		/// <summary>Setting an adapter shows its first page and the page beside it, as the default offscreen limit does.</summary>
 		public PagerAdapter Adapter {
 			get => adapter;
 			set {
 				adapter = value;
-				shown.Clear ();
 				RemoveAllViews ();
-				currentItem = 0;
-				Populate ();
-			}
-		}
-
-		public int CurrentItem {
-			get => currentItem;
-			set {
-				currentItem = value;
-				Populate ();
-			}
-		}
-
-		/// <summary>Instantiates the current page and one page on each side of it, as the default offscreen limit does.</summary>
-		void Populate ()
-		{
-			if (adapter == null)
-				return;
-			for (int p = Math.Max (0, currentItem - 1); p <= Math.Min (adapter.Count - 1, currentItem + 1); p++)
-				if (shown.Add (p))
+				for (int p = 0; adapter != null && p <= Math.Min (adapter.Count - 1, 1); p++)
 					adapter.InstantiateItem (this, p);
+			}
 		}
 	}
 }
@@ -72,7 +52,6 @@ namespace AndroidX.RecyclerView.Widget
 	public partial class RecyclerView : ViewGroup
 	{
 		Adapter adapter;
-		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();
 
 		public RecyclerView (Context context)
 			: base (context)
@@ -81,13 +60,13 @@ namespace AndroidX.RecyclerView.Widget
 
 		public bool HasFixedSize { get; set; }
 
-		public LayoutManager Layout { get; private set; }
+		public void SetLayoutManager (LayoutManager layout)
+		{
+		}
 
-		public void SetLayoutManager (LayoutManager layout) => Layout = layout;
-
-		public void AddItemDecoration (ItemDecoration decor) => decorations.Add (decor);
-
-		public Adapter GetAdapter () => adapter;
+		public void AddItemDecoration (ItemDecoration decor)
+		{
+		}
 
 		public void SetAdapter (Adapter adapter)
 		{
@@ -162,9 +141,6 @@ namespace AndroidX.RecyclerView.Widget
 		[Register ("androidx/recyclerview/widget/RecyclerView$LayoutManager", DoNotGenerateAcw=true)]
 		public abstract partial class LayoutManager : Java.Lang.Object
 		{
-			protected LayoutManager ()
-			{
-			}
 		}
 	}
 
@@ -183,8 +159,6 @@ namespace Google.Android.Material.Tabs
 	public partial class TabLayout : ViewGroup
 	{
 		public const int ModeScrollable = 0;
-		public const int ModeFixed = 1;
-		public const int GravityFill = 0;
 		public const int GravityCenter = 1;
 
 		public TabLayout (global::Android.Content.Context context)
@@ -192,18 +166,12 @@ namespace Google.Android.Material.Tabs
 		{
 		}
 
-		public int TabMode { get; set; } = ModeFixed;
+		public int TabMode { get; set; }
 
-		public int TabGravity { get; set; } = GravityFill;
-
-		public int TabTextColor { get; private set; }
-
-		public int TabSelectedTextColor { get; private set; }
+		public int TabGravity { get; set; }
 
 		public void SetTabTextColors (int normalColor, int selectedColor)
 		{
-			TabTextColor = normalColor;
-			TabSelectedTextColor = selectedColor;
 		}
 	}
 }

@@ -9,28 +9,16 @@ namespace GoogleGson
 	[Register ("com/google/gson/Gson", DoNotGenerateAcw=true)]
 	public sealed partial class Gson : Java.Lang.Object
 	{
-		internal Gson (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("com/google/gson/GsonBuilder", DoNotGenerateAcw=true)]
 	public sealed partial class GsonBuilder : Java.Lang.Object
 	{
-		internal GsonBuilder (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("com/google/gson/JsonElement", DoNotGenerateAcw=true)]
 	public abstract partial class JsonElement : Java.Lang.Object
 	{
-		protected JsonElement (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("com/google/gson/JsonSerializationContext", "", "GoogleGson.IJsonSerializationContextInvoker")]

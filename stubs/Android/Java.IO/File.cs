@@ -94,17 +94,8 @@ namespace Java.IO
 	[Register ("java/io/IOException", DoNotGenerateAcw=true)]
 	public partial class IOException : Java.Lang.Exception
 	{
-		public IOException ()
-		{
-		}
-
 		public IOException (string message)
 			: base (message)
-		{
-		}
-
-		protected IOException (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
 		{
 		}
 	}
@@ -112,10 +103,6 @@ namespace Java.IO
 	[Register ("java/io/FileNotFoundException", DoNotGenerateAcw=true)]
 	public partial class FileNotFoundException : IOException
 	{
-		public FileNotFoundException ()
-		{
-		}
-
 		public FileNotFoundException (string message)
 			: base (message)
 		{
@@ -125,18 +112,10 @@ namespace Java.IO
 	[Register ("java/io/DataInputStream", DoNotGenerateAcw=true)]
 	public partial class DataInputStream : Java.Lang.Object
 	{
-		protected DataInputStream (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("java/io/DataOutputStream", DoNotGenerateAcw=true)]
 	public partial class DataOutputStream : Java.Lang.Object
 	{
-		protected DataOutputStream (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -89,8 +89,6 @@ namespace Java.IO
 
 		public Java.Nio.Channels.FileChannel Channel => new Java.Nio.Channels.FileChannel (stream);
 
-		public void Close () => stream.Dispose ();
-
 		protected override void Dispose (bool disposing)
 		{
 			if (disposing)

@@ -10,14 +10,5 @@ namespace Java.Interop
 		public ExportAttribute ()
 		{
 		}
-
-		public ExportAttribute (string name)
-		{
-			Name = name;
-		}
-
-		public string Name { get; }
-		public string SuperArgumentsString { get; set; }
-		public Type[] Throws { get; set; }
 	}
 }

@@ -6,25 +6,14 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
-	public enum JniObjectReferenceType
-	{
-		Invalid = 0,
-		Local = 1,
-		Global = 2,
-		WeakGlobal = 3,
-	}
-
 	public partial struct JniObjectReference
 	{
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+		public JniObjectReference (IntPtr handle)
 		{
 			Handle = handle;
-			Type = type;
 		}
 
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	public partial struct JniArgumentValue
@@ -33,14 +22,10 @@ namespace Java.Interop
 
 		public JniArgumentValue (bool value) { this.value = value ? 1 : 0; }
 		public JniArgumentValue (sbyte value) { this.value = value; }
-		public JniArgumentValue (char value) { this.value = value; }
 		public JniArgumentValue (short value) { this.value = value; }
 		public JniArgumentValue (int value) { this.value = value; }
 		public JniArgumentValue (long value) { this.value = value; }
-		public JniArgumentValue (float value) { this.value = BitConverter.SingleToInt32Bits (value); }
-		public JniArgumentValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JniArgumentValue (IntPtr value) { this.value = (long) value; }
-		public JniArgumentValue (JniObjectReference value) { this.value = (long) value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) { this.value = value == null ? 0 : (long) value.PeerReference.Handle; }
 	}
 
@@ -69,25 +54,14 @@ namespace Java.Interop
 	{
 		public JavaTypeParametersAttribute (string[] typeParameters)
 		{
-			TypeParameters = typeParameters;
 		}
-
-		public string[] TypeParameters { get; }
 	}
 
 	public static partial class JavaObjectExtensions
 	{
-		/// <summary>
-		/// A managed object that already is a <typeparamref name="TResult"/> is returned as it is; any other
-		/// cast would need the Java VM to check the Java class.
-		/// </summary>
 		public static TResult JavaCast<TResult> (this IJavaObject instance)
 			where TResult : class, IJavaObject
 		{
-			if (instance == null)
-				return null;
-			if (instance is TResult result)
-				return result;
 			throw NoJavaVM.Error ("JavaCast<" + typeof (TResult).Name + ">");
 		}
 	}

@@ -41,15 +41,13 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
-			if (handle == IntPtr.Zero)
-				return null;
 			throw NoJavaVM.Error ("Java.Lang.Object.GetObject<" + typeof (T).Name + ">");
 		}
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
-			return GetObject<T> (handle, transfer);
+			throw NoJavaVM.Error ("Java.Lang.Object.GetObject<" + typeof (T).Name + ">");
 		}
 
 		public static explicit operator string (Object value)

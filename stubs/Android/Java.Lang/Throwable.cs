@@ -13,17 +13,8 @@ namespace Java.Lang
 
 		IntPtr handle;
 
-		public Throwable ()
-		{
-		}
-
 		public Throwable (string message)
 			: base (message)
-		{
-		}
-
-		public Throwable (string message, Throwable cause)
-			: base (message, cause)
 		{
 		}
 
@@ -61,17 +52,8 @@ namespace Java.Lang
 	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]
 	public partial class Exception : Throwable
 	{
-		public Exception ()
-		{
-		}
-
 		public Exception (string message)
 			: base (message)
-		{
-		}
-
-		public Exception (string message, Throwable cause)
-			: base (message, cause)
 		{
 		}
 
@@ -84,17 +66,8 @@ namespace Java.Lang
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw=true)]
 	public partial class RuntimeException : Exception
 	{
-		public RuntimeException ()
-		{
-		}
-
 		public RuntimeException (string message)
 			: base (message)
-		{
-		}
-
-		public RuntimeException (string message, Throwable cause)
-			: base (message, cause)
 		{
 		}
 

@@ -8,28 +8,16 @@ namespace Java.Util
 	[Register ("java/util/UUID", DoNotGenerateAcw=true)]
 	public sealed partial class UUID : Java.Lang.Object, Java.IO.ISerializable
 	{
-		internal UUID (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("java/util/Locale", DoNotGenerateAcw=true)]
 	public sealed partial class Locale : Java.Lang.Object, Java.IO.ISerializable
 	{
-		internal Locale (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("java/util/Currency", DoNotGenerateAcw=true)]
 	public sealed partial class Currency : Java.Lang.Object, Java.IO.ISerializable
 	{
-		internal Currency (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }
 
@@ -38,9 +26,5 @@ namespace Java.Text
 	[Register ("java/text/NumberFormat", DoNotGenerateAcw=true)]
 	public abstract partial class NumberFormat : Java.Lang.Object
 	{
-		protected NumberFormat (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stands for the Kotlin standard library bindings that the SDK bindings use: Unit, Pair, the function
-// interfaces Function0..3 and DefaultConstructorMarker. Unit and Pair are plain values here.
+// interfaces Function0..3 and DefaultConstructorMarker. Unit is a plain value; a Pair comes only from Java.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -14,23 +14,13 @@ namespace Kotlin
 		}
 
 		public static Unit Instance { get; } = new Unit ();
-
-		public override string ToString () => "kotlin.Unit";
 	}
 
 	[Register ("kotlin/Pair", DoNotGenerateAcw=true)]
 	public sealed partial class Pair : Java.Lang.Object, Java.IO.ISerializable
 	{
-		public Pair (Java.Lang.Object first, Java.Lang.Object second)
-		{
-			First = first;
-			Second = second;
-		}
-
-		public Java.Lang.Object First { get; }
-		public Java.Lang.Object Second { get; }
-
-		public override string ToString () => "(" + First + ", " + Second + ")";
+		public Java.Lang.Object First => throw NoJavaVM.Error ("Pair.First");
+		public Java.Lang.Object Second => throw NoJavaVM.Error ("Pair.Second");
 	}
 
 	[Register ("kotlin/Function", "", "Kotlin.IFunctionInvoker")]
@@ -46,7 +36,6 @@ namespace Kotlin.Jvm.Functions
 	[JavaTypeParameters (new string [] {"R"})]
 	public partial interface IFunction0 : Kotlin.IFunction
 	{
-		Java.Lang.Object Invoke ();
 	}
 
 	[Register ("kotlin/jvm/functions/Function1", "", "Kotlin.Jvm.Functions.IFunction1Invoker")]
@@ -60,14 +49,12 @@ namespace Kotlin.Jvm.Functions
 	[JavaTypeParameters (new string [] {"P1", "P2", "R"})]
 	public partial interface IFunction2 : Kotlin.IFunction
 	{
-		Java.Lang.Object Invoke (Java.Lang.Object p0, Java.Lang.Object p1);
 	}
 
 	[Register ("kotlin/jvm/functions/Function3", "", "Kotlin.Jvm.Functions.IFunction3Invoker")]
 	[JavaTypeParameters (new string [] {"P1", "P2", "P3", "R"})]
 	public partial interface IFunction3 : Kotlin.IFunction
 	{
-		Java.Lang.Object Invoke (Java.Lang.Object p0, Java.Lang.Object p1, Java.Lang.Object p2);
 	}
 }
 
@@ -76,9 +63,5 @@ namespace Kotlin.Jvm.Internal
 	[Register ("kotlin/jvm/internal/DefaultConstructorMarker", DoNotGenerateAcw=true)]
 	public sealed partial class DefaultConstructorMarker : Java.Lang.Object
 	{
-		internal DefaultConstructorMarker (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -8,10 +8,6 @@ namespace Android.Graphics
 	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
 	public partial class Point : Java.Lang.Object
 	{
-		protected Point (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }
 
@@ -20,10 +16,6 @@ namespace Android.Views
 	[Register ("android/view/Surface", DoNotGenerateAcw=true)]
 	public partial class Surface : Java.Lang.Object
 	{
-		protected Surface (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }
 
@@ -32,10 +24,6 @@ namespace Android.Hardware.Usb
 	[Register ("android/hardware/usb/UsbDevice", DoNotGenerateAcw=true)]
 	public partial class UsbDevice : Java.Lang.Object
 	{
-		protected UsbDevice (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }
 
@@ -44,9 +32,5 @@ namespace Android.Bluetooth
 	[Register ("android/bluetooth/BluetoothDevice", DoNotGenerateAcw=true)]
 	public sealed partial class BluetoothDevice : Java.Lang.Object
 	{
-		internal BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }

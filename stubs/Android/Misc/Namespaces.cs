@@ -8,10 +8,6 @@ namespace Android.Media
 	[Register ("android/media/MediaPlayer", DoNotGenerateAcw=true)]
 	public partial class MediaPlayer : Java.Lang.Object
 	{
-		protected MediaPlayer (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }
 
@@ -20,9 +16,5 @@ namespace Android.Database.Sqlite
 	[Register ("android/database/sqlite/SQLiteDatabase", DoNotGenerateAcw=true)]
 	public sealed partial class SQLiteDatabase : Java.Lang.Object
 	{
-		internal SQLiteDatabase (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Org.Json
 	[Register ("org/json/JSONObject", DoNotGenerateAcw=true)]
 	public partial class JSONObject : Java.Lang.Object
 	{
-		public JSONObject ()
-		{
-		}
 	}
 }

@@ -9,52 +9,10 @@ namespace Android.Binder.Aidl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.binder.aidl']/class[@name='IFPCallback.Stub']"
 	[global::Android.Runtime.Register ("android/binder/aidl/IFPCallback$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class FPCallbackStub : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/binder/aidl/IFPCallback$Stub", typeof (FPCallbackStub));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected FPCallbackStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.binder.aidl']/class[@name='IKMS2Callback.Stub']"
 	[global::Android.Runtime.Register ("android/binder/aidl/IKMS2Callback$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class KMS2CallbackStub : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/binder/aidl/IKMS2Callback$Stub", typeof (KMS2CallbackStub));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected KMS2CallbackStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

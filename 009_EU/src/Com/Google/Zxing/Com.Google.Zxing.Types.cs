@@ -9,26 +9,5 @@ namespace Com.Google.Zxing {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.zxing']/class[@name='ResultPoint']"
 	[global::Android.Runtime.Register ("com/google/zxing/ResultPoint", DoNotGenerateAcw=true)]
 	public partial class ResultPoint : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/zxing/ResultPoint", typeof (ResultPoint));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected ResultPoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -9,52 +9,9 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer {
 	// Metadata.xml XPath class reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/class[@name='HorizontalLine']"
 	[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/HorizontalLine", DoNotGenerateAcw=true)]
 	public sealed partial class HorizontalLine : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("eu/zennoto/lab/smartpos/sdk/utility/printer/HorizontalLine", typeof (HorizontalLine));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		internal HorizontalLine (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		// Metadata.xml XPath class reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/class[@name='HorizontalLine.Thickness']"
 		[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/HorizontalLine$Thickness", DoNotGenerateAcw=true)]
 		public sealed partial class Thickness : global::Java.Lang.Object {
-			static readonly JniPeerMembers _members = new XAPeerMembers ("eu/zennoto/lab/smartpos/sdk/utility/printer/HorizontalLine$Thickness", typeof (Thickness));
-
-			internal static IntPtr class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-
-			protected override IntPtr ThresholdClass {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			protected override global::System.Type ThresholdType {
-				get { return _members.ManagedPeerType; }
-			}
-
-			internal Thickness (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
 		}
 	}
 
@@ -66,50 +23,11 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer {
 	// Metadata.xml XPath class reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/class[@name='LeftRight']"
 	[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/LeftRight", DoNotGenerateAcw=true)]
 	public sealed partial class LeftRight : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("eu/zennoto/lab/smartpos/sdk/utility/printer/LeftRight", typeof (LeftRight));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		internal LeftRight (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/class[@name='Line']"
 	[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/Line", DoNotGenerateAcw=true)]
 	public abstract partial class Line : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("eu/zennoto/lab/smartpos/sdk/utility/printer/Line", typeof (Line));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		protected Line (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -143,78 +61,14 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer {
 	// Metadata.xml XPath class reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/class[@name='Page']"
 	[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/Page", DoNotGenerateAcw=true)]
 	public sealed partial class Page : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("eu/zennoto/lab/smartpos/sdk/utility/printer/Page", typeof (Page));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		internal Page (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/class[@name='Printer']"
 	[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/Printer", DoNotGenerateAcw=true)]
 	public sealed partial class Printer : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("eu/zennoto/lab/smartpos/sdk/utility/printer/Printer", typeof (Printer));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		internal Printer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		// Metadata.xml XPath class reference: path="/api/package[@name='eu.zennoto.lab.smartpos.sdk.utility.printer']/class[@name='Printer.Font']"
 		[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/Printer$Font", DoNotGenerateAcw=true)]
 		public sealed partial class Font : global::Java.Lang.Object {
-			static readonly JniPeerMembers _members = new XAPeerMembers ("eu/zennoto/lab/smartpos/sdk/utility/printer/Printer$Font", typeof (Font));
-
-			internal static IntPtr class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-
-			protected override IntPtr ThresholdClass {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			protected override global::System.Type ThresholdType {
-				get { return _members.ManagedPeerType; }
-			}
-
-			internal Font (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
 		}
 	}
 }
