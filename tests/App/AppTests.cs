@@ -23,6 +23,10 @@ using Terminals.Adyen;
 using Terminals.Velnemex;
 using Xunit;
 
+// The parts keep static state (the app, plug-in receipt settings, fixed ports) and the tests take free ports
+// that another test could take in between: the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SytaNia.Tests.App
 {
     static class TestRun
