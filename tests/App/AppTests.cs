@@ -36,7 +36,9 @@ namespace SytaNia.Tests.App
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void KeepSettingsApart()
         {
-            Environment.SetEnvironmentVariable(SettingsService.DataFolderVariable, Path.Combine(Path.GetTempPath(), "sytania-tests-" + Environment.ProcessId));
+            string folder = Path.Combine(Path.GetTempPath(), "sytania-tests-" + Environment.ProcessId);
+            Directory.CreateDirectory(Path.Combine(folder, "Settings"));
+            Environment.SetEnvironmentVariable(SettingsService.DataFolderVariable, folder);
         }
     }
 
