@@ -365,6 +365,10 @@ namespace MelveDex.Plugin.Verifone.Point.Standard
                     }
                 }
             }
+            // A socket closed before the root element ended, e.g. by ForceDisconnectMainPort, is an
+            // interrupted connection, not an empty reply.
+            if (!endOfXML)
+                throw new IOException("The connection closed before the response ended");
             return response;
         }
     }
