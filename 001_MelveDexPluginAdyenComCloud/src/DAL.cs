@@ -206,51 +206,6 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
         }
 
         /// <summary>
-        /// Chooses adjust, capture or cancel from the runtime type of the request. Any other
-        /// object, null included, raises NotValid, and that also goes through ProcessException.
-        /// </summary>
-        public override async Task<ModificationResult> ProcessModificationRequestAsync(object requestData)
-        {
-            return await Task.Run(() =>
-            {
-                try
-                {
-                    ModificationResult modificationResult = new ModificationResult();
-                    // Uses the client from the most recent UpdateConfig; settings are not read
-                    // again here.
-                    var modification = new Modification(client);
-                    if (requestData is AdjustAuthorisationRequest)
-                    {
-                        Log(LoggingLevel.Verbose, ((AdjustAuthorisationRequest) requestData).ToString());
-                        modificationResult = modification.AdjustAuthorisation((AdjustAuthorisationRequest)requestData);
-                    }
-                    else if (requestData is CaptureRequest)
-                    {
-                        Log(LoggingLevel.Verbose, ((CaptureRequest) requestData).ToString());
-                        modificationResult = modification.Capture((CaptureRequest) requestData);
-                    }
-                    else if (requestData is CancelRequest)
-                    {
-                        Log(LoggingLevel.Verbose, ((CancelRequest) requestData).ToString());
-                        modificationResult = modification.Cancel((CancelRequest) requestData);
-                    }
-                    else
-                    {
-                        Log(LoggingLevel.Error, "Unknown Adyen object received while processing modification request");
-                        throw new EFTException(EFTException.EFTErrorCode.InvalidRequest, "Could not parse the request");
-                    }
-
-                    Log(LoggingLevel.Verbose, modificationResult.ToString());
-                    return modificationResult;
-                }
-                catch (Exception e)
-                {
-                    throw ProcessException(e);
-                }
-            });
-        }
-
-        /// <summary>
         /// Reads and checks the connection settings, then replaces the client. The checks run in
         /// order: API key, modification endpoint, merchant, terminal endpoint, and the first
         /// missing one throws. The returned Config is not attached to the new client, so callers

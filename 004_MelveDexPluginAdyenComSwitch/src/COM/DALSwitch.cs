@@ -5,11 +5,13 @@ using Adyen.Model.Nexo;
 using Adyen.Model.Nexo.Message;
 using MelveDex.Core;
 using MelveDex.Domain;
+using MelveDex.Domain.EFT;
 using MelveDex.Domain.ExternalAccessoryManagement;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using Adyen.HttpClient;
 using Adyen.Model.Modification;
+using Adyen.Service;
 
 namespace MelveDex.Plugin.AdyenCom.Switch.COM
 {
@@ -54,7 +56,50 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
             }
         }
 
-        public abstract Task<ModificationResult> ProcessModificationRequestAsync(object requestData);
+        /// <summary>
+        /// Chooses adjust, capture or cancel from the runtime type of the request. Any other
+        /// object, null included, raises NotValid, and that also goes through ProcessException.
+        /// </summary>
+        public async Task<ModificationResult> ProcessModificationRequestAsync(object requestData)
+        {
+            return await Task.Run(() =>
+            {
+                try
+                {
+                    ModificationResult modificationResult = new ModificationResult();
+                    // Uses the client from the most recent UpdateConfig; settings are not read
+                    // again here.
+                    var modification = new Modification(client);
+                    if (requestData is AdjustAuthorisationRequest)
+                    {
+                        Log(LoggingLevel.Verbose, ((AdjustAuthorisationRequest) requestData).ToString());
+                        modificationResult = modification.AdjustAuthorisation((AdjustAuthorisationRequest)requestData);
+                    }
+                    else if (requestData is CaptureRequest)
+                    {
+                        Log(LoggingLevel.Verbose, ((CaptureRequest) requestData).ToString());
+                        modificationResult = modification.Capture((CaptureRequest) requestData);
+                    }
+                    else if (requestData is CancelRequest)
+                    {
+                        Log(LoggingLevel.Verbose, ((CancelRequest) requestData).ToString());
+                        modificationResult = modification.Cancel((CancelRequest) requestData);
+                    }
+                    else
+                    {
+                        Log(LoggingLevel.Error, "Unknown Adyen object received while processing modification request");
+                        throw new EFTException(EFTException.EFTErrorCode.InvalidRequest, "Could not parse the request");
+                    }
+
+                    Log(LoggingLevel.Verbose, modificationResult.ToString());
+                    return modificationResult;
+                }
+                catch (Exception e)
+                {
+                    throw ProcessException(e);
+                }
+            });
+        }
 
         public abstract bool ValidateSettingsAsync(ISettingsService settingsService);
 

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Adyen;
-using Adyen.Model.Modification;
 using Adyen.Model.Nexo;
 using Adyen.Model.Nexo.Message;
 using Adyen.Service;
@@ -59,36 +58,6 @@ namespace MelveDex.Plugin.AdyenCom.Local
         public override async Task<string> ProcessTransactionRawAsync(SaleToPOIRequest requestData)
         {
             return JsonConvert.SerializeObject(await ProcessTransactionAsync(requestData));
-        }
-
-        /// <summary>
-        /// Chooses adjust, capture or cancel from the runtime type of the request.
-        /// </summary>
-        public override Task<ModificationResult> ProcessModificationRequestAsync(object requestData)
-        {
-            return Task.Run(() =>
-            {
-                try
-                {
-                    var modification = new Modification(client);
-                    Log(LoggingLevel.Verbose, requestData?.ToString());
-                    switch (requestData)
-                    {
-                        case AdjustAuthorisationRequest adjust:
-                            return modification.AdjustAuthorisation(adjust);
-                        case CaptureRequest capture:
-                            return modification.Capture(capture);
-                        case CancelRequest cancel:
-                            return modification.Cancel(cancel);
-                    }
-                    Log(LoggingLevel.Error, "Unknown Adyen object received while processing modification request");
-                    throw new EFTException(EFTException.EFTErrorCode.InvalidRequest, "Could not parse the request");
-                }
-                catch (Exception e)
-                {
-                    throw ProcessException(e);
-                }
-            });
         }
 
         public override bool ValidateSettingsAsync(ISettingsService settingsService)
