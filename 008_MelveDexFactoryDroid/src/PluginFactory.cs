@@ -48,7 +48,7 @@ namespace MelveDex.Factory.Droid {
                 // Matching is case-sensitive and accepts names or numeric strings, so "VelneMex" and
                 // "4" both give VelneMex, while a number such as "7" that no member carries still
                 // converts and then reaches the default branch below.
-                Enum.TryParse(plugin, out externalAccessoryType);
+                externalAccessoryType = (ExternalAccessoryType)Enum.Parse(typeof(ExternalAccessoryType), plugin);
             } catch (Exception e) {
                 throw new EAException(EAException.EAErrorCode.AccessoryManagementException, 
                     "Unable to parse plugin to the enum ExternalAccessoryType", e);

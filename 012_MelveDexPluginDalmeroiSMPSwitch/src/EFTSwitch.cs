@@ -390,8 +390,8 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
 
         /// <summary>
         /// Zero returns at once; VerifyRequestData has already rejected a zero total before calling
-        /// here. Any other amount must be positive, below 21474836 and whole in hundredths, so the
-        /// largest accepted value is 21474835.99.
+        /// here. Any other amount must be positive, below 21474836 and whole, so the largest
+        /// accepted value is 21474835.
         /// </summary>
         private void VerifyAmount(decimal amount, string paramName)
         {
@@ -410,12 +410,12 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 throw new ArgumentOutOfRangeException(paramName, amount, "Amount has to be less than " + 21474836);
             }
 
-            // TransAmount goes on the wire in hundredths, so the amount must be whole in hundredths
-            // however it is written: 12.5m and 1500.00m pass, while 12.505m fails.
-            if (amount * 100 != decimal.Truncate(amount * 100))
+            //The amount has to be whole since Dalmero does not support decimals, if not, this is not a valid amount according to the specification.
+            //It is judged by value, not by how it is written: 1500m and 1500.00m pass, 12.5m fails.
+            if (amount != decimal.Truncate(amount))
             {
-                PluginLogger.Log(LoggingLevel.Critical, "Dalmero does not support more than two decimals");
-                throw new ArgumentOutOfRangeException(paramName, amount, "Dalmero does not support more than two decimals.");
+                PluginLogger.Log(LoggingLevel.Critical, "Dalmero does not support decimals");
+                throw new ArgumentOutOfRangeException(paramName, amount, "Dalmero does not support decimals.");
             }
         }
 

@@ -3,7 +3,7 @@
 // input, prints what each call returns and every script the app evaluates in the page, and plays the other
 // apps an intent starts. Options provision the device before launch and can start a stand-in terminal.
 //
-//   dotnet run --project examples/AndroidHost -- [--terminal velnemex|adyen] [--printer NoPrinting|Zennoto|Bixolon|...]
+//   dotnet run --project examples/AndroidHost -- [--terminal velnemex|adyen|dalmero|verifone] [--printer NoPrinting|Zennoto|Bixolon|...]
 //                                                [--printer-address ADDRESS] [--data FOLDER]
 //
 // The options only write the device's preference files (FOLDER/shared_prefs/LsAndroidLibraryPrefs.xml) and the
@@ -162,8 +162,25 @@ namespace AndroidHost
                     PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "AdyenLocal");
                     Console.WriteLine($"Adyen stand-in terminal on http://127.0.0.1:{port}/terminal");
                     return adyen;
+                case "dalmero":
+                    // The plug-in is the TCP server on its fixed port 9599; the terminal dials it.
+                    var dalmero = new Terminals.Dalmero.DalmeroTerminal(9599);
+                    dalmero.Start();
+                    PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "Dalmero");
+                    Console.WriteLine("Dalmero stand-in terminal dialling the plug-in on 127.0.0.1:9599");
+                    return dalmero;
+                case "verifone":
+                    int mainPort = FreePort(), secondaryPort = FreePort();
+                    var verifone = new Terminals.VerifonePoint.VerifonePointTerminal(mainPort, secondaryPort).Start();
+                    var verifoneSettings = new SettingsService("MelveDex.Plugin.Verifone.Point-Android");
+                    verifoneSettings.UpdateValue(SettingType.Ip, "127.0.0.1");
+                    verifoneSettings.UpdateValue(SettingType.SocketPort, mainPort);
+                    verifoneSettings.UpdateValue(SettingType.SocketPortSecondary, secondaryPort);
+                    PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "Verifone_Point");
+                    Console.WriteLine($"Verifone Point stand-in terminal on 127.0.0.1:{mainPort} (secondary {secondaryPort})");
+                    return verifone;
                 default:
-                    throw new ArgumentException("--terminal takes velnemex or adyen");
+                    throw new ArgumentException("--terminal takes velnemex, adyen, dalmero or verifone");
             }
         }
 

@@ -366,5 +366,19 @@ namespace SytaNia.Tests.App
             Assert.False((bool)response["Success"]);
             Assert.Equal("Could not connect to printer.", (string)response["Message"]);
         }
+
+        [Fact]
+        public void PluginFactory_GivesTheNamedOrNumberedPlugin_AndRefusesAnUnknownName()
+        {
+            var factory = global::MelveDex.Factory.Droid.PluginFactory.GetPluginFactory();
+
+            Assert.IsType<global::MelveDex.Plugin.Dalmero.iSMP.Droid.EAManagement>(factory.GetEAM("Dalmero", "Android"));
+            Assert.IsType<global::MelveDex.Plugin.VelneMex.iSMP.Droid.EAManagement>(factory.GetEAM("4", "Android"));
+            foreach (string name in new[] { "Bogus", "dalmero", "" })
+            {
+                var error = Assert.Throws<EAException>(() => { factory.GetEAM(name, "Android"); });
+                Assert.Equal("Unable to parse plugin to the enum ExternalAccessoryType", error.Message);
+            }
+        }
     }
 }

@@ -56,11 +56,11 @@ namespace SytaNia.Tests.Dalmero
         [Fact]
         public async Task Purchase_IsApprovedAndConfirmed_WithBothReceipts()
         {
-            var response = await Purchase(12.50m);
+            var response = await Purchase(1250m);
 
             Assert.Equal(AuthorizationStatus.Authorized, response.AuthorizationStatus);
             Assert.Equal(ResultCode.Success, response.ResultCode);
-            Assert.Equal(12.50m, response.AmountBreakdown.TotalAmount);
+            Assert.Equal(1250m, response.AmountBreakdown.TotalAmount);
             Assert.Equal(CurrencyCode.ISK, response.AmountBreakdown.CurrencyCode);
             Assert.Equal("pos-1", response.Ids.TransactionId);
             var made = Assert.Single(terminal.Journal);
@@ -177,10 +177,11 @@ namespace SytaNia.Tests.Dalmero
         }
 
         [Fact]
-        public async Task Amount_MustBeWholeInHundredths_HowEverItIsWritten()
+        public async Task Amount_MustBeWhole_HowEverItIsWritten()
         {
-            var error = await Assert.ThrowsAsync<EFTException>(() => Purchase(12.505m));
+            var error = await Assert.ThrowsAsync<EFTException>(() => Purchase(12.5m));
             Assert.Equal(EFTException.EFTErrorCode.InvalidRequest, error.ErrorCode);
+            Assert.Contains("Dalmero does not support decimals.", error.Message + error.InnerException?.Message);
             Assert.Empty(terminal.Requests);
 
             Assert.Equal(AuthorizationStatus.Authorized, (await Purchase(1500.00m)).AuthorizationStatus);
