@@ -202,20 +202,33 @@ namespace SytaNia.Tests.AdyenCom
         }
 
         [Fact]
-        public async Task GiftCard_Activation_ThenBalance()
+        public async Task GiftCard_Activation_AddValue_Sale_Close_ThenDeactivation()
         {
             var giftCard = Eft.GetGiftCardService();
+            AmountBreakdown Gbp(decimal amount) => new AmountBreakdown { TotalAmount = amount, CurrencyCode = CurrencyCode.GBP };
 
-            var activation = await giftCard.ActivateAsync(new GiftCardRequest { TransactionId = "gc-1", AmountBreakdown = Eur(50m) });
-            var balance = await giftCard.BalanceInquiryAsync(new GiftCardRequest { TransactionId = "gc-2", AmountBreakdown = Eur(0m) });
+            var activation = await giftCard.ActivateAsync(new GiftCardRequest { TransactionId = "gc-1", AmountBreakdown = Gbp(50m) });
+            await giftCard.AddValueAsync(new GiftCardRequest { TransactionId = "gc-2", AmountBreakdown = Gbp(12.34m) });
+            var balance = await giftCard.BalanceInquiryAsync(new GiftCardRequest { TransactionId = "gc-3", AmountBreakdown = Gbp(0m) });
+            var sale = await Ped.PurchaseAsync(new PurchaseRequest { TransactionId = "gc-4", AmountBreakdown = Gbp(20m), TenderType = TenderType.GiftCard });
+            var close = await giftCard.CloseCardAsync(new GiftCardRequest { TransactionId = "gc-5", AmountBreakdown = Gbp(0m) });
+            var deactivation = await giftCard.DeactivateAsync(new GiftCardRequest { TransactionId = "gc-6", AmountBreakdown = Gbp(0m) });
+            var afterwards = await giftCard.BalanceInquiryAsync(new GiftCardRequest { TransactionId = "gc-7", AmountBreakdown = Gbp(0m) });
 
             Assert.Equal(ResultCode.Success, activation.ResultCode);
             Assert.Equal(GiftCardResultCode.Success, activation.ProcessResult);
             Assert.Equal(50m, activation.ApprovedAmount);
             Assert.Equal(GiftCardTransactionType.Activate, activation.TransactionType);
             Assert.Equal(GiftCardResultCode.Success, balance.ProcessResult);
-            Assert.Equal(50m, balance.AvailableAmount);
-            Assert.Equal(CurrencyCode.EUR, balance.CurrencyCode);
+            Assert.Equal(62.34m, balance.AvailableAmount);
+            Assert.Equal(CurrencyCode.GBP, balance.CurrencyCode);
+            Assert.Equal(AuthorizationStatus.Authorized, sale.AuthorizationStatus);
+            Assert.Equal(GiftCardResultCode.Success, close.ProcessResult);
+            Assert.Equal(42.34m, close.ApprovedAmount);
+            Assert.Equal(CurrencyCode.GBP, close.CurrencyCode);
+            Assert.Equal(GiftCardResultCode.Success, deactivation.ProcessResult);
+            Assert.Equal(0m, deactivation.AvailableAmount);
+            Assert.NotEqual(GiftCardResultCode.Success, afterwards.ProcessResult);
         }
 
         [Fact]

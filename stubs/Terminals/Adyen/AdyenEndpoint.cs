@@ -62,6 +62,9 @@ namespace Terminals.Adyen
         public bool GiftCardActive { get; set; }
         public decimal GiftCardBalance { get; set; }
 
+        /// <summary>The currency the gift card was activated in; its balances are in it.</summary>
+        public string GiftCardCurrency { get; set; }
+
         public Transaction LastTransaction
         {
             get { lock (sync) return Transactions.LastOrDefault(); }
@@ -224,7 +227,7 @@ namespace Terminals.Adyen
                     break;
                 case "BalanceInquiry":
                     reply = GiftCardActive
-                        ? new JObject { ["Response"] = Result(true), ["PaymentAccountStatus"] = new JObject { ["Currency"] = "EUR", ["CurrentBalance"] = GiftCardBalance } }
+                        ? new JObject { ["Response"] = Result(true), ["PaymentAccountStatus"] = new JObject { ["Currency"] = GiftCardCurrency, ["CurrentBalance"] = GiftCardBalance } }
                         : new JObject { ["Response"] = Result(false, "InvalidCard") };
                     break;
                 case "StoredValue":
@@ -257,6 +260,12 @@ namespace Terminals.Adyen
             bool refund = (string)payload.SelectToken("PaymentData.PaymentType") == "Refund";
             bool giftCard = (string)payload.SelectToken("PaymentData.PaymentInstrumentData.PaymentInstrumentType") == "StoredValue";
             var saleData = (JObject)payload["SaleData"] ?? new JObject();
+            // A gift card's close (redemption type "cashback") pays out the whole balance in the card's currency.
+            if (giftCard && !refund && GiftCardActive && (string)saleData.SelectToken("SaleToAcquirerData.AdditionalData.redemptionType") == "cashback")
+            {
+                amount = GiftCardBalance;
+                currency = GiftCardCurrency;
+            }
 
             if (CardWait > TimeSpan.Zero)
             {
@@ -417,16 +426,19 @@ namespace Terminals.Adyen
                 {
                     GiftCardActive = true;
                     GiftCardBalance = amount;
+                    GiftCardCurrency = (string)data["Currency"];
                 }
                 else
                 {
                     GiftCardBalance += type == "Load" ? amount : -amount;
+                    // The plug-ins unload only to deactivate: the card then answers as one never activated.
+                    GiftCardActive = type != "Unload";
                 }
                 results.Add(new JObject
                 {
                     ["StoredValueTransactionType"] = type,
                     ["ItemAmount"] = amount,
-                    ["Currency"] = (string)data["Currency"],
+                    ["Currency"] = GiftCardCurrency,
                     ["StoredValueAccountStatus"] = new JObject { ["StoredValueAccountID"] = GiftCardAccount(), ["CurrentBalance"] = GiftCardBalance }
                 });
             }
