@@ -162,6 +162,12 @@ namespace AndroidHost
                     PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "AdyenLocal");
                     Console.WriteLine($"Adyen stand-in terminal on http://127.0.0.1:{port}/terminal");
                     return adyen;
+                case "dalmero":
+                    var dalmero = new Terminals.Dalmero.DalmeroTerminal(9599);
+                    dalmero.Start();
+                    PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "Dalmero");
+                    Console.WriteLine("Dalmero stand-in terminal dialling the plug-in on 127.0.0.1:9599");
+                    return dalmero;
                 default:
                     throw new ArgumentException("--terminal takes velnemex or adyen");
             }
@@ -234,6 +240,15 @@ namespace AndroidHost
                         intent.PutExtra(pair[0], pair[1]);
                     }
                     Android.App.AndroidHost.SendBroadcast(intent);
+                    break;
+                case ":key":
+                    var key = Enum.Parse<Keycode>(words[1], true);
+                    bool handled = Android.App.AndroidHost.Invoke(() => Android.App.AndroidHost.Activities.Last().OnKeyDown(key, new KeyEvent(KeyEventActions.Down, key)));
+                    Console.WriteLine($"key {key} pressed, " + (handled ? "handled by the app" : "not handled"));
+                    break;
+                case ":present":
+                    bool read = Terminals.Dalmero.DalmeroBarcodeReader.Device.Present(string.Join(" ", words.Skip(2)), words[1]);
+                    Console.WriteLine(read ? "code read by the terminal's reader" : "the terminal's reader is off: code not read");
                     break;
                 case ":back":
                     Android.App.AndroidHost.Invoke(() => Android.App.AndroidHost.Activities.Last().OnBackPressed());

@@ -28,12 +28,12 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Droid
         }
 
         /// <summary>
-        /// The Dalmero terminal has no barcode reader.
+        /// The terminal's barcode reader.
         /// </summary>
         public override IBarcodeReaderService GetBarcodeReaderService()
         {
             Log(LoggingLevel.Information, "GetBarcodeReaderService()");
-            throw new EFTException(EFTException.EFTErrorCode.NotSupported, "Dalmero has no barcode reader.");
+            return new BarcodeReaderService(Terminals.Dalmero.DalmeroBarcodeReader.Device);
         }
     }
 }

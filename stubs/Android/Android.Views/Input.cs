@@ -25,7 +25,16 @@ namespace Android.Views
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw=true)]
 	public partial class KeyEvent : Java.Lang.Object
 	{
+		/// <summary>A key event as the system delivers it to the activity (the host makes it for a key press).</summary>
+		public KeyEvent (KeyEventActions action, Keycode code)
+		{
+			Action = action;
+			KeyCode = code;
+		}
+
 		public KeyEventActions Action { get; }
+
+		public Keycode KeyCode { get; }
 	}
 
 	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
