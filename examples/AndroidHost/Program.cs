@@ -252,6 +252,15 @@ namespace AndroidHost
                     }
                     Android.App.AndroidHost.SendBroadcast(intent);
                     break;
+                case ":key":
+                    var key = Enum.Parse<Keycode>(words[1], true);
+                    bool handled = Android.App.AndroidHost.Invoke(() => Android.App.AndroidHost.Activities.Last().OnKeyDown(key, new KeyEvent(KeyEventActions.Down, key)));
+                    Console.WriteLine($"key {key} pressed, " + (handled ? "handled by the app" : "not handled"));
+                    break;
+                case ":present":
+                    bool read = DalmeroReader.DalmeroBarcodeReader.Device.Present(string.Join(" ", words.Skip(2)), words[1]);
+                    Console.WriteLine(read ? "code read by the terminal's reader" : "the terminal's reader is off: code not read");
+                    break;
                 case ":back":
                     Android.App.AndroidHost.Invoke(() => Android.App.AndroidHost.Activities.Last().OnBackPressed());
                     Console.WriteLine("toasts: " + string.Join(" | ", Android.App.AndroidHost.Toasts));
