@@ -16,6 +16,8 @@
 //   GetLastTransaction ["dev"]        Cancel        ShowAlertDialog        ExitApp
 //   :scan QR_CODE some-text   (shows a barcode to the camera; then call CameraBarcodeScanner)
 //   :broadcast ACTION key=value ...   :back   :click   :errorlog   :quit
+//   :menu log_level_cb   (a tap on the top screen's options item of that id)   :popup Error   (on the shown popup's item)
+//   :row 1   (a tap on the first row of the shown list)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -184,7 +186,7 @@ namespace AndroidHost
         {
             Context context = Application.Context;
             Android.App.AndroidHost.DeclareFileProvider("com.melrivik.appshell", context.GetExternalFilesDir(null).AbsolutePath);
-            Android.App.AndroidHost.IntentStarted += intent => Console.WriteLine("other app started: " + intent);
+            Android.App.AndroidHost.IntentStarted += intent => Console.WriteLine("other app started: " + intent + Extras(intent));
             Android.App.AndroidHost.ResultRequested += request =>
             {
                 Console.WriteLine($"other app started for result {request.RequestCode}: {request.Intent}");
@@ -197,6 +199,7 @@ namespace AndroidHost
                     File.WriteAllText(file, "");
                     request.SetResult(Result.Ok, new Intent { Data = Android.Net.Uri.FromFile(new Java.IO.File(file)) });
                     Console.WriteLine("document picked: " + file);
+                    pickedDocument = file;
                 }
                 else
                 {
@@ -243,6 +246,29 @@ namespace AndroidHost
                     var shown = Android.App.AndroidHost.Dialogs.LastOrDefault(d => d.IsShowing);
                     shown?.Click(Dialog.ButtonPositive);
                     break;
+                case ":menu":
+                    int itemId = (int)(typeof(SytaNia.Resource.Id).GetField(words[1])?.GetValue(null) ?? throw new ArgumentException("no id " + words[1]));
+                    Console.WriteLine("handled: " + Android.App.AndroidHost.SelectOptionsItem(Android.App.AndroidHost.Activities.Last(), itemId));
+                    Android.App.AndroidHost.Idle();
+                    var popup = Android.App.AndroidHost.ShownPopup?.Menu;
+                    if (popup != null)
+                    {
+                        Console.WriteLine("popup: " + string.Join(" | ", Enumerable.Range(0, popup.Size()).Select(popup.GetItem)));
+                    }
+                    if (pickedDocument != null)
+                    {
+                        Console.WriteLine($"document written: {pickedDocument}, {Peek(File.OpenRead(pickedDocument))}");
+                        pickedDocument = null;
+                    }
+                    break;
+                case ":popup":
+                    (Android.App.AndroidHost.ShownPopup ?? throw new InvalidOperationException("no popup shown")).Click(string.Join(" ", words.Skip(1)));
+                    Thread.Sleep(500);
+                    Android.App.AndroidHost.Invoke(() => Rows().ForEach(Console.WriteLine));
+                    break;
+                case ":row":
+                    Android.App.AndroidHost.Invoke(() => (ShownList().GetChildAt(int.Parse(words[1]) - 1) ?? throw new ArgumentException("no row " + words[1])).PerformClick());
+                    break;
                 case ":errorlog":
                     var errorLog = Android.App.AndroidHost.Launch<ErrorLogActivity>();
                     Thread.Sleep(1000);
@@ -253,6 +279,50 @@ namespace AndroidHost
                 default:
                     Console.WriteLine("unknown command " + words[0]);
                     break;
+            }
+        }
+
+        static string pickedDocument;
+
+        /// <summary>The list shown on the screen on top (the error log's current page).</summary>
+        static AndroidX.RecyclerView.Widget.RecyclerView ShownList()
+        {
+            return Android.App.AndroidHost.Activities.Last().FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(SytaNia.Resource.Id.lookup_item_recyclerview);
+        }
+
+        /// <summary>The rows of the shown list, numbered from 1 as :row takes them.</summary>
+        static List<string> Rows()
+        {
+            var list = ShownList();
+            return Enumerable.Range(0, list.ChildCount).Select(i =>
+            {
+                var texts = new List<string>();
+                CollectTexts(list.GetChildAt(i), texts);
+                return $"row {i + 1}: " + string.Join(" | ", texts);
+            }).ToList();
+        }
+
+        /// <summary>An intent's extras; an attached file is read through its URI, as the receiving app would.</summary>
+        static string Extras(Intent intent)
+        {
+            var extras = intent.Extras;
+            return extras == null ? "" : string.Concat(extras.KeySet().Select(key =>
+            {
+                object value = extras.GetString(key, null) ?? (object)extras.GetParcelable(key);
+                return $" {key}=" + (value is Intent inner ? $"[{inner}{Extras(inner)}]"
+                    : value is Android.Net.Uri uri ? $"{uri} ({Peek(Application.Context.ContentResolver.OpenInputStream(uri))})" : value);
+            }));
+        }
+
+        /// <summary>The size of a file and the start of its text.</summary>
+        static string Peek(Stream stream)
+        {
+            using (stream)
+            {
+                var bytes = new MemoryStream();
+                stream.CopyTo(bytes);
+                string start = System.Text.Encoding.ASCII.GetString(bytes.ToArray(), 0, (int)Math.Min(bytes.Length, 120));
+                return $"{bytes.Length} bytes: " + new string(start.Select(c => char.IsControl(c) ? ' ' : c).ToArray());
             }
         }
 

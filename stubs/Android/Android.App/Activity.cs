@@ -1,7 +1,8 @@
 // Stands for android.app.Activity, Application and the manifest attributes of an activity. The host
 // (AndroidHost) creates an activity and runs its lifecycle on the main loop: OnCreate, OnResume;
 // Finish leads to OnPause and OnDestroy. SetContentView inflates the app's layout XML into the
-// window, and FindViewById looks the views up there.
+// window, and FindViewById looks the views up there. OnCreateOptionsMenu builds the options menu; a tap
+// on one of its items (AndroidHost.SelectOptionsItem) is handed on to whoever handles it.
 using System;
 using Android.Content;
 using Android.OS;
@@ -128,11 +129,25 @@ namespace Android.App
 			});
 		}
 
+		IMenu optionsMenu;
+
 		/// <summary>Builds the options menu anew (OnCreateOptionsMenu).</summary>
 		public void InvalidateOptionsMenu ()
 		{
-			OnCreateOptionsMenu (new Android.Views.MenuImpl (this));
+			optionsMenu = new Android.Views.MenuImpl (this);
+			OnCreateOptionsMenu (optionsMenu);
 		}
+
+		/// <summary>A tap on the options menu's item of that id (the menu is built when first shown); false when nobody handled it.</summary>
+		internal bool SelectOptionsItem (int id)
+		{
+			if (optionsMenu == null)
+				InvalidateOptionsMenu ();
+			IMenuItem item = optionsMenu.FindItem (id) ?? throw new ArgumentException ("The options menu has no item " + id);
+			return DispatchOptionsItemSelected (item);
+		}
+
+		internal virtual bool DispatchOptionsItemSelected (IMenuItem item) => false;
 
 		internal void PerformCreate ()
 		{

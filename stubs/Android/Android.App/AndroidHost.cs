@@ -1,6 +1,6 @@
 // Stand-in for the Android system around the app (no such type exists on a device): the data folder that
 // holds preferences and files, the main (UI) loop, the activity stack, other apps started (for a result),
-// broadcasts, shown dialogs and toasts, and declared file providers.
+// broadcasts, shown dialogs, toasts and popup menus, taps on an options menu item, and declared file providers.
 // An example or a test plays the system through this object.
 using System;
 using System.Collections.Concurrent;
@@ -214,6 +214,12 @@ namespace Android.App
 
 		public static event Action<Dialog> DialogShown;
 
+		/// <summary>The popup menu shown last, until an item of it is clicked.</summary>
+		public static Android.Widget.PopupMenu ShownPopup { get; internal set; }
+
+		/// <summary>Plays a tap on the item of that id in the activity's options menu, on the main loop; false when nobody handled it.</summary>
+		public static bool SelectOptionsItem (Activity activity, int id) => Invoke (() => activity.SelectOptionsItem (id));
+
 		internal static void Shown (Dialog dialog)
 		{
 			Dialogs.Enqueue (dialog);
@@ -244,6 +250,7 @@ namespace Android.App
 				receivers.Clear ();
 			while (Dialogs.TryDequeue (out _)) { }
 			while (Toasts.TryDequeue (out _)) { }
+			ShownPopup = null;
 		}
 
 		sealed class MainLoop : SynchronizationContext

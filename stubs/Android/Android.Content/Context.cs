@@ -115,12 +115,24 @@ namespace Android.Content
 		public abstract void OnReceive (Context context, Intent intent);
 	}
 
-	/// <summary>Stands for android.content.ContentResolver: opens file:// URIs and URIs that a FileProvider handed out.</summary>
+	/// <summary>Stands for android.content.ContentResolver: opens file:// URIs and URIs that a FileProvider handed out (another app reads an attachment with OpenInputStream).</summary>
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw=true)]
 	public partial class ContentResolver : Java.Lang.Object
 	{
 		internal ContentResolver ()
 		{
+		}
+
+		public Stream OpenInputStream (Android.Net.Uri uri)
+		{
+			string path = Android.Net.Uri.LocalPath (uri) ?? throw new Java.IO.FileNotFoundException ("No content provider: " + uri);
+			try {
+				return new FileStream (path, FileMode.Open, FileAccess.Read);
+			} catch (IOException e) {
+				throw new Java.IO.FileNotFoundException (e.Message);
+			} catch (UnauthorizedAccessException e) {
+				throw new Java.IO.FileNotFoundException (e.Message);
+			}
 		}
 
 		public Android.OS.ParcelFileDescriptor OpenFileDescriptor (Android.Net.Uri uri, string mode)

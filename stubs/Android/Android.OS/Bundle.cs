@@ -21,5 +21,9 @@ namespace Android.OS
 		public string GetString (string key, string defaultValue) => map.TryGetValue (key, out object v) && v is string s ? s : defaultValue;
 
 		internal void PutParcelable (string key, IParcelable value) => map [key] = value;
+
+		public ICollection<string> KeySet () => map.Keys;
+
+		public Java.Lang.Object GetParcelable (string key) => map.TryGetValue (key, out object v) ? v as Java.Lang.Object : null;
 	}
 }

@@ -40,6 +40,8 @@ namespace Android.Views
 	{
 		IMenuItem Add (int titleRes);
 		IMenuItem FindItem (int id);
+		IMenuItem GetItem (int index);
+		int Size ();
 	}
 
 	internal sealed partial class MenuImpl : Java.Lang.Object, IMenu
@@ -63,6 +65,12 @@ namespace Android.Views
 		public IMenuItem Add (int titleRes) => Add (0, Context.GetString (titleRes));
 
 		public IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
+
+		public IMenuItem GetItem (int index) => items [index];
+
+		public int Size () => items.Count;
+
+		internal IMenuItem FindByTitle (string title) => items.FirstOrDefault (i => i.ToString () == title);
 	}
 
 	internal sealed partial class MenuItemImpl : Java.Lang.Object, IMenuItem

@@ -1,5 +1,5 @@
 // Stands for android.view's View, ViewGroup and Window, and the enums the app sets on them. Views form a
-// plain tree; FindViewById searches it.
+// plain tree; FindViewById searches it. PerformClick runs the click listener set on a view.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -61,8 +61,18 @@ namespace Android.Views
 		{
 		}
 
+		IOnClickListener onClick;
+
 		public void SetOnClickListener (IOnClickListener l)
 		{
+			onClick = l;
+		}
+
+		/// <summary>A click on the view (on the main loop): its click listener runs; false when it has none.</summary>
+		public bool PerformClick ()
+		{
+			onClick?.OnClick (this);
+			return onClick != null;
 		}
 
 		public virtual View FindViewById (int id) => id != 0 && Id == id ? this : null;
@@ -72,6 +82,7 @@ namespace Android.Views
 		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
 		public partial interface IOnClickListener : IJavaObject, IJavaPeerable
 		{
+			void OnClick (View v);
 		}
 	}
 

@@ -1,6 +1,6 @@
 // Stands for the android.widget classes the app uses: TextView (text you can read and set), ProgressBar,
-// Toast (a shown toast is recorded in AndroidHost.Toasts) and PopupMenu (a menu the app fills; nobody
-// here picks from it).
+// Toast (a shown toast is recorded in AndroidHost.Toasts) and PopupMenu (a menu the app fills; once shown,
+// AndroidHost.ShownPopup holds it until one of its items is clicked).
 using System;
 using Android.App;
 using Android.Content;
@@ -56,6 +56,8 @@ namespace Android.Widget
 	[Register ("android/widget/PopupMenu", DoNotGenerateAcw=true)]
 	public partial class PopupMenu : Java.Lang.Object
 	{
+		IOnMenuItemClickListener listener;
+
 		public PopupMenu (Context context, View anchor, GravityFlags gravity)
 		{
 			Menu = new MenuImpl (context);
@@ -65,15 +67,26 @@ namespace Android.Widget
 
 		public void SetOnMenuItemClickListener (IOnMenuItemClickListener listener)
 		{
+			this.listener = listener;
 		}
 
-		public void Show ()
+		public void Show () => AndroidHost.ShownPopup = this;
+
+		/// <summary>Plays a tap on the item of that title: on the main loop its listener runs and the popup closes.</summary>
+		public void Click (string title)
 		{
+			AndroidHost.Invoke (() => {
+				IMenuItem item = ((MenuImpl) Menu).FindByTitle (title) ?? throw new ArgumentException ("The popup has no item " + title);
+				listener?.OnMenuItemClick (item);
+				if (AndroidHost.ShownPopup == this)
+					AndroidHost.ShownPopup = null;
+			});
 		}
 
 		[Register ("android/widget/PopupMenu$OnMenuItemClickListener", "", "Android.Widget.PopupMenu/IOnMenuItemClickListenerInvoker")]
 		public partial interface IOnMenuItemClickListener : IJavaObject, IJavaPeerable
 		{
+			bool OnMenuItemClick (IMenuItem item);
 		}
 	}
 }

@@ -1,7 +1,8 @@
 // Stands for androidx.appcompat (AppCompatActivity, its ActionBar, the AppCompat AlertDialog),
 // androidx.fragment (FragmentActivity, Fragment, FragmentManager, FragmentStatePagerAdapter) and
-// androidx.core.content (ContextCompat, FileProvider). A FragmentActivity hands its options menu to the
-// fragments that have one; a fragment's view is built by its OnCreateView when a pager shows it.
+// androidx.core.content (ContextCompat, FileProvider). A FragmentActivity hands its options menu, and a
+// selected item of it, to the fragments that have one shown (a pager shows its current page's); a
+// fragment's view is built by its OnCreateView when a pager shows it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,9 +29,16 @@ namespace AndroidX.Fragment.App
 		public override bool OnCreateOptionsMenu (IMenu menu)
 		{
 			bool show = base.OnCreateOptionsMenu (menu);
-			foreach (Fragment f in SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu))
+			foreach (Fragment f in SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu && f.MenuVisible))
 				f.OnCreateOptionsMenu (menu, new MenuInflater (this));
 			return show;
+		}
+
+		/// <summary>The item goes to the fragments with a shown options menu, until one handles it.</summary>
+		internal override bool DispatchOptionsItemSelected (IMenuItem item)
+		{
+			return base.DispatchOptionsItemSelected (item)
+				|| SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu && f.MenuVisible).Any (f => f.OnOptionsItemSelected (item));
 		}
 	}
 
@@ -44,6 +52,9 @@ namespace AndroidX.Fragment.App
 		public Bundle Arguments { get; set; }
 
 		public bool HasOptionsMenu { get; set; }
+
+		/// <summary>Whether its options menu is part of the activity's (a pager shows only its current page's).</summary>
+		internal bool MenuVisible { get; set; } = true;
 
 		public FragmentActivity Activity { get; internal set; }
 
@@ -97,6 +108,7 @@ namespace AndroidX.Fragment.App
 	public abstract partial class FragmentStatePagerAdapter : AndroidX.ViewPager.Widget.PagerAdapter
 	{
 		readonly FragmentManager fm;
+		Fragment primary;
 
 		protected FragmentStatePagerAdapter (FragmentManager fm)
 		{
@@ -108,8 +120,20 @@ namespace AndroidX.Fragment.App
 		public override Java.Lang.Object InstantiateItem (ViewGroup container, int position)
 		{
 			Fragment fragment = GetItem (position);
+			fragment.MenuVisible = false;
 			fm.Add (fragment, container);
 			return fragment;
+		}
+
+		public override void SetPrimaryItem (ViewGroup container, int position, Java.Lang.Object @object)
+		{
+			var fragment = (Fragment) @object;
+			if (fragment == primary)
+				return;
+			if (primary != null)
+				primary.MenuVisible = false;
+			fragment.MenuVisible = true;
+			primary = fragment;
 		}
 	}
 }

@@ -1,7 +1,7 @@
 // Stands for androidx.viewpager (ViewPager, PagerAdapter), androidx.recyclerview (RecyclerView with its
 // Adapter, ViewHolder, ItemDecoration and LinearLayoutManager) and Material's TabLayout. A pager shows the
-// current page and its neighbours; a recycler view holds one bound view holder per item and rebinds them
-// all when its adapter says the data changed.
+// current page (its primary item) and its neighbours; a recycler view holds one bound view holder per item
+// and rebinds them all when its adapter says the data changed.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -21,6 +21,10 @@ namespace AndroidX.ViewPager.Widget
 		{
 			throw new NotSupportedException ("Required method InstantiateItem was not overridden");
 		}
+
+		public virtual void SetPrimaryItem (ViewGroup container, int position, Java.Lang.Object @object)
+		{
+		}
 	}
 
 	[Register ("androidx/viewpager/widget/ViewPager", DoNotGenerateAcw=true)]
@@ -33,14 +37,17 @@ namespace AndroidX.ViewPager.Widget
 		{
 		}
 
-		/// <summary>Setting an adapter shows its first page and the page beside it, as the default offscreen limit does.</summary>
+		/// <summary>Setting an adapter shows its first page (the current one) and the page beside it, as the default offscreen limit does.</summary>
 		public PagerAdapter Adapter {
 			get => adapter;
 			set {
 				adapter = value;
 				RemoveAllViews ();
-				for (int p = 0; adapter != null && p <= Math.Min (adapter.Count - 1, 1); p++)
-					adapter.InstantiateItem (this, p);
+				for (int p = 0; adapter != null && p <= Math.Min (adapter.Count - 1, 1); p++) {
+					Java.Lang.Object page = adapter.InstantiateItem (this, p);
+					if (p == 0)
+						adapter.SetPrimaryItem (this, p, page);
+				}
 			}
 		}
 	}
