@@ -162,6 +162,11 @@ namespace AndroidHost
                     PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "AdyenLocal");
                     Console.WriteLine($"Adyen stand-in terminal on http://127.0.0.1:{port}/terminal");
                     return adyen;
+                case "zennoto":
+                    // The smart-POS payment app is on the device (played by SmartPosApp.cs): no terminal to start.
+                    PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "ZennotoSmartPOS");
+                    Console.WriteLine("Zennoto smart-POS provider: payments go to the smart-POS payment app this host plays");
+                    return null;
                 default:
                     throw new ArgumentException("--terminal takes velnemex or adyen");
             }
@@ -184,6 +189,7 @@ namespace AndroidHost
         {
             Context context = Application.Context;
             Android.App.AndroidHost.DeclareFileProvider("com.melrivik.appshell", context.GetExternalFilesDir(null).AbsolutePath);
+            Android.App.AndroidHost.DeclareInstalled("melrivik.omni.pos.android"); // the mPOS app that OpenMPOS starts
             Android.App.AndroidHost.IntentStarted += intent => Console.WriteLine("other app started: " + intent);
             Android.App.AndroidHost.ResultRequested += request =>
             {
@@ -197,6 +203,11 @@ namespace AndroidHost
                     File.WriteAllText(file, "");
                     request.SetResult(Result.Ok, new Intent { Data = Android.Net.Uri.FromFile(new Java.IO.File(file)) });
                     Console.WriteLine("document picked: " + file);
+                }
+                else if (request.Intent.Action == MelveDex.Plugin.Zennoto.SmartPOS.EFT.ActionTransaction)
+                {
+                    // The smart-POS payment app (SmartPosApp.cs) pays and answers.
+                    SmartPosApp.Answer(request);
                 }
                 else
                 {

@@ -1,5 +1,5 @@
 // Stands in for the payment plug-ins that 008's PluginFactory names but that are not part of this
-// code base (Mock, AltaPay.PAX.Droid, Zennoto.SmartPOS, Pax.Hardware, Softpay.Droid). Each manager keeps
+// code base (Mock, AltaPay.PAX.Droid, Pax.Hardware, Softpay.Droid). Each manager keeps
 // its settings in a SettingsService named after it and refuses to connect: it has no terminal behind it.
 using System.Threading.Tasks;
 using MelveDex.Core;
@@ -78,14 +78,6 @@ namespace MelveDex.Plugin.AltaPay.PAX.Droid
     public class EAManagement : AbsentPlugin
     {
         public EAManagement(string id) : base("AltaPay.PAX", id) { }
-    }
-}
-
-namespace MelveDex.Plugin.Zennoto.SmartPOS
-{
-    public class EAManagement : AbsentPlugin
-    {
-        public EAManagement(string id) : base("Zennoto.SmartPOS", id) { }
     }
 }
 

@@ -50,7 +50,7 @@ namespace SytaNia.Tests.App
     /// after another.
     /// </summary>
     [Collection("App")]
-    public class AppTests : IDisposable
+    public partial class AppTests : IDisposable
     {
         const string VelnemexStore = "MelveDex.Plugin.VelneMex-Android";
         const string AdyenStore = "MelveDex.Plugin.AdyenLocal-Android";

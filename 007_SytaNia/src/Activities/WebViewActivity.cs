@@ -135,6 +135,8 @@ namespace SytaNia.Activities
             base.OnActivityResult(requestCode, resultCode, data);
             if (data == null)
             {
+                if (requestCode == ZennotoRequestCode)
+                    CancelPisTransaction();
                 return;
             }
             LogService.Log(LogLevel.Debug, $"OnActivityResult RequestCode {requestCode}, ResultCode {resultCode}");
@@ -547,13 +549,13 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.PurchaseSync(eftTransactionRequest.AmountBreakdown, eftTransactionRequest.ClientID);
 
                 if (transactionResponse == null)
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {            
                             if (pisResponse == null)
@@ -585,6 +587,7 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.VoidSync(eftTransactionRequest.AmountBreakdown,
                                                                     (int)eftTransactionRequest.TenderType,
                                                                     eftTransactionRequest.ClientID,
@@ -593,10 +596,9 @@ namespace SytaNia.Activities
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {
-                            return Newtonsoft.Json.JsonConvert.SerializeObject(pisResponse.ToEftTransaction());
+                            return pisResponse == null ? "" : Newtonsoft.Json.JsonConvert.SerializeObject(pisResponse.ToEftTransaction());
                         }
                     }
                     else
@@ -614,15 +616,15 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.RefundSync(eftTransactionRequest.AmountBreakdown);
                 if (transactionResponse == null)
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {
-                            return Newtonsoft.Json.JsonConvert.SerializeObject(pisResponse.ToEftTransaction());
+                            return pisResponse == null ? "" : Newtonsoft.Json.JsonConvert.SerializeObject(pisResponse.ToEftTransaction());
                         }
                     }
                     else
@@ -639,15 +641,15 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.GetLastTransactionSync();
                 if (transactionResponse == null)
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {
-                            return Newtonsoft.Json.JsonConvert.SerializeObject(pisResponse.ToEftTransaction());
+                            return pisResponse == null ? "" : Newtonsoft.Json.JsonConvert.SerializeObject(pisResponse.ToEftTransaction());
                         }
                     }
                     else
@@ -820,13 +822,13 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.PurchaseSync(amountBreakdownJson, clientId);
 
                 if (transactionResponse == null)
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {
                             if (pisResponse == null)
@@ -854,12 +856,12 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.VoidSync(amountBreakdownJson, tenderType, clientId, transactionId);
                 if (transactionResponse == null)
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {
                             return Newtonsoft.Json.JsonConvert.SerializeObject(paymentService.ConvertResponse(pisResponse));
@@ -882,12 +884,12 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.RefundSync(amountBreakdownJson);
                 if (transactionResponse == null)
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {
                             return Newtonsoft.Json.JsonConvert.SerializeObject(paymentService.ConvertResponse(pisResponse));
@@ -909,12 +911,12 @@ namespace SytaNia.Activities
                 PaymentService paymentService = PaymentService.GetPaymentService(context);
 
                 TransactionResponse transactionResponse = null;
+                pisResponseReceived = new ManualResetEvent(false);
                 transactionResponse = paymentService.GetLastTransactionSync();
                 if (transactionResponse == null)
                 {
                     if (paymentService.IsPIS())
                     {
-                        pisResponseReceived = new ManualResetEvent(false);
                         if (pisResponseReceived.WaitOne())
                         {
                             return Newtonsoft.Json.JsonConvert.SerializeObject(paymentService.ConvertResponse(pisResponse));

@@ -1,6 +1,6 @@
 // Stand-in for the Android system around the app (no such type exists on a device): the data folder that
 // holds preferences and files, the main (UI) loop, the activity stack, other apps started (for a result),
-// broadcasts, shown dialogs and toasts, and declared file providers.
+// broadcasts, shown dialogs and toasts, declared file providers and other apps declared installed.
 // An example or a test plays the system through this object.
 using System;
 using System.Collections.Concurrent;
@@ -234,6 +234,16 @@ namespace Android.App
 		{
 			return fileProviders.TryGetValue (authority, out var roots) ? roots : null;
 		}
+
+		static readonly ConcurrentDictionary<string, bool> installed = new ConcurrentDictionary<string, bool> ();
+
+		/// <summary>Declares another app installed on the device, so it has a launch intent.</summary>
+		public static void DeclareInstalled (string packageName)
+		{
+			installed [packageName] = true;
+		}
+
+		internal static bool IsInstalled (string packageName) => packageName != null && installed.ContainsKey (packageName);
 
 		/// <summary>Forgets the activity stack, receivers and what was shown (between tests).</summary>
 		public static void Reset ()

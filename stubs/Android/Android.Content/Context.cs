@@ -161,7 +161,7 @@ namespace Android.Content.PM
 		ScreenSize = 1024,
 	}
 
-	/// <summary>Stands for android.content.pm.PackageManager: no other app is installed beside the app here.</summary>
+	/// <summary>Stands for android.content.pm.PackageManager: other apps are installed only where the host declares them (AndroidHost.DeclareInstalled).</summary>
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw=true)]
 	public partial class PackageManager : Java.Lang.Object
 	{
@@ -169,10 +169,12 @@ namespace Android.Content.PM
 		{
 		}
 
-		/// <summary>The launcher intent of an installed package: null, as the package is not installed.</summary>
+		/// <summary>The launcher intent of an installed package; null for a package the host has not declared installed.</summary>
 		public virtual Intent GetLaunchIntentForPackage (string packageName)
 		{
-			return null;
+			if (!AndroidHost.IsInstalled (packageName))
+				return null;
+			return new Intent ("android.intent.action.MAIN").AddCategory ("android.intent.category.LAUNCHER").SetPackage (packageName);
 		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stands for android.content.Intent and IntentFilter: an action, categories, a component (the activity
-// class SetClass names), a MIME type, data and extras; a filter matches an intent by action and
+// class SetClass names), a package, a MIME type, data and extras; a filter matches an intent by action and
 // categories as Android does.
 using System;
 using System.Collections.Generic;
@@ -53,6 +53,15 @@ namespace Android.Content
 			return this;
 		}
 
+		/// <summary>The package of the app the intent goes to, or null.</summary>
+		public string Package { get; private set; }
+
+		public Intent SetPackage (string packageName)
+		{
+			Package = packageName;
+			return this;
+		}
+
 		public Intent SetAction (string action)
 		{
 			Action = action;
@@ -103,7 +112,7 @@ namespace Android.Content
 		{
 			return "Intent { act=" + Action + (categories.Count > 0 ? " cat=[" + string.Join (",", categories) + "]" : "")
 				+ (Data != null ? " dat=" + Data : "") + (type != null ? " typ=" + type : "")
-				+ (ComponentType != null ? " cmp=" + ComponentType.FullName : "")
+				+ (Package != null ? " pkg=" + Package : "") + (ComponentType != null ? " cmp=" + ComponentType.FullName : "")
 				+ (extras != null ? " (has extras)" : "") + " }";
 		}
 	}
