@@ -3,7 +3,7 @@
 // input, prints what each call returns and every script the app evaluates in the page, and plays the other
 // apps an intent starts. Options provision the device before launch and can start a stand-in terminal.
 //
-//   dotnet run --project examples/AndroidHost -- [--terminal velnemex|adyen|dalmero|verifone] [--printer NoPrinting|Zennoto|Bixolon|...]
+//   dotnet run --project examples/AndroidHost -- [--terminal velnemex|adyen|dalmero|verifone|zennoto] [--printer NoPrinting|Zennoto|Bixolon|...]
 //                                                [--printer-address ADDRESS] [--data FOLDER]
 //
 // The options only write the device's preference files (FOLDER/shared_prefs/LsAndroidLibraryPrefs.xml) and the
@@ -18,6 +18,7 @@
 //   :broadcast ACTION key=value ...   :back   :click   :errorlog   :quit
 //   :menu log_level_cb   (a tap on the top screen's options item of that id)   :popup Error   (on the shown popup's item)
 //   :row 1   (a tap on the first row of the shown list)
+//   :present EAN-13 4006381333931   (a code held to the Dalmero terminal's reader)   :key VolumeUp   (OnKeyDown)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -181,8 +182,13 @@ namespace AndroidHost
                     PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "Verifone_Point");
                     Console.WriteLine($"Verifone Point stand-in terminal on 127.0.0.1:{mainPort} (secondary {secondaryPort})");
                     return verifone;
+                case "zennoto":
+                    // The smart-POS payment app is on the device (played by SmartPosApp.cs): no terminal to start.
+                    PreferenceUtils.SetString(context, PreferenceUtils.SelectedPaymentServiceProviderKey, "ZennotoSmartPOS");
+                    Console.WriteLine("Zennoto smart-POS provider: payments go to the smart-POS payment app this host plays");
+                    return null;
                 default:
-                    throw new ArgumentException("--terminal takes velnemex, adyen, dalmero or verifone");
+                    throw new ArgumentException("--terminal takes velnemex, adyen, dalmero, verifone or zennoto");
             }
         }
 
@@ -203,6 +209,7 @@ namespace AndroidHost
         {
             Context context = Application.Context;
             Android.App.AndroidHost.DeclareFileProvider("com.melrivik.appshell", context.GetExternalFilesDir(null).AbsolutePath);
+            Android.App.AndroidHost.DeclareInstalled("melrivik.omni.pos.android"); // the mPOS app that OpenMPOS starts
             Android.App.AndroidHost.IntentStarted += intent => Console.WriteLine("other app started: " + intent + Extras(intent));
             Android.App.AndroidHost.ResultRequested += request =>
             {
@@ -217,6 +224,11 @@ namespace AndroidHost
                     request.SetResult(Result.Ok, new Intent { Data = Android.Net.Uri.FromFile(new Java.IO.File(file)) });
                     Console.WriteLine("document picked: " + file);
                     pickedDocument = file;
+                }
+                else if (request.Intent.Action == MelveDex.Plugin.Zennoto.SmartPOS.EFT.ActionTransaction)
+                {
+                    // The smart-POS payment app (SmartPosApp.cs) pays and answers.
+                    SmartPosApp.Answer(request);
                 }
                 else
                 {
