@@ -29,7 +29,7 @@ namespace AndroidX.Fragment.App
 		public override bool OnCreateOptionsMenu (IMenu menu)
 		{
 			bool show = base.OnCreateOptionsMenu (menu);
-			foreach (Fragment f in SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu && f.MenuVisible))
+			foreach (Fragment f in MenuFragments)
 				f.OnCreateOptionsMenu (menu, new MenuInflater (this));
 			return show;
 		}
@@ -38,8 +38,11 @@ namespace AndroidX.Fragment.App
 		internal override bool DispatchOptionsItemSelected (IMenuItem item)
 		{
 			return base.DispatchOptionsItemSelected (item)
-				|| SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu && f.MenuVisible).Any (f => f.OnOptionsItemSelected (item));
+				|| MenuFragments.Any (f => f.OnOptionsItemSelected (item));
 		}
+
+		/// <summary>The fragments whose options menu is shown.</summary>
+		IEnumerable<Fragment> MenuFragments => SupportFragmentManager.Fragments.Where (f => f.HasOptionsMenu && f.MenuVisible);
 	}
 
 	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw=true)]
