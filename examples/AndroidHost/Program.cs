@@ -17,7 +17,7 @@
 //   :scan QR_CODE some-text   (shows a barcode to the camera; then call CameraBarcodeScanner)
 //   :broadcast ACTION key=value ...   :back   :click   :errorlog   :quit
 //   :menu log_level_cb   (a tap on the top screen's options item of that id)   :popup Error   (on the shown popup's item)
-//   :row 1   (a tap on the first row of the shown list)
+//   :tab Payment   (a tap on the error log's tab of that title)   :row 1   (a tap on the first row of the shown tab's list)
 //   :present EAN-13 4006381333931   (a code held to the Dalmero terminal's reader)   :key VolumeUp   (OnKeyDown)
 using System;
 using System.Collections.Generic;
@@ -308,11 +308,23 @@ namespace AndroidHost
                     Android.App.AndroidHost.Invoke(() => (ShownList().GetChildAt(int.Parse(words[1]) - 1) ?? throw new ArgumentException("no row " + words[1])).PerformClick());
                     break;
                 case ":errorlog":
-                    var errorLog = Android.App.AndroidHost.Launch<ErrorLogActivity>();
+                    Android.App.AndroidHost.Launch<ErrorLogActivity>();
                     Thread.Sleep(1000);
-                    var texts = new List<string>();
-                    Android.App.AndroidHost.Invoke(() => CollectTexts(errorLog.Window.DecorView, texts));
-                    texts.Take(40).ToList().ForEach(Console.WriteLine);
+                    Android.App.AndroidHost.Invoke(() =>
+                    {
+                        var tabs = Tabs();
+                        Console.WriteLine($"tabs: {string.Join(" | ", tabs.TabTitles)} (shown: {tabs.TabTitles[ShownPager().CurrentItem]})");
+                        Rows().Take(20).ToList().ForEach(Console.WriteLine);
+                    });
+                    break;
+                case ":tab":
+                    Android.App.AndroidHost.Invoke(() =>
+                    {
+                        var tabs = Tabs();
+                        int index = tabs.TabTitles.ToList().IndexOf(string.Join(" ", words.Skip(1)));
+                        (tabs.GetTabAt(index) ?? throw new ArgumentException("no tab " + string.Join(" ", words.Skip(1)))).Select();
+                        Rows().Take(20).ToList().ForEach(Console.WriteLine);
+                    });
                     break;
                 default:
                     Console.WriteLine("unknown command " + words[0]);
@@ -322,10 +334,22 @@ namespace AndroidHost
 
         static string pickedDocument;
 
-        /// <summary>The list shown on the screen on top (the error log's current page).</summary>
+        /// <summary>The error log's tabs, on the screen on top.</summary>
+        static Google.Android.Material.Tabs.TabLayout Tabs()
+        {
+            return Android.App.AndroidHost.Activities.Last().FindViewById<Google.Android.Material.Tabs.TabLayout>(SytaNia.Resource.Id.log_tabs);
+        }
+
+        /// <summary>The error log's pager, on the screen on top.</summary>
+        static AndroidX.ViewPager.Widget.ViewPager ShownPager()
+        {
+            return Android.App.AndroidHost.Activities.Last().FindViewById<AndroidX.ViewPager.Widget.ViewPager>(SytaNia.Resource.Id.log_viewpager);
+        }
+
+        /// <summary>The list of the error log's shown tab.</summary>
         static AndroidX.RecyclerView.Widget.RecyclerView ShownList()
         {
-            return Android.App.AndroidHost.Activities.Last().FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(SytaNia.Resource.Id.lookup_item_recyclerview);
+            return ShownPager().ShownPageViews.Select(page => page.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(SytaNia.Resource.Id.lookup_item_recyclerview)).First(list => list != null);
         }
 
         /// <summary>The rows of the shown list, numbered from 1 as :row takes them.</summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using Android.App;
 using Android.Content;
 using AndroidX.RecyclerView.Widget;
+using Google.Android.Material.Tabs;
 using MelriVik.Omni.Domain.DataModel.Base.Log;
 using MelriVik.Omni.Domain.Services.Base.Logs;
 using MelriVik.Omni.Infrastructure.Data.SQLite.Logs;
@@ -15,12 +16,13 @@ namespace SytaNia.Tests.App
 {
     /// <summary>
     /// The error log screen's jobs as a user reaches them, the stand-in playing Android: the level chosen in
-    /// the options menu's popup, a row's detail dialog, saving the logs to a document the picker hands back.
-    /// The app is started first, as it creates the log table.
+    /// the options menu's popup, a row's detail dialog, saving the logs to a document the picker hands back, from
+    /// either tab. The app is started first, as it creates the log table.
     /// </summary>
     public partial class AppTests
     {
-        static RecyclerView List(Activity screen) => screen.FindViewById<RecyclerView>(Resource.Id.lookup_item_recyclerview);
+        /// <summary>The list of the shown tab.</summary>
+        static RecyclerView List(Activity screen) => screen.FindViewById<AndroidX.ViewPager.Widget.ViewPager>(Resource.Id.log_viewpager).ShownPageViews[0].FindViewById<RecyclerView>(Resource.Id.lookup_item_recyclerview);
 
         static string[] Rows(Activity screen) => Texts(List(screen), Resource.Id.logview_body);
 
@@ -65,19 +67,16 @@ namespace SytaNia.Tests.App
             Assert.Equal("Receipt not printed" + Environment.NewLine + Environment.NewLine + "at PrinterService.Print()", dialog.Message);
         }
 
-        [Fact]
-        public void SaveToDocuments_WritesTheShownLogsIntoThePickedDocument()
+        /// <summary>Picks "Save logs to documents" on the screen, the picker handing back a new document: the title it was asked for, and the text written.</summary>
+        (string Title, string Text) SaveToDocuments(Activity screen)
         {
-            string document = Path.Combine(data, "picked.txt");
+            string document = Path.Combine(data, "picked.txt"), title = null;
             Action<ActivityRequest> picker = request =>
             {
+                title = request.Intent.Extras.GetString(Intent.ExtraTitle, null);
                 File.WriteAllText(document, "");
                 request.SetResult(Result.Ok, new Intent { Data = Android.Net.Uri.FromFile(new Java.IO.File(document)) });
             };
-            Launch();
-            LogService.Log(LogLevel.Error, "Printer out of paper");
-            var screen = OpenErrorLog();
-
             AndroidHost.ResultRequested += picker;
             try
             {
@@ -88,8 +87,36 @@ namespace SytaNia.Tests.App
             {
                 AndroidHost.ResultRequested -= picker;
             }
+            return (title, File.ReadAllText(document));
+        }
 
-            Assert.Contains("Printer out of paper", File.ReadAllText(document));
+        [Fact]
+        public void SaveToDocuments_WritesTheShownLogsIntoThePickedDocument()
+        {
+            Launch();
+            LogService.Log(LogLevel.Error, "Printer out of paper");
+            var screen = OpenErrorLog();
+
+            var saved = SaveToDocuments(screen);
+
+            Assert.Equal("AppShellLogs.txt", saved.Title);
+            Assert.Contains("Printer out of paper", saved.Text);
+        }
+
+        [Fact]
+        public void PaymentTab_SavesThePluginsLogNotTheApps()
+        {
+            StartVelnemex();
+            Purchase(Launch(), 12.50m);
+            var screen = OpenErrorLog();
+
+            AndroidHost.Invoke(() => screen.FindViewById<TabLayout>(Resource.Id.log_tabs).GetTabAt(1).Select());
+            Wait(() => Rows(screen).Length > 0);
+            var saved = SaveToDocuments(screen);
+
+            Assert.Equal("AppShellExternalAccessoryLogs.txt", saved.Title);
+            Assert.Contains("Sending: {", saved.Text);
+            Assert.DoesNotContain("Request: command: Purchase", saved.Text);
         }
     }
 }

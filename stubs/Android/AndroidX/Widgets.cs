@@ -4,6 +4,7 @@
 // and rebinds them all when its adapter says the data changed.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
@@ -31,6 +32,8 @@ namespace AndroidX.ViewPager.Widget
 	public partial class ViewPager : ViewGroup
 	{
 		PagerAdapter adapter;
+		int currentItem;
+		readonly Dictionary<int, (Java.Lang.Object Page, View[] Views)> pages = new Dictionary<int, (Java.Lang.Object, View[])> ();
 
 		public ViewPager (Context context)
 			: base (context)
@@ -43,12 +46,36 @@ namespace AndroidX.ViewPager.Widget
 			set {
 				adapter = value;
 				RemoveAllViews ();
-				for (int p = 0; adapter != null && p <= Math.Min (adapter.Count - 1, 1); p++) {
-					Java.Lang.Object page = adapter.InstantiateItem (this, p);
-					if (p == 0)
-						adapter.SetPrimaryItem (this, p, page);
-				}
+				pages.Clear ();
+				currentItem = 0;
+				Populate ();
 			}
+		}
+
+		/// <summary>The page shown; setting it (as a tap on a tab does) creates it and its neighbours if need be and makes it the adapter's primary item.</summary>
+		public int CurrentItem {
+			get => currentItem;
+			set {
+				currentItem = Math.Max (0, Math.Min (value, (adapter?.Count ?? 1) - 1));
+				Populate ();
+			}
+		}
+
+		/// <summary>The views of the page the screen shows (the stand-in's own: on a device the other pages lie off screen).</summary>
+		public IReadOnlyList<View> ShownPageViews => pages.TryGetValue (currentItem, out var page) ? page.Views : Array.Empty<View> ();
+
+		void Populate ()
+		{
+			if (adapter == null)
+				return;
+			for (int p = Math.Max (0, currentItem - 1); p <= Math.Min (adapter.Count - 1, currentItem + 1); p++) {
+				if (pages.ContainsKey (p))
+					continue;
+				int first = ChildCount;
+				Java.Lang.Object page = adapter.InstantiateItem (this, p);
+				pages [p] = (page, Enumerable.Range (first, ChildCount - first).Select (GetChildAt).ToArray ());
+			}
+			adapter.SetPrimaryItem (this, currentItem, pages [currentItem].Page);
 		}
 	}
 }
