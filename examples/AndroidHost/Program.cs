@@ -320,9 +320,9 @@ namespace AndroidHost
                 case ":tab":
                     Android.App.AndroidHost.Invoke(() =>
                     {
+                        string title = string.Join(" ", words.Skip(1));
                         var tabs = Tabs();
-                        int index = tabs.TabTitles.ToList().IndexOf(string.Join(" ", words.Skip(1)));
-                        (tabs.GetTabAt(index) ?? throw new ArgumentException("no tab " + string.Join(" ", words.Skip(1)))).Select();
+                        (tabs.GetTabAt(tabs.TabTitles.ToList().IndexOf(title)) ?? throw new ArgumentException("no tab " + title)).Select();
                         Rows().Take(20).ToList().ForEach(Console.WriteLine);
                     });
                     break;

@@ -40,8 +40,6 @@ namespace Google.Android.Material.Tabs
 
 			public int Position { get; }
 
-			public string Text => parent.tabTitles [Position];
-
 			/// <summary>Selects the tab, which shows its page of the pager set up with it.</summary>
 			public void Select ()
 			{
