@@ -85,6 +85,8 @@ namespace AndroidX.RecyclerView.Widget
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw=true)]
 	public partial class RecyclerView : ViewGroup
 	{
+		public const int NoPosition = -1;
+
 		Adapter adapter;
 
 		public RecyclerView (Context context)
@@ -152,8 +154,6 @@ namespace AndroidX.RecyclerView.Widget
 		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw=true)]
 		public abstract partial class ViewHolder : Java.Lang.Object
 		{
-			public const int NoPosition = -1;
-
 			protected ViewHolder (View itemView)
 			{
 				ItemView = itemView ?? throw new ArgumentException ("itemView may not be null");

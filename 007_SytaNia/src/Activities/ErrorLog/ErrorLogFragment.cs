@@ -220,7 +220,7 @@ namespace SytaNia.Activities.ErrorLog
                 var s = new StringBuilder();
                 // Each entry is the full date and time, the message, an optional stack trace, then
                 // a dashed separator line.
-                foreach (var log in logs)
+                foreach (var log in logs ?? new List<Log>())
                 {
                     s.Append(log.TimeStamp.ToString("F") + System.Environment.NewLine + log.Message + System.Environment.NewLine + System.Environment.NewLine);
                     if (!string.IsNullOrEmpty(log.Stacktrace))
@@ -478,7 +478,10 @@ namespace SytaNia.Activities.ErrorLog
         /// </summary>
         public void OnClick(View v)
         {
-            itemClicked(AdapterPosition);
+            if (AdapterPosition != RecyclerView.NoPosition)
+            {
+                itemClicked(AdapterPosition);
+            }
         }
     }
 }
