@@ -380,19 +380,25 @@ namespace SytaNia
         }
 
         /// <summary>
-        /// async void: callers cannot await power off, and exceptions from PowerOff are not caught
-        /// here.
+        /// async void: callers cannot await power off; exceptions from PowerOff are logged here.
         /// </summary>
         public async void StopBarcodeScanner()
         {
-            await Task.Run(() =>
+            IBarcodeReaderService scanner = GetBarcodeScanner();
+            try
             {
-                IBarcodeReaderService scanner = GetBarcodeScanner();
-                if (scanner != null)
+                await Task.Run(() =>
                 {
-                    scanner.PowerOff();
-                }
-            });
+                    if (scanner != null)
+                    {
+                        scanner.PowerOff();
+                    }
+                });
+            }
+            catch (Exception ex)
+            {
+                LogService.Log(LogLevel.Error, $"PaymentService.StopBarcodeScanner() failed: \n {ex.Message}");
+            }
         }
 
         private void BarcodeScannerOnBarcodeRead(string code, BarcodeType type)
@@ -661,15 +667,23 @@ namespace SytaNia
         }
 
         /// <summary>
-        /// async void: exceptions from building or starting the intent are not caught and the
+        /// async void: exceptions from building or starting the intent are logged and the
         /// caller cannot await it.
         /// </summary>
         private async void HandlePisVoidRequest(IPIS pis,VoidRequest voidRequest)
         {
-
-	        await LogService.LogAsync(LogLevel.Debug, $"VoidAsync VoidRequest: {voidRequest}");
-			var intent = (Intent)pis.GetVoidInitiationService(voidRequest, Android.App.Application.Context.PackageName, "DordaVia.AppShell.MelveDexPisResponseActivity");
-			context.StartActivityForResult(intent, 666);
+            try
+            {
+	            await LogService.LogAsync(LogLevel.Debug, $"VoidAsync VoidRequest: {voidRequest}");
+			    var intent = (Intent)pis.GetVoidInitiationService(voidRequest, Android.App.Application.Context.PackageName, "DordaVia.AppShell.MelveDexPisResponseActivity");
+			    context.StartActivityForResult(intent, 666);
+            }
+            catch (Exception e)
+            {
+                LogService.Log(LogLevel.Error, $"PaymentService.VoidAsync() - VoidAsync failed: \n {e.Message}");
+                WebViewActivity webViewActivity = context as WebViewActivity;
+                webViewActivity?.CancelPisTransaction();
+            }
         }
 
         public TransactionResponse RefundSync(string amountBreakdownJson)
@@ -696,8 +710,8 @@ namespace SytaNia
         {
             MelveDex.Domain.EFT.AmountBreakdown amountBreakDown = ConvertToMelveDexAmountBreakdown(navAmountBreakdown);
 
-            // Refunds carry no client id parameter; the request id is fixed.
-            var refundRequest = new RefundRequest() {AmountBreakdown = amountBreakDown, TransactionId = "123456"};
+            // Refunds carry no client id parameter; each request gets a new GUID.
+            var refundRequest = new RefundRequest() {AmountBreakdown = amountBreakDown, TransactionId = Guid.NewGuid().ToString()};
 
             TransactionResponse response = null;
             var ef = GetEaManagement()?.GetEFT();

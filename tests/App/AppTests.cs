@@ -179,10 +179,13 @@ namespace SytaNia.Tests.App
             var view = Launch();
 
             var response = JObject.Parse(Bridge(view, "Refund", "dev", "{\"TotalAmount\":7.25,\"CurrencyCode\":\"EUR\"}", 0, "pos-2", "", ""));
+            var second = JObject.Parse(Bridge(view, "Refund", "dev", "{\"TotalAmount\":3.00,\"CurrencyCode\":\"EUR\"}", 0, "pos-3", "", ""));
 
             Assert.Equal((int)AuthorizationStatus.Authorized, (int)response["AuthorizationStatus"]);
             Assert.Equal(7.25m, (decimal)response["AmountBreakdown"]["TotalAmount"]);
             Assert.Equal("APPROVED", (string)response["CustomerReceipt"].Last.First);
+            // Each refund is its own request to the terminal.
+            Assert.NotEqual((string)response["ClientId"], (string)second["ClientId"]);
         }
 
         [Fact]
