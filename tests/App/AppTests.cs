@@ -348,6 +348,20 @@ namespace SytaNia.Tests.App
         }
 
         [Fact]
+        public void Print_WhoseFirstReceiptFails_ReportsTheFailureThoughTheLastOnePrints()
+        {
+            var adyen = StartAdyen();
+            PreferenceUtils.SetInt(Context, PreferenceUtils.SelectedPrinter, (int)PrinterTypes.Zennoto);
+            var view = Launch();
+
+            var response = JObject.Parse(Bridge(view, "Print", "dev", "{}",
+                "[{\"LineType\":\"Barcode\",\"Text\":\"\"},{\"LineType\":\"Cut\"},{\"LineType\":\"Text\",\"Text\":\"Thank you\"}]", false, "job-5"));
+
+            Assert.Contains("Thank you", adyen.PrintedLines);
+            Assert.False((bool)response["Success"]);
+        }
+
+        [Fact]
         public void Print_WithBrokenPrintData_FailsInsteadOfBlockingTheBridge()
         {
             PreferenceUtils.SetInt(Context, PreferenceUtils.SelectedPrinter, (int)PrinterTypes.Bixolon);

@@ -56,6 +56,7 @@ namespace SytaNia.Services
                 bool printerConnected = true;
                 bool printSuccess = false;
                 string printMessage = "";
+                bool anyPartFailed = false;
 
                 // InitPrinter must run before the NoPrinting check; for NoPrinting it creates
                 // nothing and returns true.
@@ -116,8 +117,8 @@ namespace SytaNia.Services
                             // appears twice is never flagged as last at its first position.
                             bool isLastPrint = receipts.IndexOf(t) == receipts.Count - 1;
 
-                            // Each part overwrites printSuccess, so the result reflects only the
-                            // last part; an earlier failure is hidden if a later part succeeds.
+                            // Each part overwrites printSuccess; anyPartFailed keeps earlier
+                            // failures so the result reflects every part.
                             printSuccess = await AppData.Printer.PrintReceipt(t, isLastPrint, printerConfig);
                         }
                         catch (BarcodeInvalidException)
@@ -144,6 +145,7 @@ namespace SytaNia.Services
                             printMessage = ex.Message;
                             LogService.Log(LogLevel.Error, "Could not print: " + printMessage);
                         }
+                        anyPartFailed |= !printSuccess;
                     }
 
                     // Reached for every part because each print is wrapped in its own catch-all.
@@ -161,7 +163,7 @@ namespace SytaNia.Services
 
                 return new PrintResult
                 {
-                    PrintSuccess = printSuccess,
+                    PrintSuccess = printSuccess && !anyPartFailed,
                     Message = printMessage
                 };
             }
