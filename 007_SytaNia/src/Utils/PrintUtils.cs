@@ -132,57 +132,93 @@ namespace SytaNia.Utils
         }
 
         /// <summary>
-        /// Creates a temporary printer only to read a capability, then clears it. This also tears
-        /// down any printer already in use.
+        /// Creates a temporary printer only to read a capability, then clears it. Any printer
+        /// already in use is set aside meanwhile and put back afterwards.
         /// </summary>
         public static bool PrinterUsesPrintWidth(PrinterTypes type, AppCompatActivity context)
         {
-            InitPrinter(context, type);
+            var existing = AppData.Printer;
+            AppData.Printer = null;
+            try
+            {
+                InitPrinter(context, type);
 
-            if (AppData.Printer == null)
-                return false;
+                if (AppData.Printer == null)
+                    return false;
 
-            bool response = AppData.Printer.UsesPrinterWidth;
-            ClearPrinter();
-            return response;
+                bool response = AppData.Printer.UsesPrinterWidth;
+                ClearPrinter();
+                return response;
+            }
+            finally
+            {
+                AppData.Printer = existing;
+            }
         }
 
         public static PrinterConnectionTypes PrinterConnectionType(PrinterTypes type, AppCompatActivity context)
         {
-            InitPrinter(context, type);
+            var existing = AppData.Printer;
+            AppData.Printer = null;
+            try
+            {
+                InitPrinter(context, type);
 
-            // A type that builds no printer is reported as Internal.
-            if (AppData.Printer == null)
-                return PrinterConnectionTypes.Internal;
+                // A type that builds no printer is reported as Internal.
+                if (AppData.Printer == null)
+                    return PrinterConnectionTypes.Internal;
 
-            PrinterConnectionTypes response = AppData.Printer.ConnectionType;
-            ClearPrinter();
-            return response;
+                PrinterConnectionTypes response = AppData.Printer.ConnectionType;
+                ClearPrinter();
+                return response;
+            }
+            finally
+            {
+                AppData.Printer = existing;
+            }
         }
 
         public static List<PrinterModels> PrinterModels(PrinterTypes type, AppCompatActivity context)
         {
-            InitPrinter(context, type);
+            var existing = AppData.Printer;
+            AppData.Printer = null;
+            try
+            {
+                InitPrinter(context, type);
 
-            // Null means the selected type creates no printer object.
-            if (AppData.Printer == null)
-                return null;
+                // Null means the selected type creates no printer object.
+                if (AppData.Printer == null)
+                    return null;
 
-            List<PrinterModels> response = AppData.Printer.PrinterModels;
-            ClearPrinter();
-            return response;
+                List<PrinterModels> response = AppData.Printer.PrinterModels;
+                ClearPrinter();
+                return response;
+            }
+            finally
+            {
+                AppData.Printer = existing;
+            }
         }
 
         public static List<PrinterLanguages> PrinterLanguages(PrinterTypes type, AppCompatActivity context)
         {
-            InitPrinter(context, type);
+            var existing = AppData.Printer;
+            AppData.Printer = null;
+            try
+            {
+                InitPrinter(context, type);
 
-            if (AppData.Printer == null)
-                return null;
+                if (AppData.Printer == null)
+                    return null;
 
-            List<PrinterLanguages> response = AppData.Printer.PrinterLanguages;
-            ClearPrinter();
-            return response;
+                List<PrinterLanguages> response = AppData.Printer.PrinterLanguages;
+                ClearPrinter();
+                return response;
+            }
+            finally
+            {
+                AppData.Printer = existing;
+            }
         }
 
     }
