@@ -10,7 +10,7 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer {
 	/// eu/zennoto/lab/smartpos/sdk/utility/printer/SlipPrinter
 	/// </java-name>
 	[global::Android.Runtime.Register ("eu/zennoto/lab/smartpos/sdk/utility/printer/SlipPrinter", "", "EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer.ISlipPrinterInvoker")]
-	public interface ISlipPrinter : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	public partial interface ISlipPrinter : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
 		/// Getter-only property bound to getCustomerRefundSlip(); the parameterless
