@@ -9,8 +9,5 @@ namespace EU.Zennoto.Lab.Smartpos.Sdk.Utility.Printer {
 		/// <summary>
 		/// Nullable: a null Java string comes back as null.
 		/// </summary>
-		string? GetCustomerRefundSlip ();
-
-		string? GetPaymentSlip ();
 	}
 }
