@@ -53,7 +53,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
                 // Counts the pairs from the number of colon-separated parts. For example,
                 // "HEIMILD: 123456 FÆRSLA: 0042" has 3 parts, giving 2 pairs: AuthCode=123456 and
                 // MsgID=0042.
-                var pairCount = (tempLine.Split(':').Length + 1) / 2;
+                var pairCount = tempLine.Split(':').Length - 1;
                 for (int i = 0; i < pairCount; i++)
                 {
                     delPos = tempLine.IndexOf(':');
