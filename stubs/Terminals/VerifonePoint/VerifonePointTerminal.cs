@@ -221,7 +221,7 @@ namespace Terminals.VerifonePoint
                     return LastTransaction(request);
                 case "DAYSUMMARY":
                 case "PRESETTLEMENT":
-                    return Report(request);
+                    return function == "REPORT" ? Report(request) : Status("59006", "COMMAND NOT SUPPORTED", "ERROR", request);
                 default:
                     return Status("59006", "COMMAND NOT SUPPORTED", "ERROR", request);
             }

@@ -299,7 +299,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
             // Create parent element
             XDocument requestXml = new XDocument(
                 new XElement("TRANSACTION",
-                    new XElement("FUNCTION_TYPE", FunctionTypes.DEVICE.ToString()),
+                    new XElement("FUNCTION_TYPE", FunctionTypes.REPORT.ToString()),
                     new XElement("COMMAND", (receiptType.Equals(ReceiptType.ReceiptTypePreSettlement) ? CommandTypes.PRESETTLEMENT.ToString() : CommandTypes.DAYSUMMARY.ToString())),
                     new XElement("MAX_NUM_RECORDS_RETURNED", "8000"),
                     new XElement("SEARCHFIELDS",
