@@ -142,9 +142,9 @@ namespace Infrastructure.Devices.Printer.PedPrinter
                 else if (barcodeSystem == BarcodeSystem.Code39) barcodeFormat = BarcodeFormat.CODE_39;
                 else throw new BarcodeInvalidException(barcodeSystem.ToString());
 
-                // Encoded at a fixed 400 by 50 size; the width, height and characterPosition
-                // arguments are not used.
-                BitMatrix bitMatrix = writer.encode(data, barcodeFormat, 400, 50);
+                // Encoded at the fixed BarcodeWidth by BarcodeHeight size; the width, height and
+                // characterPosition arguments are not used.
+                BitMatrix bitMatrix = writer.encode(data, barcodeFormat, BarcodeWidth, BarcodeHeight);
                 Bitmap bitmap = Bitmap.CreateBitmap(bitMatrix.Width, bitMatrix.Height, Bitmap.Config.Rgb565);
                 
                 for (int w = 0; w < bitMatrix.Width; w++)

@@ -83,9 +83,9 @@ namespace SytaNia
 
         public List<Setting> GetPaymentProviderSettings()
         {
-            // Same -1 "no provider" rule as GetEaManagement; returns null rather than an empty
+            // Same None "no provider" rule as GetEaManagement; returns null rather than an empty
             // list.
-            if ((int)GetPaymentServiceProvider() == -1)
+            if (GetPaymentServiceProvider() == ExternalAccessoryType.None)
             {
                 return null;
             }
@@ -118,9 +118,9 @@ namespace SytaNia
         public IEAManagement GetEaManagement()
         {
             var type = GetPaymentServiceProvider(ExternalAccessoryType.None);
-            // A value of -1 marks "no payment provider"; callers get null then and must check for
+            // None marks "no payment provider"; callers get null then and must check for
             // it.
-            if ((int)type == -1)
+            if (type == ExternalAccessoryType.None)
             {
                 return null;
             }
@@ -525,9 +525,9 @@ namespace SytaNia
             try
             {
                 var intent = (Intent)pis.GetPurchaseInitiationService(purchaseRequest, Android.App.Application.Context.PackageName, "DordaVia.AppShell.MelveDexPisResponseActivity");
-                // Request code 666 is shared by purchase, void, refund and last-transaction
+                // ZennotoRequestCode is shared by purchase, void, refund and last-transaction
                 // intents, so the result handler cannot tell them apart by code.
-                context.StartActivityForResult(intent, 666);
+                context.StartActivityForResult(intent, WebViewActivity.ZennotoRequestCode);
 
             }
             catch (Exception e)
@@ -676,7 +676,7 @@ namespace SytaNia
             {
 	            await LogService.LogAsync(LogLevel.Debug, $"VoidAsync VoidRequest: {voidRequest}");
 			    var intent = (Intent)pis.GetVoidInitiationService(voidRequest, Android.App.Application.Context.PackageName, "DordaVia.AppShell.MelveDexPisResponseActivity");
-			    context.StartActivityForResult(intent, 666);
+			    context.StartActivityForResult(intent, WebViewActivity.ZennotoRequestCode);
             }
             catch (Exception e)
             {
@@ -783,7 +783,7 @@ namespace SytaNia
         {
 
             var intent = (Intent)pis.GetRefundInitiationService(refundRequest, Android.App.Application.Context.PackageName, "DordaVia.AppShell.MelveDexPisResponseActivity");
-            context.StartActivityForResult(intent, 666);
+            context.StartActivityForResult(intent, WebViewActivity.ZennotoRequestCode);
 
         }
 
@@ -859,7 +859,7 @@ namespace SytaNia
 		private void HandlePisGetLastTransactionAsync(IPIS pis)
 		{
 			var intent = (Intent)pis.GetLastTransaction(Android.App.Application.Context.PackageName, "DordaVia.AppShell.MelveDexPisResponseActivity");
-			context.StartActivityForResult(intent, 666);
+			context.StartActivityForResult(intent, WebViewActivity.ZennotoRequestCode);
 		}
 
         public void CancelSync()
