@@ -85,8 +85,8 @@ namespace Infrastructure.Devices.Printer.PedPrinter
         {
             // Pending text is printed before the feed so the blank space lands after it. If that
             // flush fails, no feed is sent.
-            bool clearBuffer = await PrintBuffer();
-            if (clearBuffer)
+            bool bufferPrinted = await PrintBuffer();
+            if (bufferPrinted)
             {
                 if (printerService is ILineFeedPrinting lineFeedPrinter)
                 {
@@ -110,8 +110,8 @@ namespace Infrastructure.Devices.Printer.PedPrinter
 
             // Buffered text goes out first so the image follows it on paper. A failed flush skips
             // the image and returns false.
-            bool clearBuffer = await PrintBuffer();
-            if (clearBuffer)
+            bool bufferPrinted = await PrintBuffer();
+            if (bufferPrinted)
             {
                 if (printerService is IBitmapPrinting bitmapPrinter)
                 {

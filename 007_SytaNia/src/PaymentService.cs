@@ -447,7 +447,7 @@ namespace SytaNia
             {
                 clientId = Guid.NewGuid().ToString();
             }
-            TransactionResponse entertainPayResponse = null;
+            TransactionResponse response = null;
             MelveDex.Domain.EFT.AmountBreakdown amountBreakDown = ConvertToMelveDexAmountBreakdown(navAmountBreakdown);
             var purchaseRequest = new PurchaseRequest() { TransactionId = clientId, AmountBreakdown = amountBreakDown };
             var ef = GetEaManagement()?.GetEFT();
@@ -457,7 +457,7 @@ namespace SytaNia
                 // The progress handler is added on each purchase and not removed here, so repeated
                 // calls add it again.
                 ped.ProgressUpdate += ProgressUpdateReceived;
-                entertainPayResponse = await HandlePedPurchaseRequest(ped, purchaseRequest);
+                response = await HandlePedPurchaseRequest(ped, purchaseRequest);
             }
             else
             {
@@ -469,7 +469,7 @@ namespace SytaNia
                 }
             }
 
-            return entertainPayResponse;
+            return response;
         }
 
         private async Task<TransactionResponse> HandlePedPurchaseRequest(IPED ped, PurchaseRequest purchaseRequest)
@@ -693,10 +693,10 @@ namespace SytaNia
             return response;
         }
 
-        public TransactionResponse RefundSync(AmountBreakdown amountBreakdownJson)
+        public TransactionResponse RefundSync(AmountBreakdown navAmountBreakdown)
         {
             TransactionResponse response = null;
-            AsyncContext.Run(async () => response = await paymentService.RefundAsync(amountBreakdownJson));
+            AsyncContext.Run(async () => response = await paymentService.RefundAsync(navAmountBreakdown));
             return response;
         }
 
@@ -732,7 +732,7 @@ namespace SytaNia
             return response;
         }
 
-        private async Task<TransactionResponse> HandlePedRefundRequest(IPED ped, RefundRequest purchaseRequest)
+        private async Task<TransactionResponse> HandlePedRefundRequest(IPED ped, RefundRequest refundRequest)
         {
             var session = ped as ISession;
             if (session != null)
@@ -753,7 +753,7 @@ namespace SytaNia
             TransactionResponse response;
             try
             {
-                response = await ped.RefundAsync(purchaseRequest);
+                response = await ped.RefundAsync(refundRequest);
             }
             catch (Exception e)
             {
@@ -819,12 +819,12 @@ namespace SytaNia
                 }
                 try
                 {
-                    var transactionrequest = ped as IGetTransaction;
-                    if (transactionrequest != null)
+                    var getTransaction = ped as IGetTransaction;
+                    if (getTransaction != null)
                     {
                         // An empty EFTTransactionId is sent to ask for the last transaction rather
                         // than a specific one.
-                        response = await transactionrequest.GetTransactionAsync(new TransactionIdentification { EFTTransactionId = ""});
+                        response = await getTransaction.GetTransactionAsync(new TransactionIdentification { EFTTransactionId = ""});
                     }
                 }
                 catch (Exception e)
@@ -850,13 +850,13 @@ namespace SytaNia
             {
                 if (ef is IPIS pis)
                 {
-                    HandlePisGetLastTransactionAsync(pis);
+                    HandlePisGetLastTransaction(pis);
                 }
             }
             return response;
         }
 
-		private void HandlePisGetLastTransactionAsync(IPIS pis)
+		private void HandlePisGetLastTransaction(IPIS pis)
 		{
 			var intent = (Intent)pis.GetLastTransaction(Android.App.Application.Context.PackageName, "DordaVia.AppShell.MelveDexPisResponseActivity");
 			context.StartActivityForResult(intent, WebViewActivity.ZennotoRequestCode);
@@ -956,18 +956,18 @@ namespace SytaNia
         /// </summary>
         private Dictionary<int, string> GetReceipt(List<ReceiptLine> receiptLines)
         {
-            Dictionary<int, string> receptItemsList = new Dictionary<int, string>();
+            Dictionary<int, string> receipt = new Dictionary<int, string>();
             if (receiptLines == null)
             {
-                return receptItemsList;
+                return receipt;
             }
             int index = 1;
             foreach (var receiptLine in receiptLines)
             {
-                receptItemsList.Add(index, receiptLine.Line);
+                receipt.Add(index, receiptLine.Line);
                 index++;
             }
-            return receptItemsList;
+            return receipt;
         }
     }
 }

@@ -24,12 +24,12 @@ namespace MelveDex.Factory.Droid {
         public List<string> SupportedPlugins {
             get {
                 try {
-                    List<string> pluginListTypes = new List<string>();
+                    List<string> pluginNames = new List<string>();
                     Array pluginValues = Enum.GetValues(typeof(ExternalAccessoryType));
                     foreach (ExternalAccessoryType pluginValue in pluginValues) {
-                        pluginListTypes.Add(pluginValue.ToString());
+                        pluginNames.Add(pluginValue.ToString());
                     }
-                    return pluginListTypes;
+                    return pluginNames;
                 } catch (Exception e) {
                     throw new EAException(EAException.EAErrorCode.AccessoryManagementException,
                         "Unable to parse ExternalAccessoryType to string", e);

@@ -54,7 +54,7 @@ namespace SytaNia.Activities
         private CentralView centralView;
         private ProgressBar progressBar;
         private bool backPressedOnce;
-        private MyJSInterface jsr;
+        private MyJSInterface jsInterface;
 
         private BroadcastReceiver receiver;
 
@@ -98,8 +98,8 @@ namespace SytaNia.Activities
                 ",  Version Number - " + Xamarin.Essentials.DeviceInfo.VersionString);
 
 
-            jsr = new MyJSInterface(this, centralView.WebView);
-            centralView.AddJavaScriptInterface(jsr, "SytaNia");
+            jsInterface = new MyJSInterface(this, centralView.WebView);
+            centralView.AddJavaScriptInterface(jsInterface, "SytaNia");
         }
 
         protected override void OnResume()
@@ -156,18 +156,18 @@ namespace SytaNia.Activities
                 {
                     if (transactionResponse.TransactionType == TransactionType.Purchase)
                     {
-                        jsr.pisResponse = transactionResponse;
-                        jsr.pisResponseReceived.Set();
+                        jsInterface.pisResponse = transactionResponse;
+                        jsInterface.pisResponseReceived.Set();
                     }
                     else if (transactionResponse.TransactionType == TransactionType.Refund)
                     {
-                        jsr.pisResponse = transactionResponse;
-                        jsr.pisResponseReceived.Set();
+                        jsInterface.pisResponse = transactionResponse;
+                        jsInterface.pisResponseReceived.Set();
                     }
                     else if (transactionResponse.TransactionType == TransactionType.Void)
                     {
-                        jsr.pisResponse = transactionResponse;
-                        jsr.pisResponseReceived.Set();
+                        jsInterface.pisResponse = transactionResponse;
+                        jsInterface.pisResponseReceived.Set();
                     }
                 }
             }
@@ -182,26 +182,26 @@ namespace SytaNia.Activities
             {
                 if (transactionResponse.TransactionType == TransactionType.Purchase)
                 {
-                    jsr.pisResponse = transactionResponse;
-                    jsr.pisResponseReceived.Set();
+                    jsInterface.pisResponse = transactionResponse;
+                    jsInterface.pisResponseReceived.Set();
                 }
                 else if (transactionResponse.TransactionType == TransactionType.Refund)
                 {
-                    jsr.pisResponse = transactionResponse;
-                    jsr.pisResponseReceived.Set();
+                    jsInterface.pisResponse = transactionResponse;
+                    jsInterface.pisResponseReceived.Set();
                 }
                 else if (transactionResponse.TransactionType == TransactionType.Void)
                 {
-                    jsr.pisResponse = transactionResponse;
-                    jsr.pisResponseReceived.Set();
+                    jsInterface.pisResponse = transactionResponse;
+                    jsInterface.pisResponseReceived.Set();
                 }
             }
         }
 
         public void CancelPisTransaction()
         {
-            jsr.pisResponse = null;
-            jsr.pisResponseReceived.Set();
+            jsInterface.pisResponse = null;
+            jsInterface.pisResponseReceived.Set();
         }
 
         protected override void OnPause()
@@ -239,9 +239,9 @@ namespace SytaNia.Activities
 
         void Reload()
         {
-            Intent aIntent = new Intent();
-            aIntent.SetClass(this, typeof(WebViewActivity));
-            StartActivity(aIntent);
+            Intent intent = new Intent();
+            intent.SetClass(this, typeof(WebViewActivity));
+            StartActivity(intent);
 
             Finish();
         }

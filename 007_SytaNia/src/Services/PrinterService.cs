@@ -28,7 +28,7 @@ namespace SytaNia.Services
         {
             try
             {
-            var receptList = PrintLine.ConvertNavToBaseReceipt(JsonConvert.DeserializeObject<List<NavPrintBuffer>>(printBufferJson), "");
+            var receipts = PrintLine.ConvertNavToBaseReceipt(JsonConvert.DeserializeObject<List<NavPrintBuffer>>(printBufferJson), "");
             PrinterConfig pConfig = null;
             if (!string.IsNullOrEmpty(printerConfig))
             {
@@ -38,7 +38,7 @@ namespace SytaNia.Services
                 settings.MissingMemberHandling = MissingMemberHandling.Ignore;
                 pConfig = JsonConvert.DeserializeObject<PrinterConfig>(printerConfig, settings);
             }
-            return await Print(context, receptList, pConfig);
+            return await Print(context, receipts, pConfig);
             }
             catch (System.Exception ex)
             {
@@ -109,17 +109,17 @@ namespace SytaNia.Services
                     await printSemaphoreSlim.WaitAsync();
 
                     // Send each receipt part to the printer
-                    foreach (var t in receipts)
+                    foreach (var receipt in receipts)
                     {
                         try
                         {
                             // IndexOf finds the first equal element, so a receipt list that
                             // appears twice is never flagged as last at its first position.
-                            bool isLastPrint = receipts.IndexOf(t) == receipts.Count - 1;
+                            bool isLastPrint = receipts.IndexOf(receipt) == receipts.Count - 1;
 
                             // Each part overwrites printSuccess; anyPartFailed keeps earlier
                             // failures so the result reflects every part.
-                            printSuccess = await AppData.Printer.PrintReceipt(t, isLastPrint, printerConfig);
+                            printSuccess = await AppData.Printer.PrintReceipt(receipt, isLastPrint, printerConfig);
                         }
                         catch (BarcodeInvalidException)
                         {

@@ -34,7 +34,7 @@ namespace SytaNia.Activities.ErrorLog
         private LogType logType;
         private LogService logService;
         private ErrorLogAdapter adapter;
-        private RecyclerView itemLookupRecyclerView;
+        private RecyclerView logRecyclerView;
         private ActivityResultLauncher saveLogStartForResult;
         private const int CreateLog = 1;
 
@@ -66,13 +66,13 @@ namespace SytaNia.Activities.ErrorLog
             
             var view = ViewUtils.Inflate(inflater, Resource.Layout.fragment_error_log, null, true);
 
-            itemLookupRecyclerView = view.FindViewById<RecyclerView>(Resource.Id.lookup_item_recyclerview);
-            itemLookupRecyclerView.SetLayoutManager(new LinearLayoutManager(Activity));
-            itemLookupRecyclerView.HasFixedSize = true;
-            itemLookupRecyclerView.AddItemDecoration(new DefaultItemDecoration(Activity));
+            logRecyclerView = view.FindViewById<RecyclerView>(Resource.Id.lookup_item_recyclerview);
+            logRecyclerView.SetLayoutManager(new LinearLayoutManager(Activity));
+            logRecyclerView.HasFixedSize = true;
+            logRecyclerView.AddItemDecoration(new DefaultItemDecoration(Activity));
 
             adapter = new ErrorLogAdapter(ItemClicked);
-            itemLookupRecyclerView.SetAdapter(adapter);
+            logRecyclerView.SetAdapter(adapter);
 
             LoadLogs();
 
@@ -151,7 +151,7 @@ namespace SytaNia.Activities.ErrorLog
                     SendDatabase();
                     return true;
                 case Resource.Id.log_list_copy_database_to_documents:
-                    CopyDatabaseToDocuments();
+                    SaveLogsToDocument();
                     return true;
                 case Resource.Id.log_level_cb:
                     // The popup is anchored to the toolbar view of the level item, found by the
@@ -313,10 +313,9 @@ namespace SytaNia.Activities.ErrorLog
         }
 
         /// <summary>
-        /// Despite the name, this saves the filtered text logs, not the database, to a document the
-        /// user picks.
+        /// Saves the filtered text logs, not the database, to a document the user picks.
         /// </summary>
-        private void CopyDatabaseToDocuments()
+        private void SaveLogsToDocument()
         {
             Intent intent = new Intent(Intent.ActionCreateDocument);
             intent.AddCategory(Intent.CategoryOpenable);
