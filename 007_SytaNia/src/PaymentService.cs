@@ -204,7 +204,7 @@ namespace SytaNia
                         pairEam.PairingCodeCreated += OnPairingCodeCreated;
                         // The same pairing code handler is attached during unpairing, as the
                         // terminal may show a code here too.
-                        unpaired = await ((IPair)pairEam).UnpairDeviceAsync();
+                        unpaired = await pairEam.UnpairDeviceAsync();
                     }
                     catch (Exception ex)
                     {
@@ -898,7 +898,6 @@ namespace SytaNia
         {
             // Amounts are converted with Convert.ToDecimal, so null fields become 0 and
             // unconvertible values throw.
-            decimal totalAmount = System.Convert.ToDecimal(amountBreakDown.TotalAmount);
             return new MelveDex.Domain.EFT.AmountBreakdown
             {
                 TotalAmount = System.Convert.ToDecimal(amountBreakDown.TotalAmount),
@@ -920,7 +919,7 @@ namespace SytaNia
             }
             // TransactionTime is set to the device's local time at conversion, not the terminal's
             // time.
-            var navResponse = new Domain.DataModel.AppShell.NavObjects.EFTResponse()
+            return new Domain.DataModel.AppShell.NavObjects.EFTResponse()
             {
                 AuthorizationStatus = response.AuthorizationStatus,
                 Message = response.EftMessage,
@@ -947,7 +946,6 @@ namespace SytaNia
                     CurrencyCode = response.AmountBreakdown.CurrencyCode,  
                 }
             };
-            return navResponse;
         }
 
         /// <summary>

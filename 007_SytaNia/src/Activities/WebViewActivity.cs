@@ -411,8 +411,7 @@ namespace SytaNia.Activities
                 ScanDataLabel = code
             };
 
-            string result = Newtonsoft.Json.JsonConvert.SerializeObject(scanResponse);
-            string javascriptEventObject = result;
+            string javascriptEventObject = Newtonsoft.Json.JsonConvert.SerializeObject(scanResponse);
 
             RunOnUiThread(() =>
             {
@@ -575,8 +574,7 @@ namespace SytaNia.Activities
                         return "";
                     }
                 }
-                string result = Newtonsoft.Json.JsonConvert.SerializeObject(transactionResponse.ToEftTransaction());
-                return result;
+                return Newtonsoft.Json.JsonConvert.SerializeObject(transactionResponse.ToEftTransaction());
             }
 
             private string Void(EFTTransactionRequest eftTransactionRequest)
@@ -694,7 +692,7 @@ namespace SytaNia.Activities
             {
                 LogService.Log(LogLevel.Debug, "Print: " + printBuffer);
                 PrintResult printResult = null;
-                (context as WebViewActivity).RunOnUiThread(async () => printResult = await Print("", printBuffer));
+                context.RunOnUiThread(async () => printResult = await Print("", printBuffer));
                 while (printResult == null)
                 {
                     Java.Lang.Thread.Sleep(100);
@@ -710,7 +708,7 @@ namespace SytaNia.Activities
             {
                 LogService.Log(LogLevel.Debug, $"Print: printConfig: {printConfig} printBuffer: {printBuffer}");
                 PrintResult printResult = null;
-                (context as WebViewActivity).RunOnUiThread(async () => printResult = await Print(printConfig, printBuffer));
+                context.RunOnUiThread(async () => printResult = await Print(printConfig, printBuffer));
                 while (printResult == null)
                 {
                     Java.Lang.Thread.Sleep(100);
@@ -740,8 +738,7 @@ namespace SytaNia.Activities
                         ScanDataLabel = result.Text
                     };
 
-                    string json = Newtonsoft.Json.JsonConvert.SerializeObject(scanResponse);                    
-                    return json;
+                    return Newtonsoft.Json.JsonConvert.SerializeObject(scanResponse);
                 }
 
                 return "";
