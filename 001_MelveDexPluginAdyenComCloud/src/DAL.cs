@@ -69,9 +69,7 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
                     var config = UpdateConfig();
                     client.Config = config;
                     var paymentApi = new PosPaymentCloudApi(client);
-                    var response = await paymentApi.TerminalApiCloudSynchronousAsync(requestData);
-
-                    return response;
+                    return await paymentApi.TerminalApiCloudSynchronousAsync(requestData);
                 });
             }
             catch (Exception ex)
@@ -90,12 +88,10 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
         {
             try
             {
-                string returnValue;
                 var paymentApi = new PosPaymentCloudApi(client);
 
                 var response = await paymentApi.TerminalApiCloudAsynchronousAsync(requestData);
-                returnValue = JsonConvert.SerializeObject(response);
-                return returnValue;
+                return JsonConvert.SerializeObject(response);
 
             }
             catch (Exception ex)
@@ -276,14 +272,12 @@ namespace MelveDex.Plugin.AdyenCom.Cloud
         /// </summary>
         private static string GetRandom8Digits()
         {
-            byte[] randomNumber = new byte[4];
+            byte[] randomBytes = new byte[4];
             using (var rng = System.Security.Cryptography.RandomNumberGenerator.Create())
             {
-                rng.GetBytes(randomNumber);
-                uint eightDigitNumber = BitConverter.ToUInt32(randomNumber, 0) % 100000000;
-                var eightDigitNumberStr = string.Format("{0:D8}", eightDigitNumber);
-
-                return eightDigitNumberStr;
+                rng.GetBytes(randomBytes);
+                uint eightDigitNumber = BitConverter.ToUInt32(randomBytes, 0) % 100000000;
+                return string.Format("{0:D8}", eightDigitNumber);
             }
         }
     }

@@ -15,7 +15,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch
         /// a transaction id, an amount breakdown with a valid currency, and no negative amount.
         /// Runs synchronously, so a bad request fails at the call.
         /// </summary>
-        public static void ValidateRequestDataAsync(BaseRequest request)
+        public static void ValidateRequestData(BaseRequest request)
         {
             if (request == null)
             {

@@ -97,7 +97,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch
                 if (purchaseRequest.TenderType == TenderType.Token)
                 {
                     var paymentResult = await eaManagement.dal.ProcessAuthorisationAsync(requestConstructor.ConstructRecurringPaymentRequest(purchaseRequest));
-                    return responseConstructor.ConstructTokenTransactionRespone(paymentResult, purchaseRequest);
+                    return responseConstructor.ConstructTokenTransactionResponse(paymentResult, purchaseRequest);
                 }
                 var response = await SendAsync(requestConstructor.ConstructPaymentRequest(purchaseRequest));
                 return responseConstructor.ConstructTransactionResponse(response, TransactionType.Purchase);
@@ -251,7 +251,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch
             PluginLogger.Log(LoggingLevel.Debug, name + "()");
             try
             {
-                DataValidation.ValidateRequestDataAsync(request);
+                DataValidation.ValidateRequestData(request);
                 PluginLogger.Log(LoggingLevel.Trace, request.ToString());
                 var response = DataValidation.ValidateResponseData(await job(), request);
                 PluginLogger.Log(LoggingLevel.Information, response.ToString());

@@ -50,7 +50,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch
                 progressUpdate?.Invoke("Validating data");
                 // Request data is validated before any terminal traffic, so bad input is rejected
                 // without reaching the terminal.
-                DataValidation.ValidateRequestDataAsync(baseRequest);
+                DataValidation.ValidateRequestData(baseRequest);
                 // The terminal must answer a ping and the settings must validate before the card
                 // acquisition request is built.
                 await eaManagement.PingService();

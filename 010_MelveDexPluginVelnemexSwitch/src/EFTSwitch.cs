@@ -98,7 +98,7 @@ namespace MelveDex.Plugin.Velnemex.Switch
             PluginLogger.Log(LoggingLevel.Trace, "GetTokenForSubscriptionAsync()");
             return ProcessAsync("subscription",
                 () => RequestBuilder.CreateTokenSubscriptionRequest(baseRequest.AmountBreakdown),
-                raw => ResponseBuilder.ProcessSubscriptionRespone(raw, baseRequest.TransactionId));
+                raw => ResponseBuilder.ProcessSubscriptionResponse(raw, baseRequest.TransactionId));
         }
 
         #endregion

@@ -218,39 +218,39 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         /// Maps a transport failure to an EAException. It always returns a new exception and never
         /// throws one itself, so raising it is up to the caller.
         /// </summary>
-        public Exception ProcessException(Exception incommingException)
+        public Exception ProcessException(Exception incomingException)
         {
-            Log(LoggingLevel.Error, incommingException.Message);
+            Log(LoggingLevel.Error, incomingException.Message);
 
 
-            if (incommingException is System.Net.WebException)
+            if (incomingException is System.Net.WebException)
             {
                 // Matching is done on the English message text. A WebException whose text differs
                 // falls through to the generic SendTransaction error below.
-                if (incommingException.Message.Contains("The operation has timed out"))
+                if (incomingException.Message.Contains("The operation has timed out"))
                 {
-                    return new EAException(EAException.EAErrorCode.RequestTimedout, "Connection to the terminal timed out", incommingException);
+                    return new EAException(EAException.EAErrorCode.RequestTimedout, "Connection to the terminal timed out", incomingException);
                 }
 
-                if (incommingException.Message.Contains("Unable to connect to the remote server"))
+                if (incomingException.Message.Contains("Unable to connect to the remote server"))
                 {
                     
                     // A refused connection is reported with the same timeout code as a real
                     // timeout.
-                    return new EAException(EAException.EAErrorCode.RequestTimedout, "Connection to the terminal timed out", incommingException);
+                    return new EAException(EAException.EAErrorCode.RequestTimedout, "Connection to the terminal timed out", incomingException);
                 }
 
             }
-            else if (incommingException is HttpClientException)
+            else if (incomingException is HttpClientException)
             {
-                return new EAException(EAException.EAErrorCode.SendTransaction, "Could not communicate with the terminal", incommingException);
+                return new EAException(EAException.EAErrorCode.SendTransaction, "Could not communicate with the terminal", incomingException);
             }
 
 
 
             // Other WebExceptions and all other exception types end here, with the same code and
             // text as HttpClientException.
-            return new EAException(EAException.EAErrorCode.SendTransaction, "Could not communicate with the terminal", incommingException);
+            return new EAException(EAException.EAErrorCode.SendTransaction, "Could not communicate with the terminal", incomingException);
         }
     }
 }

@@ -188,16 +188,16 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
                 saleToPOIRequest.MessageHeader.MessageCategory = MessageCategoryType.Payment;
                 // acquirerData returns a fresh object, so the recurring and PreAuth fields set
                 // here stay on this request only.
-                var adata = acquirerData;
-                adata.ShopperReference = shopperReference;
-                adata.RecurringContract = "RECURRING";
-                adata.AdditionalData = new Dictionary<string, string> { { "authorisationType", "PreAuth" } };
+                var saleToAcquirerData = acquirerData;
+                saleToAcquirerData.ShopperReference = shopperReference;
+                saleToAcquirerData.RecurringContract = "RECURRING";
+                saleToAcquirerData.AdditionalData = new Dictionary<string, string> { { "authorisationType", "PreAuth" } };
                 saleToPOIRequest.MessagePayload = new PaymentRequest
                 {
                     SaleData = new SaleData
                     {
                         SaleReferenceID = requestData.TransactionId,
-                        SaleToAcquirerData = adata,
+                        SaleToAcquirerData = saleToAcquirerData,
                         SaleTransactionID = new TransactionIdentification
                         {
                             TransactionID = requestData.TransactionId,
@@ -245,13 +245,13 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
             // The uint cast throws OverflowException for negative totals, or for totals of
             // 42,949,672.96 and above once scaled. The fraction is truncated: 19.999 becomes 1999.
             // The parse of the uint's own text always succeeds.
-            long.TryParse((((uint)(requestData.AmountBreakdown.TotalAmount * 100))).ToString(), out long dour);
-            Adyen.Model.Amount utotal = new Amount(requestData.AmountBreakdown.CurrencyCode.ToString(), dour);
+            long.TryParse((((uint)(requestData.AmountBreakdown.TotalAmount * 100))).ToString(), out long minorUnits);
+            Adyen.Model.Amount total = new Amount(requestData.AmountBreakdown.CurrencyCode.ToString(), minorUnits);
 
             return new AdjustAuthorisationRequest
             {
                 MerchantAccount = merchantId,
-                ModificationAmount = utotal,
+                ModificationAmount = total,
                 OriginalReference = GetPSPReference(requestData.OriginalIds.EFTTransactionId),
                 Reference = requestData.TransactionId,
                 AdditionalData = $"{"industryUsage"}={"DelayedCharge"}"
@@ -266,8 +266,8 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         {
             // The cast has the same range and truncation rules as the delayed charge: 50.00
             // becomes 5000.
-            long.TryParse((((uint)(requestData.AmountBreakdown.TotalAmount * 100))).ToString(), out long implicittotal);
-            Adyen.Model.Amount total = new Amount(requestData.AmountBreakdown.CurrencyCode.ToString(), implicittotal);
+            long.TryParse((((uint)(requestData.AmountBreakdown.TotalAmount * 100))).ToString(), out long minorUnits);
+            Adyen.Model.Amount total = new Amount(requestData.AmountBreakdown.CurrencyCode.ToString(), minorUnits);
 
             return new CaptureRequest
             {
@@ -285,13 +285,12 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         /// </summary>
         public CancelRequest ConstructCancelRequest(VoidRequest requestData)
         {
-            CancelRequest cancelRequest = new CancelRequest
+            return new CancelRequest
             {
                 MerchantAccount = settingsService.GetValueString(SettingType.MerchantId),
                 OriginalReference = GetPSPReference(requestData.OriginalIds.EFTTransactionId),
                 Reference = requestData.OriginalIds.TransactionId
             };
-            return cancelRequest;
         }
 
         /// <summary>

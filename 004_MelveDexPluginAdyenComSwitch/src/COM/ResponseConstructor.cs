@@ -77,7 +77,7 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
 
             return transactionResponse;
         }
-        public TransactionResponse ConstructTokenTransactionRespone(Adyen.Model.PaymentResult adyenResponse, PurchaseRequest request)
+        public TransactionResponse ConstructTokenTransactionResponse(Adyen.Model.PaymentResult adyenResponse, PurchaseRequest request)
         {
             return new TransactionResponse
             {
@@ -529,15 +529,15 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
         }
 
         // Convert Adyen 'ErrorConditionType' to SoftPay AuthorizationStatus
-        private AuthorizationStatus GetAuthStatus(ErrorConditionType? authStatus)
+        private AuthorizationStatus GetAuthStatus(ErrorConditionType? errorCondition)
         {
-            PluginLogger.Log(LoggingLevel.Debug, "ResponseConstructor.GetAuthStatus() - authStatus=" + authStatus);
+            PluginLogger.Log(LoggingLevel.Debug, "ResponseConstructor.GetAuthStatus() - authStatus=" + errorCondition);
 
             // A null error condition means no error, so it maps to Authorized. Conditions not listed
             // in the switch fall through to Declined.
-            if (authStatus != null)
+            if (errorCondition != null)
             {
-                switch (authStatus)
+                switch (errorCondition)
                 {
                     case ErrorConditionType.Aborted:
                     case ErrorConditionType.Busy:
@@ -982,33 +982,33 @@ namespace MelveDex.Plugin.AdyenCom.Switch.COM
             return result;
         }
 
-        private Receipt CreateCustomerReceipt(PaymentReceipt[] adyenReceipt, bool mandatory)
+        private Receipt CreateCustomerReceipt(PaymentReceipt[] adyenReceipts, bool mandatory)
         {
             PluginLogger.Log(LoggingLevel.Information, "CustomerReceipt:\n");
 
             // Adyen receipts are ordered merchant first and customer second. A one-element array
             // therefore yields a merchant receipt but no customer receipt.
-            if (adyenReceipt != null && adyenReceipt.Length > 1)
+            if (adyenReceipts != null && adyenReceipts.Length > 1)
             {
-                return CreateDefultReceipt(adyenReceipt[1], new Receipt(ReceiptType.Customer, mandatory));
+                return CreateDefaultReceipt(adyenReceipts[1], new Receipt(ReceiptType.Customer, mandatory));
             }
 
             return null;
         }
 
-        private Receipt CreateMerchantReceipt(PaymentReceipt[] adyenReceipt, bool mandatory)
+        private Receipt CreateMerchantReceipt(PaymentReceipt[] adyenReceipts, bool mandatory)
         {
             PluginLogger.Log(LoggingLevel.Information, "MerchantReceipt:\n");
 
-            if (adyenReceipt != null && adyenReceipt.Length > 0)
+            if (adyenReceipts != null && adyenReceipts.Length > 0)
             {
-                return CreateDefultReceipt(adyenReceipt[0], new Receipt(ReceiptType.Merchant, mandatory));
+                return CreateDefaultReceipt(adyenReceipts[0], new Receipt(ReceiptType.Merchant, mandatory));
             }
 
             return null;
         }
 
-        private Receipt CreateDefultReceipt(PaymentReceipt adyenReceipt, Receipt receipt)
+        private Receipt CreateDefaultReceipt(PaymentReceipt adyenReceipt, Receipt receipt)
         {
             string receiptMessage = string.Empty;
             string name = string.Empty;

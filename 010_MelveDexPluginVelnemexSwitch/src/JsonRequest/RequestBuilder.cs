@@ -116,7 +116,7 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonRequest
 
         /// <summary>
         /// The recurring flag marks the purchase as the start of a subscription; its reply goes
-        /// through ProcessSubscriptionRespone.
+        /// through ProcessSubscriptionResponse.
         /// </summary>
         public static string CreateTokenSubscriptionRequest(AmountBreakdown amount)
         {

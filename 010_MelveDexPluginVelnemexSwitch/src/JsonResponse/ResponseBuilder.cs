@@ -130,7 +130,7 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
         }
 
         public static MelveDex.Domain.EFT.TransactionResponse
-            ProcessSubscriptionRespone(string rawResponse, string transactionId)
+            ProcessSubscriptionResponse(string rawResponse, string transactionId)
         {
             PluginLogger.Log(LoggingLevel.Information, "EFT.ProcessPaymentResponse");
 
@@ -565,13 +565,13 @@ namespace MelveDex.Plugin.Velnemex.Switch.JsonResponse
         /// A deposit is always a gift card top-up, whatever account_option says. Unknown account
         /// options default to Credit.
         /// </summary>
-        private static TenderType GetTenderType(string tenderType, string transactionType)  
+        private static TenderType GetTenderType(string accountOption, string transactionType)  
         {
             if (transactionType == "deposit")
             {
                 return TenderType.GiftCard;
             }
-            switch (tenderType)
+            switch (accountOption)
             {
                 case "0":
                     return TenderType.Credit;
