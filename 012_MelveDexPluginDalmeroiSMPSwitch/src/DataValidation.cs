@@ -16,14 +16,14 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             {
                 amountStr = "00";
             }
-            var byVal = long.Parse(string.Format("{0}{1}{2}", type, amountStr, random.ToString())) % 99153;
+            var byVal = long.Parse(string.Format("{0}{1}{2}", type, amountStr, random.ToString())) % InitMOD;
             return int.Parse(string.Format("{0}{1}", byVal, TerminalCode)) % CheckMOD;
         }
 
         public static int CalculateCheckValue(string type, string code, out int random)
         {
             random = new Random().Next(100, 999);
-            var byVal = long.Parse(string.Format("{0}{1}{2}", type, code, random.ToString())) % 99153;
+            var byVal = long.Parse(string.Format("{0}{1}{2}", type, code, random.ToString())) % InitMOD;
             return int.Parse(string.Format("{0}{1}", byVal, TerminalCode)) % CheckMOD;
         }
 
@@ -34,9 +34,9 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             {
                 amountStr = "00";
             }
-            var byVal = long.Parse(string.Format("{0}{1}{2}", type, amountStr, random.ToString().PadLeft(5, '0'))) % 99153;
+            var byVal = long.Parse(string.Format("{0}{1}{2}", type, amountStr, random.ToString().PadLeft(5, '0'))) % InitMOD;
             int result = int.Parse(string.Format("{0}{1}", byVal, TerminalCode)) % CheckMOD;
-            return result.Equals(Convert.ToInt32(checkValue));
+            return result.Equals(checkValue);
         }
     }
 }

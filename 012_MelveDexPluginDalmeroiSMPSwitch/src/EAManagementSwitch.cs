@@ -177,13 +177,13 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                     PluginLogger.Log(LoggingLevel.Warning, "Could not get pair from \"" + line + "\" to a dict");
                 }
             }
-            if (msgType.Equals("0810") && msgCode.Equals(MessageCode.PrintTransactionSummary))
+            if (msgType.Equals(DalmeroResponse.MessageType.Management) && msgCode.Equals(MessageCode.PrintTransactionSummary))
             {
                 return GetReceiptInformation(receivedReceipt);
             }
             var errorMessage = "Unexpected code received";
             PluginLogger.Log(LoggingLevel.Error, string.Format("Error: expecting {0}/{1} but received {2}/{3}: Message={4}",
-                "0810", MessageCode.PrintTransactionSummary, msgType, msgCode, errorMessage));
+                DalmeroResponse.MessageType.Management, MessageCode.PrintTransactionSummary, msgType, msgCode, errorMessage));
             throw new EFTException(EFTException.EFTErrorCode.InvalidTerminalResponse, errorMessage);
         }
 

@@ -206,7 +206,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 // The reversal names the original transaction by its EFT id. A null CardDetails
                 // sends no card number. Voids pass the same amount check, so a void needs a
                 // non-zero whole amount.
-                var reversalStr = new ReversalRequest
+                var reversalRequest = new ReversalRequest
                 {
                     MsgType = MessageType.Reversal,
                     TransAmount = voidRequest.AmountBreakdown.TotalAmount,
@@ -215,7 +215,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
                 }.ToString();
 
                 // No confirmation step follows a reversal.
-                var rawResponse = await this.eaManagement.Dal.ProcessTransactionAsync(reversalStr);
+                var rawResponse = await this.eaManagement.Dal.ProcessTransactionAsync(reversalRequest);
                 var voidResponse = ProcessVoidResponse(rawResponse, voidRequest);
 
                 PluginLogger.Log(LoggingLevel.Information, "Payment response: " + rawResponse);
@@ -248,14 +248,14 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         public async Task<TransactionResponse> GetLastTransactionAsync()
         {
             PluginLogger.Log(LoggingLevel.Trace, "GetLastTransactionAsync()");
-            var reversalStr = new ReceiptRequest
+            var lastReceiptRequest = new ReceiptRequest
             {
                 MsgType = MessageType.Management,
                 MsgCode = MessageCode.LastReceipt
             }.ToString();
             try
             {
-                var response = await this.eaManagement.Dal.ProcessTransactionAsync(reversalStr);
+                var response = await this.eaManagement.Dal.ProcessTransactionAsync(lastReceiptRequest);
 
                 return ProcessLastTransResponse(response);
             }
@@ -274,7 +274,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         public async Task<string> GetLastRawTransactionDataAsync()
         {
             PluginLogger.Log(LoggingLevel.Trace, "GetLastRawTransactionDataAsync()");
-            var reversalStr = new ReceiptRequest
+            var lastReceiptRequest = new ReceiptRequest
             {
                 MsgType = MessageType.Management,
                 MsgCode = MessageCode.LastReceipt
@@ -283,7 +283,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             {
                 // Sends the same request as GetLastTransactionAsync but returns the reply
                 // unparsed, without the MsgType check.
-                return await this.eaManagement.Dal.ProcessTransactionAsync(reversalStr);
+                return await this.eaManagement.Dal.ProcessTransactionAsync(lastReceiptRequest);
             }
             catch (EngineException exception)
             {
@@ -427,7 +427,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             // throws, so DictToPaymentResponse never sees another message type.
             var response = Response2Dict(rawResponse);
             //Make sure right message was returned
-            if (!GetDictionaryValue(response, "MsgType").Equals("0110"))
+            if (!GetDictionaryValue(response, "MsgType").Equals(DalmeroResponse.MessageType.Purchase))
             {
                 HandleErrorMessages(response, purchaseRequest);
             }
@@ -447,7 +447,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             // throws.
             var response = Response2Dict(rawResponse);
             //Make sure right message was returned
-            if (!GetDictionaryValue(response, "MsgType").Equals("0210"))
+            if (!GetDictionaryValue(response, "MsgType").Equals(DalmeroResponse.MessageType.Refund))
             {
                 HandleErrorMessages(response, refundRequest);
             }
@@ -465,11 +465,11 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             //Make sure right message was returned
             var msgType = GetDictionaryValue(response, "MsgType");
             // A reply other than 0410 throws FAILURE directly, with no currency-specific case.
-            if (!msgType.Equals("0410"))
+            if (!msgType.Equals(DalmeroResponse.MessageType.Reversal))
             {
                 var responseMsg = GetDictionaryValue(response, "ResponseCode");
                 //This could also possibly be an Error message i.e. 910 / Error / Illegal currency code
-                PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {"0410"} but received {msgType}: Message={responseMsg}");
+                PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {DalmeroResponse.MessageType.Reversal} but received {msgType}: Message={responseMsg}");
                 throw new EFTException(EFTException.EFTErrorCode.FAILURE, responseMsg);
             }
 
@@ -487,11 +487,11 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             var msgType = GetDictionaryValue(response, "MsgType");
 
             //Make sure right message was returned
-            if (!msgType.Equals("0810"))
+            if (!msgType.Equals(DalmeroResponse.MessageType.Management))
             {
                 var responseMsg = GetDictionaryValue(response, "ResponseCode");
                 //This could also possibly be an Error message i.e. 910 / Error / Illegal currency code
-                PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {"0810"} but received {msgType}: Message={responseMsg}");
+                PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {DalmeroResponse.MessageType.Management} but received {msgType}: Message={responseMsg}");
                 throw new EFTException(EFTException.EFTErrorCode.FAILURE, responseMsg);
             }
 
@@ -534,11 +534,11 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
             var msgType = GetDictionaryValue(response, "MsgType");
 
             //Make sure right message was returned
-            if (!msgType.Equals("0810"))
+            if (!msgType.Equals(DalmeroResponse.MessageType.Management))
             {
                 var responseMsg = GetDictionaryValue(response, "ResponseCode");
                 //This could also possibly be an Error message i.e. 910 / Error / Illegal currency code
-                PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {"0810"} but received {msgType}: Message={responseMsg}");
+                PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {DalmeroResponse.MessageType.Management} but received {msgType}: Message={responseMsg}");
                 throw new EFTException(EFTException.EFTErrorCode.FAILURE, responseMsg);
             }
 
@@ -875,7 +875,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
 
             //This could also possibly be an Error message i.e. 910 / Error / Illegal currency code
             var msgType = GetDictionaryValue(response, "MsgType");
-            PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {"0110"} but received {msgType}: Message={errorMsg}");
+            PluginLogger.Log(LoggingLevel.Critical, $"Error: expecting {DalmeroResponse.MessageType.Purchase} but received {msgType}: Message={errorMsg}");
             throw new EFTException(EFTException.EFTErrorCode.FAILURE, errorMsg);
         }
 
@@ -946,20 +946,20 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
 
             var dictResponse = Response2Dict(respString);
 
-            if (GetDictionaryValue(dictResponse, "MsgType") == "0810" && GetDictionaryValue(dictResponse, "MsgCode") == "700" && GetDictionaryValue(dictResponse, "Approved") == "1")
+            if (GetDictionaryValue(dictResponse, "MsgType") == DalmeroResponse.MessageType.Management && GetDictionaryValue(dictResponse, "MsgCode") == MessageCode.ConfirmTransaction && GetDictionaryValue(dictResponse, "Approved") == "1")
             {
                 return true;
             }
             return false;
         }
 
-        private AmountBreakdown CreateAmountBreakdown(Dictionary<string, string> resposneDict)
+        private AmountBreakdown CreateAmountBreakdown(Dictionary<string, string> responseDict)
         {
             var amountBreakdown = new AmountBreakdown();
 
             #region TransAmount
             var amountStr = string.Empty;
-            if (GetDictionaryValue(resposneDict, "TransAmount", out amountStr))
+            if (GetDictionaryValue(responseDict, "TransAmount", out amountStr))
             {
                 // TransAmount is in hundredths, so "12345" gives 123.45. An unparsable value
                 // leaves amountParsed at 0, so the total becomes 0 instead of throwing.
@@ -970,7 +970,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
 
             var currency = string.Empty;
             // Currency is set only when the reply carries TransCurrency.
-            if (GetDictionaryValue(resposneDict, "TransCurrency", out currency))
+            if (GetDictionaryValue(responseDict, "TransCurrency", out currency))
             {
                 amountBreakdown.CurrencyCode = CurrencyCodeService.Instance.GetCurrencyCode(currency);
             }
@@ -1038,11 +1038,11 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch
         {
             switch (dalmeroMessageType)
             {
-                case "0110":
+                case DalmeroResponse.MessageType.Purchase:
                     return TransactionType.Purchase;
-                case "0210":
+                case DalmeroResponse.MessageType.Refund:
                     return TransactionType.Refund;
-                case "0410":
+                case DalmeroResponse.MessageType.Reversal:
                     return TransactionType.Void;
                 default:
                     return TransactionType.Unknown;

@@ -398,9 +398,9 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard
         /// Get last successful transaction from the vim and print out the merchant and customer receipt
         /// </summary>
         /// <param name="ecrId">The ECR id</param>
-        /// <param name="keyvalueStoreSevice">The keyvalueStoreService of the plugin</param>
+        /// <param name="keyValueStoreService">The keyValueStoreService of the plugin</param>
         /// <returns>The transactionResponse object of the last successful transaction</returns>
-        public async Task<TransactionResponse> GetLastTransactionAsync(string ecrId, KeyValueStoreService keyvalueStoreSevice)
+        public async Task<TransactionResponse> GetLastTransactionAsync(string ecrId, KeyValueStoreService keyValueStoreService)
         {
             PluginLogger.Log(LoggingLevel.DEBUG, "DAL.GetLastTransactionAsync()");
 
@@ -411,12 +411,12 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard
             }
 
             // Did PurchaseAsync fail? Try to get a service id from the kvs
-            if (!string.IsNullOrEmpty(keyvalueStoreSevice.GetString(SettingType.VimService.ToString())))
+            if (!string.IsNullOrEmpty(keyValueStoreService.GetString(SettingType.VimService.ToString())))
             {
                 var transactionStatusParameters = new TransactionStatusParameters.Builder()
                     .EcrId(ecrId)
                     .TransactionStatusType(Verifone.Vim.Api.Common.TransactionStatusType.UserTransactionStatus)
-                    .ReferenceServiceId(keyvalueStoreSevice.GetString(SettingType.VimService.ToString()))
+                    .ReferenceServiceId(keyValueStoreService.GetString(SettingType.VimService.ToString()))
                     .Build();
 
                 // The status listener is shared with GetTransactionAsync, so its flag is reset

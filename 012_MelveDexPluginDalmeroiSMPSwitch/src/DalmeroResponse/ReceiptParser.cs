@@ -11,7 +11,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
     internal sealed class ReceiptParser
     {
         private List<string> receipt { get; set; }
-        private Dictionary<String, String> valuePairs { get; set; }
+        private Dictionary<String, String> labelToKey { get; set; }
         private bool ErrorResponse = false;
 
         /// <summary>
@@ -20,20 +20,20 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
         /// </summary>
         public ReceiptParser()
         {
-            valuePairs = new Dictionary<string, string>();
-            valuePairs.Add("Tími", "TransTime");
-            valuePairs.Add("Færsluhirðir", "AcquirerName");
-            valuePairs.Add("FÆRSLA", "MsgID");
-            valuePairs.Add("HEIMILD", "AuthCode");
+            labelToKey = new Dictionary<string, string>();
+            labelToKey.Add("Tími", "TransTime");
+            labelToKey.Add("Færsluhirðir", "AcquirerName");
+            labelToKey.Add("FÆRSLA", "MsgID");
+            labelToKey.Add("HEIMILD", "AuthCode");
         }
 
-        private string GetKeyPair(string vKey)
+        private string GetKeyName(string label)
         {
             string val = string.Empty;
-            if (valuePairs.TryGetValue(vKey, out val))
+            if (labelToKey.TryGetValue(label, out val))
                 return val;
             else
-                return vKey;
+                return label;
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
 
                             strValue = tempLine.Substring(0, endPos);
 
-                            valuePairs.Add(GetKeyPair(strKey), strValue);
+                            valuePairs.Add(GetKeyName(strKey), strValue);
 
                             tempLine = tempLine.Substring(endPos, tempLine.Length - endPos);
                         }
@@ -104,9 +104,9 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
                 valuePairs.Add("TransAmount", ((int)(decAmount * 100)).ToString());
             }
             else if (line.ToLower().IndexOf("endurgreiðsla") >= 0)
-                valuePairs.Add("MsgType", "0210");
+                valuePairs.Add("MsgType", MessageType.Refund);
             else if (line.ToLower().IndexOf("ógilding") >= 0)
-                valuePairs.Add("MsgType", "0410");
+                valuePairs.Add("MsgType", MessageType.Reversal);
             else if (line.IndexOf("**ATHUGASEMD**") >= 0)
                 ErrorResponse = true;
             else if (ErrorResponse)
@@ -134,10 +134,10 @@ namespace MelveDex.Plugin.Dalmero.iSMP.Switch.DalmeroResponse
                 {
                     try
                     {
-                        var pair = parser.SplitLine(line.Line);
-                        if (pair != null && pair.Count > 0)
+                        var linePairs = parser.SplitLine(line.Line);
+                        if (linePairs != null && linePairs.Count > 0)
                         {
-                            foreach (var tempPair in pair)
+                            foreach (var tempPair in linePairs)
                                 valuePairs.Add(tempPair.Key, tempPair.Value);
                         }
                     }

@@ -98,8 +98,8 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Listeners
 
             if (textType == DisplayFormatType.PLAIN_TEXT)
             {
-                string receiptText = displayContent.Text.PlainText;
-                PluginLogger.Log(LoggingLevel.Debug, "ReceiptText: " + receiptText);
+                string promptText = displayContent.Text.PlainText;
+                PluginLogger.Log(LoggingLevel.Debug, "ReceiptText: " + promptText);
             }
 
             inputReceiver.InputText("1234");
@@ -125,7 +125,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Listeners
         /// <summary>
         /// A timeout ends the process as failed, just like OnFailure.
         /// </summary>
-        public void OnTimeout(TimeoutReason timeputReason)
+        public void OnTimeout(TimeoutReason timeoutReason)
         {
             PluginLogger.Log(LoggingLevel.Trace, "AdminResultListener.OnTimeout");
             ProcessEnded = true;

@@ -38,7 +38,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
             // can read them back.
             if (result.TerminalTransactionId != null)
             {
-                VerifoneTransactionIds transactionId = new VerifoneTransactionIds()
+                VerifoneTransactionIds additionalIds = new VerifoneTransactionIds()
                 {
                     Id = result.TerminalTransactionId.Id,
                     TimeStamp = result.TerminalTransactionId.Timestamp,
@@ -47,7 +47,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
                 };
 
                 transactionResponse.Ids.EFTTransactionId = result.TerminalTransactionId.Id;
-                transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(transactionId);
+                transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(additionalIds);
             }
 
             if (result.AuthenticationMethod != null)
@@ -111,7 +111,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
 
             if (result.TerminalTransactionId != null)
             {
-                VerifoneTransactionIds transactionId = new VerifoneTransactionIds()
+                VerifoneTransactionIds additionalIds = new VerifoneTransactionIds()
                 {
                     Id = result.TerminalTransactionId.Id,
                     TimeStamp = result.TerminalTransactionId.Timestamp,
@@ -120,7 +120,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
                 };
 
                 transactionResponse.Ids.EFTTransactionId = result.TerminalTransactionId.Id;
-                transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(transactionId);
+                transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(additionalIds);
             }
 
             if (result.PaymentInstrumentData != null)
@@ -166,7 +166,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
                 // dereferenced above.
                 if (statusResult.TransactionResult?.TerminalTransactionId != null)
                 {
-                    VerifoneTransactionIds transactionId = new VerifoneTransactionIds()
+                    VerifoneTransactionIds additionalIds = new VerifoneTransactionIds()
                     {
                         Id = statusResult.TransactionResult.TerminalTransactionId.Id,
                         TimeStamp = statusResult.TransactionResult.TerminalTransactionId.Timestamp,
@@ -175,7 +175,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
                     };
 
                     transactionResponse.Ids.EFTTransactionId = statusResult.TransactionResult.TerminalTransactionId.Id;
-                    transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(transactionId);
+                    transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(additionalIds);
                 }
 
                 if (transactionResult.AuthenticationMethod != null)
@@ -217,7 +217,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
 
                 if (failureResult.TerminalTransactionId != null)
                 {
-                    VerifoneTransactionIds transactionId = new VerifoneTransactionIds()
+                    VerifoneTransactionIds additionalIds = new VerifoneTransactionIds()
                     {
                         Id = failureResult.TerminalTransactionId.Id,
                         TimeStamp = failureResult.TerminalTransactionId.Timestamp,
@@ -226,7 +226,7 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
                     };
 
                     transactionResponse.Ids.EFTTransactionId = failureResult.TerminalTransactionId.Id;
-                    transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(transactionId);
+                    transactionResponse.Ids.AdditionalId = JsonConvert.SerializeObject(additionalIds);
                 }
 
                 if (failureResult.PaymentInstrumentData != null)
@@ -345,8 +345,8 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
         {
             // The capture takes the uppercase letters after TOTALT and any whitespace, e.g.
             // "TOTALT   EUR 12,00" captures "EUR".
-            const string toatalRegex = ".*TOTALT\\s*([A-Z]*)"; //filter out the currency after "TOTALT" on reciptline
-            Match m = Regex.Match(receipt, toatalRegex);
+            const string totalRegex = ".*TOTALT\\s*([A-Z]*)"; //filter out the currency after "TOTALT" on reciptline
+            Match m = Regex.Match(receipt, totalRegex);
 
             if (!m.Success)
             {
@@ -460,9 +460,9 @@ namespace MelveDex.Plugin.Verifone.Nordic.Standard.Vim.Response
         /// PaymentBrand is compared in upper case; both spellings of Visa Electron map to Debit,
         /// and unknown brands give Unknown.
         /// </summary>
-        private static TenderType GetTenderType(string tenderType)
+        private static TenderType GetTenderType(string paymentBrand)
         {
-            switch (tenderType.ToUpper())
+            switch (paymentBrand.ToUpper())
             {
                 case "MAESTRO":
                 case "LANDSBANKI":

@@ -306,7 +306,7 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 ProcessResultCode(responseXml?.Element("RESPONSE")?.Element("RESULT_CODE")?.Value);
             }
 
-            var reportReceiptLines = new Receipt(receiptType);
+            var reportReceipt = new Receipt(receiptType);
             var recordLines = new List<ReceiptLine>();
             var searchFieldLines = new List<ReceiptLine>();
             
@@ -332,14 +332,14 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 }
                 else
                 {
-                    reportReceiptLines.Lines.Add(new ReceiptLine{Line = string.Format("{0}:{1}", myElement.Name, myElement.Value)});
+                    reportReceipt.Lines.Add(new ReceiptLine{Line = string.Format("{0}:{1}", myElement.Name, myElement.Value)});
                 }
                 
             }
             
-            reportReceiptLines.Lines.AddRange(searchFieldLines);
-            reportReceiptLines.Lines.AddRange(recordLines);
-            response.Receipt = reportReceiptLines;
+            reportReceipt.Lines.AddRange(searchFieldLines);
+            reportReceipt.Lines.AddRange(recordLines);
+            response.Receipt = reportReceipt;
             
             return response;
         }
@@ -572,12 +572,12 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
             }
         }
         
-        private EFTVerificationMethod GetVerificationMethod(string verification, bool isSignature, string responseText, bool isPIN)
+        private EFTVerificationMethod GetVerificationMethod(string cardEntryMode, bool isSignature, string responseText, bool isPIN)
         {
             // Verification depends on whether the response text mentions "OFFLINE", in any case.
             var isOffline = (responseText ?? string.Empty).ToUpper().Contains("OFFLINE");
             
-            switch (verification)
+            switch (cardEntryMode)
             {
                 // For contact chip, the checks run in this order: offline with signature, then
                 // offline, then signature. If none of these applies, PIN is assumed.
