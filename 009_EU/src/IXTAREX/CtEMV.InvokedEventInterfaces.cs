@@ -1,5 +1,5 @@
-// The CtEMV piece that no file held: the event interfaces that CtEMV.2.cs and CtEMV.3.cs name
-// (their Invokers stand in CtEMV.2.cs) and the bound method of the partial
+// The CtEMV piece that no file held: the event interfaces that CtEMV.MethodsSToV.cs and CtEMV.EventInterfaces.cs name
+// (their Invokers stand in CtEMV.MethodsSToV.cs) and the bound method of the partial
 // IEventCancelPINConfirmInvoker. Written in the generated style of the pieces beside it.
 using System;
 using Android.Runtime;

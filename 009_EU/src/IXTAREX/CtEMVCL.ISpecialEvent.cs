@@ -1,5 +1,5 @@
 // The CtEMVCL piece that no file held: ISpecialEvent, the base of the event interfaces in
-// CtEMVCL.2.cs and CtEMVCL.3.cs (its Invoker stands in CtEMVCL.2.cs), and the rest of the partial
+// CtEMVCL.SpecialEvents.cs and CtEMVCL.ShowEvents.cs (its Invoker stands in CtEMVCL.SpecialEvents.cs), and the rest of the partial
 // IEventEMVCLShowPinBypassInvoker. Written in the generated style of the pieces beside it.
 using System;
 using Android.Runtime;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-// The resource ids the code uses that Resource.2.Designer.cs lacks; the files they name are under Resources/.
+// The resource ids the code uses that Resource.LayoutsAndStrings.Designer.cs lacks; the files they name are under Resources/.
 [assembly: global::Android.Runtime.ResourceDesignerAttribute("SytaNia.Resource", IsApplication=true)]
 
 namespace SytaNia {
