@@ -132,14 +132,30 @@ namespace SytaNia.Utils
         }
 
         /// <summary>
+        /// Runs a capability probe with the printer in use set aside, and puts it back afterwards,
+        /// so the probe builds a printer of the type asked for and clears only that one.
+        /// </summary>
+        private static T WithPrinterSetAside<T>(System.Func<T> probe)
+        {
+            var existing = AppData.Printer;
+            AppData.Printer = null;
+            try
+            {
+                return probe();
+            }
+            finally
+            {
+                AppData.Printer = existing;
+            }
+        }
+
+        /// <summary>
         /// Creates a temporary printer only to read a capability, then clears it. Any printer
         /// already in use is set aside meanwhile and put back afterwards.
         /// </summary>
         public static bool PrinterUsesPrintWidth(PrinterTypes type, AppCompatActivity context)
         {
-            var existing = AppData.Printer;
-            AppData.Printer = null;
-            try
+            return WithPrinterSetAside(() =>
             {
                 InitPrinter(context, type);
 
@@ -149,18 +165,12 @@ namespace SytaNia.Utils
                 bool response = AppData.Printer.UsesPrinterWidth;
                 ClearPrinter();
                 return response;
-            }
-            finally
-            {
-                AppData.Printer = existing;
-            }
+            });
         }
 
         public static PrinterConnectionTypes PrinterConnectionType(PrinterTypes type, AppCompatActivity context)
         {
-            var existing = AppData.Printer;
-            AppData.Printer = null;
-            try
+            return WithPrinterSetAside(() =>
             {
                 InitPrinter(context, type);
 
@@ -171,18 +181,12 @@ namespace SytaNia.Utils
                 PrinterConnectionTypes response = AppData.Printer.ConnectionType;
                 ClearPrinter();
                 return response;
-            }
-            finally
-            {
-                AppData.Printer = existing;
-            }
+            });
         }
 
         public static List<PrinterModels> PrinterModels(PrinterTypes type, AppCompatActivity context)
         {
-            var existing = AppData.Printer;
-            AppData.Printer = null;
-            try
+            return WithPrinterSetAside(() =>
             {
                 InitPrinter(context, type);
 
@@ -193,18 +197,12 @@ namespace SytaNia.Utils
                 List<PrinterModels> response = AppData.Printer.PrinterModels;
                 ClearPrinter();
                 return response;
-            }
-            finally
-            {
-                AppData.Printer = existing;
-            }
+            });
         }
 
         public static List<PrinterLanguages> PrinterLanguages(PrinterTypes type, AppCompatActivity context)
         {
-            var existing = AppData.Printer;
-            AppData.Printer = null;
-            try
+            return WithPrinterSetAside(() =>
             {
                 InitPrinter(context, type);
 
@@ -214,11 +212,7 @@ namespace SytaNia.Utils
                 List<PrinterLanguages> response = AppData.Printer.PrinterLanguages;
                 ClearPrinter();
                 return response;
-            }
-            finally
-            {
-                AppData.Printer = existing;
-            }
+            });
         }
 
     }
