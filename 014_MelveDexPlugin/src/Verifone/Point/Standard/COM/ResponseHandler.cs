@@ -649,6 +649,8 @@ namespace MelveDex.Plugin.Verifone.Point.Standard.COM
                 case "Chip Read - Contact":
                     return EntryMethod.InsertChip;
                 case "TAP":
+                case "Chip Read - Contactless":
+                case "Mag Stripe - Contactless":
                     return EntryMethod.TapContactless;
                 default:
                     return EntryMethod.KeyedEntry;
