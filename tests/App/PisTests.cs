@@ -77,7 +77,15 @@ namespace SytaNia.Tests.App
                 AndroidHost.Idle();
             }, () => Bridge(view, "Request", "Refund", "{\"AmountBreakdown\":{\"TotalAmount\":4.00,\"CurrencyCode\":\"EUR\"}}"));
 
+            // Cancelled with an empty intent instead of none: no answer of the payment app's either.
+            string emptyIntent = HandOff(request =>
+            {
+                request.SetResult(Result.Canceled, new Intent());
+                AndroidHost.Idle();
+            }, () => Bridge(view, "Request", "Refund", "{\"AmountBreakdown\":{\"TotalAmount\":4.00,\"CurrencyCode\":\"EUR\"}}"));
+
             Assert.Equal("", response);
+            Assert.Equal("", emptyIntent);
         }
     }
 }

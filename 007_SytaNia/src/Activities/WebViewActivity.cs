@@ -169,6 +169,14 @@ namespace SytaNia.Activities
                         jsInterface.pisResponse = transactionResponse;
                         jsInterface.pisResponseReceived.Set();
                     }
+                    else
+                    {
+                        CancelPisTransaction();
+                    }
+                }
+                else
+                {
+                    CancelPisTransaction();
                 }
             }
         }
