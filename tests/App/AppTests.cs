@@ -156,6 +156,17 @@ namespace SytaNia.Tests.App
             Assert.Contains("APPROVED", response["CustomerReceipt"].Values<string>());
             Assert.Contains(view.WebView.Scripts, s => s.StartsWith("javascript:window.SytaNiaWebPOS.onEFTData('###SYTANIA', \""));
             Assert.NotEmpty(new LogService(new LogRepository()).GetAsync(LogLevel.Debug, LogType.MelveDex).Result);
+
+            // Back from the settings, the app reloads as a new activity that keeps paying on the terminal.
+            var first = activity;
+            PreferenceUtils.SetBool(Context, PreferenceUtils.SettingsOpened, true);
+            AndroidHost.Launch<ErrorLogActivity>().Finish();
+            Wait(() => AndroidHost.Activities.SingleOrDefault() is WebViewActivity reloaded && reloaded != first);
+            activity = (WebViewActivity)AndroidHost.Activities.Single();
+            var progressBar = AndroidHost.Invoke(() => activity.FindViewById<ProgressBar>(Resource.Id.progressBar));
+            Wait(() => progressBar.Visibility == Android.Views.ViewStates.Gone);
+            var again = JObject.Parse(Purchase(AndroidHost.Invoke(() => activity.FindViewById<CentralView>(Resource.Id.centralView)), 3.00m));
+            Assert.Equal((int)AuthorizationStatus.Authorized, (int)again["AuthorizationStatus"]);
         }
 
         [Fact]

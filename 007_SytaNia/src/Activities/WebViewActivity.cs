@@ -54,6 +54,7 @@ namespace SytaNia.Activities
         private CentralView centralView;
         private ProgressBar progressBar;
         private bool backPressedOnce;
+        private bool reloading;
         private MyJSInterface jsInterface;
 
         private BroadcastReceiver receiver;
@@ -226,7 +227,8 @@ namespace SytaNia.Activities
 
         protected override void OnDestroy()
         {
-            TerminatePaymentConnection();
+            if (!reloading)
+                TerminatePaymentConnection();
             base.OnDestroy();
         }
 
@@ -245,8 +247,12 @@ namespace SytaNia.Activities
 
         public delegate void WebPageLoadFailed(string url, string errorCode, string description);
 
-        void Reload()
+        async void Reload()
         {
+            // The new activity connects in its OnResume, before this one is destroyed: the connection is
+            // released first, and this activity's OnDestroy leaves the new one's alone.
+            reloading = true;
+            await TerminatePaymentConnection();
             Intent intent = new Intent();
             intent.SetClass(this, typeof(WebViewActivity));
             StartActivity(intent);
@@ -281,7 +287,7 @@ namespace SytaNia.Activities
             centralView.Visibility = ViewStates.Visible;
         }
 
-        private async void TerminatePaymentConnection()
+        private async Task TerminatePaymentConnection()
         {
             AppData.PaymentService.OnBarcodeScanned -= HandleBarcodeScanned;
             AppData.PaymentService.OnConnectionChanged -= ConnectionStatusChanged;
