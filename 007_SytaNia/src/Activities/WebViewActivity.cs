@@ -277,7 +277,7 @@ namespace SytaNia.Activities
             await AppData.PaymentService.InitConnection();
 
             // Font extraction
-            if (AppData.PaymentService.GetPaymentServiceProvider() == ExternalAccessoryType.AtlaPay_PAX)
+            if (AppData.PaymentService?.GetPaymentServiceProvider() == ExternalAccessoryType.AtlaPay_PAX)
             {
                 string fontAbsolutePath = ExtractFont("Font/RobotoMono-Medium.ttf");
                 PreferenceUtils.SetString(this, "AltaPayFontPath", fontAbsolutePath);
