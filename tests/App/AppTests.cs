@@ -113,6 +113,12 @@ namespace SytaNia.Tests.App
         CentralView Launch()
         {
             activity = AndroidHost.Launch<WebViewActivity>();
+            return Connected();
+        }
+
+        /// <summary>Waits until the activity's payment connection is set up and gives its page's view.</summary>
+        CentralView Connected()
+        {
             var progressBar = AndroidHost.Invoke(() => activity.FindViewById<ProgressBar>(Resource.Id.progressBar));
             Wait(() => progressBar.Visibility == Android.Views.ViewStates.Gone);
             return AndroidHost.Invoke(() => activity.FindViewById<CentralView>(Resource.Id.centralView));
@@ -163,9 +169,7 @@ namespace SytaNia.Tests.App
             AndroidHost.Launch<ErrorLogActivity>().Finish();
             Wait(() => AndroidHost.Activities.SingleOrDefault() is WebViewActivity reloaded && reloaded != first);
             activity = (WebViewActivity)AndroidHost.Activities.Single();
-            var progressBar = AndroidHost.Invoke(() => activity.FindViewById<ProgressBar>(Resource.Id.progressBar));
-            Wait(() => progressBar.Visibility == Android.Views.ViewStates.Gone);
-            var again = JObject.Parse(Purchase(AndroidHost.Invoke(() => activity.FindViewById<CentralView>(Resource.Id.centralView)), 3.00m));
+            var again = JObject.Parse(Purchase(Connected(), 3.00m));
             Assert.Equal((int)AuthorizationStatus.Authorized, (int)again["AuthorizationStatus"]);
         }
 
